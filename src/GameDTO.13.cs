@@ -1,0 +1,542 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using System.Collections.Generic;
+
+public sealed partial class GameDTO : TypeModel {
+
+	private static void Write(soccer.user_data obj, ProtoWriter dest){ 
+		// Only the exact type is accepted, and a subclass instance throws instead of losing its
+		// extra members. The same rule applies to the other message writers.
+		if(obj.GetType() != typeof(soccer.user_data)) TypeModel.ThrowUnexpectedSubtype(typeof(soccer.user_data), obj.GetType());
+		
+		string tmp41 = obj.user_id;
+		// Strings are written as UTF-8 with a length prefix. A null string is left out entirely.
+		if(tmp41 != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+		ProtoWriter.WriteString(tmp41, dest);}
+		
+		string tmp51 = obj.display_name;
+		if(tmp51 != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+		ProtoWriter.WriteString(tmp51, dest);}
+		
+		int tmp61 = obj.level;
+		// Fields 3 to 7 and 12 to 17 are written even when zero. Each costs at least two bytes,
+		// and a negative int32 takes ten bytes as a varint.
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp61, dest);
+		
+		int tmp71 = obj.games_played;
+		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp71, dest);
+		
+		int tmp81 = obj.games_won;
+		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp81, dest);
+		
+		int tmp91 = obj.tournaments_played;
+		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp91, dest);
+		
+		int tmp101 = obj.tournaments_won;
+		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp101, dest);
+		
+		string tmp111 = obj.country_code;
+		if(tmp111 != null) { ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+		ProtoWriter.WriteString(tmp111, dest);}
+		
+		// total_winnings is an unsigned 64-bit varint, from one byte for values under 128 up to
+		// ten bytes near the maximum.
+		ulong tmp121 = obj.total_winnings;
+		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteUInt64(tmp121, dest);
+		
+		int tmp131 = obj.goals_scored;
+		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp131, dest);
+		
+		int tmp141 = obj.win_streak;
+		ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp141, dest);
+		
+		int tmp151 = obj.loss_streak;
+		ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp151, dest);
+		
+		int tmp161 = obj.xp;
+		ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp161, dest);
+		
+		uint tmp171 = obj.league;
+		ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+		ProtoWriter.WriteUInt32(tmp171, dest);
+		
+		int tmp181 = obj.best_win_streak;
+		ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp181, dest);
+		
+		string tmp191 = obj.best_ad;
+		if(tmp191 != null) { ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
+		ProtoWriter.WriteString(tmp191, dest);}
+		
+		string tmp201 = obj.best_shots;
+		if(tmp201 != null) { ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
+		ProtoWriter.WriteString(tmp201, dest);}
+		
+		string tmp211 = obj.latest_achievements;
+		// An empty latest_achievements is skipped just like null. A reader then keeps the object's
+		// default for field 20, so "" and null do not round-trip distinctly.
+		if(tmp211 != null && tmp211 != "") { ProtoWriter.WriteFieldHeader(20, WireType.String, dest);
+		ProtoWriter.WriteString(tmp211, dest);}
+		
+		List<int> tmp221 = obj.achievements_data;
+		if(tmp221 != null) {
+			List<int> list = tmp221; 
+			ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
+			// StartSubItem reserves the length prefix and EndSubItem fills it in. A null list
+			// writes nothing, while an empty list still writes a zero-length field 21.
+			SubItemToken token17 = ProtoWriter.StartSubItem(list, dest);
+			// From here the headers for field 21 go out without tags. Only the varint values are
+			// written inside the single length prefix. For example, [1, 300] becomes tag 170
+			// (21<<3|2, two bytes), length 3, then 01 and AC 02.
+			ProtoWriter.SetPackedField(21, dest);
+			using(List<int>.Enumerator iter = list.GetEnumerator()) {
+				while(iter.MoveNext()) { 
+					int item = iter.Current;
+					// Inside a packed field this header only checks the wire type and is not
+					// emitted. Removing it would break the writer's state checks.
+					ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+					ProtoWriter.WriteInt32(item, dest);
+				}
+			}
+			ProtoWriter.EndSubItem(token17, dest);
+		}
+		int tmp151v = obj.career_stage;
+		ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp151v, dest);
+		string tmp161v = obj.equipped_ball;
+		if(tmp161v != null) { ProtoWriter.WriteFieldHeader(23, WireType.String, dest);
+		ProtoWriter.WriteString(tmp161v, dest);}
+		int tmp181v = obj.equipped_ball_level;
+		ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp181v, dest);
+		
+		int tmp451v = obj.best_rank_global;
+		// Zero is not written for fields 25 to 27. A reader leaves the field at its default, which
+		// is only the same as 0 when the default is 0.
+		if(tmp451v != 0) { ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp451v, dest);}
+		
+		int tmp461v = obj.best_rank_country;
+		if(tmp461v != 0) { ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp461v, dest);}
+		
+		int tmp471v = obj.career_stars;
+		if(tmp471v != 0) { ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp471v, dest);}
+		
+		List<soccer.product_info> tmp281 = obj.cups;
+		if(tmp281 != null) {
+			List<soccer.product_info> list = tmp281;
+			using(List<soccer.product_info>.Enumerator iter = list.GetEnumerator()) {
+				while(iter.MoveNext()) { 
+					soccer.product_info item = iter.Current;
+					ProtoWriter.WriteFieldHeader(28, WireType.String, dest);
+					SubItemToken token18 = ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
+					ProtoWriter.EndSubItem(token18, dest);
+				}
+			}
+		}
+		List<soccer.customization_info> tmp291 = obj.equipped_items;
+		if(tmp291 != null) {
+			List<soccer.customization_info> list = tmp291;
+			using(List<soccer.customization_info>.Enumerator iter = list.GetEnumerator()) {
+				while(iter.MoveNext()) { 
+					soccer.customization_info item = iter.Current;
+					ProtoWriter.WriteFieldHeader(29, WireType.String, dest);
+					SubItemToken token19 = ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
+					ProtoWriter.EndSubItem(token19, dest);
+				}
+			}
+		}
+		// This re-emits the unknown fields captured on read. It must stay last so the known fields
+		// keep their order ahead of them.
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+
+	private static soccer.user_data Read(soccer.user_data obj, ProtoReader source) {
+		int num;
+		// ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop.
+		while((num = source.ReadFieldHeader()) > 0) {
+			if(num != 1) {
+				if(num != 2) {
+					if(num != 3) {
+						if(num != 4) {
+							if(num != 5) {
+								if(num != 6) {
+									if(num != 7) {
+										if(num != 8) {
+											if(num != 9) {
+												if(num != 12) {
+													if(num != 13) {
+														if(num != 14) {
+															if(num != 15) {
+																if(num != 16) {
+																	if(num != 17) {
+																		if(num != 18) {
+																			if(num != 19) {
+																				if(num != 20) {
+																					if(num != 21) {
+																						if(num != 22) {
+																							if(num != 23) {
+																								if(num != 24) {
+																									if(num != 25) {
+																										if(num != 26) {
+																											if(num != 27) {
+																												if(num != 28) {
+																													if(num != 29) {
+																														// Any field number not handled above, including 10
+																														// and 11, is kept as extension data. Those bytes are
+																														// then written back out on save, so unknown fields
+																														// survive a read/write round trip.
+																														if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																														source.AppendExtensionData(obj);
+																													} else {
+																														if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																														List<soccer.customization_info> tmp291 = obj.equipped_items;
+																														if(tmp291 == null) tmp291 = new List<soccer.customization_info>();
+																														int num29 = source.FieldNumber;
+																														// Consecutive entries with the same field number are
+																														// read in this one loop. An entry that appears
+																														// later, after other fields, comes back through the
+																														// outer loop and is appended as well.
+																														do {
+																															List<soccer.customization_info> list = tmp291; 
+																															SubItemToken token19 = ProtoReader.StartSubItem(source);
+																															soccer.customization_info newItem19 = Read((soccer.customization_info)null, source);
+																															ProtoReader.EndSubItem(token19, source);
+																															list.Add(newItem19);
+																														} while(source.TryReadFieldHeader(num29));
+																													}
+																												} else {
+																													if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																													List<soccer.product_info> tmp281 = obj.cups;
+																													if(tmp281 == null) tmp281 = new List<soccer.product_info>();
+																													int num28 = source.FieldNumber;
+																													do {
+																														List<soccer.product_info> list = tmp281; 
+																														SubItemToken token18 = ProtoReader.StartSubItem(source);
+																														soccer.product_info newItem18 = Read((soccer.product_info)null, source);
+																														ProtoReader.EndSubItem(token18, source);
+																														list.Add(newItem18);
+																													} while(source.TryReadFieldHeader(num28));
+																												}
+																											} else {
+																												if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																												int tmp47 = source.ReadInt32();
+																												obj.career_stars = tmp47;
+																											}
+																										} else {
+																											if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																											int tmp46 = source.ReadInt32();
+																											obj.best_rank_country = tmp46;
+																										}
+																									} else {
+																										if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																										int tmp45 = source.ReadInt32();
+																										obj.best_rank_global = tmp45;
+																									}
+																								} else {
+																									if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																									int tmp18 = source.ReadInt32();
+																									obj.equipped_ball_level = tmp18;
+																								}
+																							} else {
+																								if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																								string tmp16 = source.ReadString();
+																								if(tmp16 != null) obj.equipped_ball = tmp16;
+																							}
+																						} else {
+																							if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																							int tmp15 = source.ReadInt32();
+																							obj.career_stage = tmp15;
+																						}
+																					} else {
+																						if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																						List<int> tmp22 = obj.achievements_data;
+																						if(tmp22 == null) tmp22 = new List<int>();
+																						// Field 21 is accepted in both encodings. A
+																						// length-delimited header means a packed block, read
+																						// until the sub-item runs out. A varint header means
+																						// one unpacked entry per header. Either way values
+																						// are appended to what is already in the list, so
+																						// several blocks in one message add up.
+																						if(source.WireType != WireType.String) {
+																							int num16 = source.FieldNumber;
+																							do tmp22.Add(source.ReadInt32());
+																							while(source.TryReadFieldHeader(num16));
+																						} else {
+																							SubItemToken token21 = ProtoReader.StartSubItem(source);
+																							while(ProtoReader.HasSubValue(WireType.Varint, source)) tmp22.Add(source.ReadInt32());
+																							ProtoReader.EndSubItem(token21, source);
+																						}
+																					}
+																				} else {
+																					if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																					string tmp20 = source.ReadString();
+																					if(tmp20 != null) obj.latest_achievements = tmp20;
+																				}
+																			} else {
+																				if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																				string tmp19 = source.ReadString();
+																				if(tmp19 != null) obj.best_shots = tmp19;
+																			}
+																		} else {
+																			if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																			string tmp18 = source.ReadString();
+																			if(tmp18 != null) obj.best_ad = tmp18;
+																		}
+																	} else {
+																		if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																		int tmp17 = source.ReadInt32();
+																		obj.best_win_streak = tmp17;
+																	}
+																} else {
+																	if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																	uint tmp16 = source.ReadUInt32();
+																	obj.league = tmp16;
+																}
+															} else {
+																if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+																int tmp15 = source.ReadInt32();
+																obj.xp = tmp15;
+															}
+														} else {
+															if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+															int tmp14 = source.ReadInt32();
+															obj.loss_streak = tmp14;
+														}
+													} else {
+														if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+														int tmp13 = source.ReadInt32();
+														obj.win_streak = tmp13;
+													}
+												} else {
+													if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+													int tmp12 = source.ReadInt32();
+													obj.goals_scored = tmp12;
+												}
+											} else {
+												if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+												ulong tmp11 = source.ReadUInt64();
+												obj.total_winnings = tmp11;
+											}
+										} else {
+											if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+											string tmp10 = source.ReadString();
+											if(tmp10 != null) obj.country_code = tmp10;
+										}
+									} else {
+										if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+										int tmp9 = source.ReadInt32();
+										obj.tournaments_won = tmp9;
+									}
+								} else {
+									if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+									int tmp8 = source.ReadInt32();
+									obj.tournaments_played = tmp8;
+								}
+							} else {
+								if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+								int tmp7 = source.ReadInt32();
+								obj.games_won = tmp7;
+							}
+						} else {
+							if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+							int tmp6 = source.ReadInt32();
+							obj.games_played = tmp6;
+						}
+					} else {
+						if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+						int tmp5 = source.ReadInt32();
+						obj.level = tmp5;
+					}
+				} else {
+					if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+					string tmp4 = source.ReadString();
+					if(tmp4 != null) obj.display_name = tmp4;
+				}
+			} else {
+				if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+				string tmp3 = source.ReadString();
+				if(tmp3 != null) obj.user_id = tmp3;
+			}
+		}
+		// A message with no fields at all still yields a fresh instance rather than null.
+		if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
+		return obj;
+	}
+
+	private static void Write(soccer.configuration_change obj, ProtoWriter dest){ 
+		if(obj.GetType() != typeof(soccer.configuration_change)) TypeModel.ThrowUnexpectedSubtype(typeof(soccer.configuration_change), obj.GetType());
+		
+		string tmp31 = obj.key;
+		if(tmp31 != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+		ProtoWriter.WriteString(tmp31, dest);}
+		
+		string tmp41 = obj.value;
+		if(tmp41 != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+		ProtoWriter.WriteString(tmp41, dest);}
+		
+		string tmp51 = obj.ab_test_name;
+		// An empty ab_test_name is treated like null and omitted. key and value, by contrast, are
+		// written even when empty.
+		if(tmp51 != null && tmp51 != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+		ProtoWriter.WriteString(tmp51, dest);}
+		
+		List<soccer.ab_test_group_value> tmp61 = obj.ab_test_group_values;
+		if(tmp61 != null) {
+			List<soccer.ab_test_group_value> list = tmp61;
+			using(List<soccer.ab_test_group_value>.Enumerator iter = list.GetEnumerator()) {
+				while(iter.MoveNext()) { 
+					soccer.ab_test_group_value item = iter.Current;
+					// Each group value is its own length-delimited field 4 entry, repeated and not
+					// packed. Order on the wire follows list order.
+					ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+					SubItemToken token6 = ProtoWriter.StartSubItem(item, dest);
+					Write(item, dest);
+					ProtoWriter.EndSubItem(token6, dest);
+				}
+			}
+		}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+
+	private static soccer.configuration_change Read(soccer.configuration_change obj, ProtoReader source) {
+		int num;
+		while((num = source.ReadFieldHeader()) > 0) {
+			if(num != 1) { 
+				if(num != 2) {
+					if(num != 3) {
+						if(num != 4) {
+							if(obj == null) { obj = new soccer.configuration_change(); ProtoReader.NoteObject(obj, source); }
+							source.AppendExtensionData(obj);
+						} else {
+							// A config change can carry several field 4 entries, and all of them
+							// are collected in arrival order.
+							if(obj == null) { obj = new soccer.configuration_change(); ProtoReader.NoteObject(obj, source); }
+							List<soccer.ab_test_group_value> tmp61 = obj.ab_test_group_values;
+							if(tmp61 == null) tmp61 = new List<soccer.ab_test_group_value>();
+							int num4 = source.FieldNumber;
+							do {
+								List<soccer.ab_test_group_value> list = tmp61; 
+								SubItemToken token7 = ProtoReader.StartSubItem(source);
+								soccer.ab_test_group_value newItem7 = Read((soccer.ab_test_group_value)null, source);
+								ProtoReader.EndSubItem(token7, source);
+								list.Add(newItem7);
+							} while(source.TryReadFieldHeader(num4));
+						}
+					} else {
+						if(obj == null) { obj = new soccer.configuration_change(); ProtoReader.NoteObject(obj, source); }
+						string tmp5 = source.ReadString();
+						if(tmp5 != null) obj.ab_test_name = tmp5;
+					}
+				} else {
+					if(obj == null) { obj = new soccer.configuration_change(); ProtoReader.NoteObject(obj, source); }
+					string tmp4 = source.ReadString();
+					if(tmp4 != null) obj.value = tmp4;
+				}
+			}
+			else {
+				if(obj == null) { obj = new soccer.configuration_change(); ProtoReader.NoteObject(obj, source); }
+				string tmp3 = source.ReadString();
+				if(tmp3 != null) obj.key = tmp3;
+			} }
+		if(obj == null) { obj = new soccer.configuration_change(); ProtoReader.NoteObject(obj, source); }
+		return obj;
+	}
+
+	private static void Write(soccer.enter_game_queue_result.result_enum obj, ProtoWriter dest){ 
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		switch(obj) {
+			// Only success and failure have wire codes, 1 and 2. Any other value, including an
+			// undefined cast or 0, throws rather than writing a number a reader would reject.
+			default: ProtoWriter.ThrowEnumException(dest, obj); break;
+			case soccer.enter_game_queue_result.result_enum.success: ProtoWriter.WriteInt32(1, dest); break;
+			case soccer.enter_game_queue_result.result_enum.failure: ProtoWriter.WriteInt32(2, dest); break;
+		}
+	}
+
+	private static soccer.enter_game_queue_result.result_enum Read(soccer.enter_game_queue_result.result_enum obj, ProtoReader source) {
+		// tmp1 is only returned unchanged if ThrowEnumException does not throw.
+		soccer.enter_game_queue_result.result_enum tmp1 = default(soccer.enter_game_queue_result.result_enum);
+		int num = source.ReadInt32();
+		switch(num) {
+			// Only wire values 1 and 2 map to a member. Everything else, including 0, throws, so a
+			// new code needs a case here and in the writer.
+			default: source.ThrowEnumException(typeof(soccer.enter_game_queue_result.result_enum), num); break;
+			case 1: tmp1 = soccer.enter_game_queue_result.result_enum.success; break;
+			case 2: tmp1 = soccer.enter_game_queue_result.result_enum.failure; break;
+		}
+		return tmp1;
+	}
+
+	private static void Write(soccer.match_data obj, ProtoWriter dest){ 
+		if(obj.GetType() != typeof(soccer.match_data)) TypeModel.ThrowUnexpectedSubtype(typeof(soccer.match_data), obj.GetType());
+		
+		soccer.match_data.state_enum tmp11 = obj.state;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		// state is always written, and its wire codes run 1 to 4. A value outside those four
+		// members throws before anything further is written for this message.
+		switch(tmp11) {
+			default: ProtoWriter.ThrowEnumException(dest, tmp11); break;
+			case soccer.match_data.state_enum.waiting: ProtoWriter.WriteInt32(1, dest); break;
+			case soccer.match_data.state_enum.playing: ProtoWriter.WriteInt32(2, dest); break;
+			case soccer.match_data.state_enum.finished: ProtoWriter.WriteInt32(3, dest); break;
+			case soccer.match_data.state_enum.abandoned: ProtoWriter.WriteInt32(4, dest); break;
+		}
+		
+		// row and column are written even when zero, unlike the player fields below.
+		int tmp21 = obj.row;
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp21, dest);
+		
+		int tmp31 = obj.column;
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp31, dest);
+		
+		string tmp41 = obj.player1_id;
+		// For match data, empty player and winner strings are not sent. A reader gets the object's
+		// defaults for them.
+		if(tmp41 != null && tmp41 != "") { ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+		ProtoWriter.WriteString(tmp41, dest);}
+		
+		string tmp51 = obj.player1_display_name;
+		if(tmp51 != null && tmp51 != "") { ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+		ProtoWriter.WriteString(tmp51, dest);}
+		
+		int tmp61 = obj.player1_level;
+		// A level of 0 is treated as absent and not sent.
+		if(tmp61 != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp61, dest);}
+		
+		string tmp71 = obj.player2_id;
+		if(tmp71 != null && tmp71 != "") { ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+		ProtoWriter.WriteString(tmp71, dest);}
+		
+		string tmp81 = obj.player2_display_name;
+		if(tmp81 != null && tmp81 != "") { ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+		ProtoWriter.WriteString(tmp81, dest);}
+		
+		int tmp91 = obj.player2_level;
+		if(tmp91 != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteInt32(tmp91, dest);}
+		
+		string tmp101 = obj.winner_id;
+		if(tmp101 != null && tmp101 != "") { ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+		ProtoWriter.WriteString(tmp101, dest);}
+		ProtoWriter.AppendExtensionData(obj, dest);
+	}
+}

@@ -1,0 +1,775 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class GameDTO : TypeModel
+{
+    /// <summary>
+    /// Reads a bag_request. Field 1 is the bag type and field 2 is the page; both are enums sent as
+    /// varints. If a field appears more than once, the last value wins, because each occurrence
+    /// overwrites the property.
+    /// </summary>
+    private static soccer.bag_request Read(soccer.bag_request instance, ProtoReader source)
+    {
+        soccer.bag_request.bag_type bagType = default(soccer.bag_request.bag_type);
+        soccer.bag_request.page_type pageType = default(soccer.bag_request.page_type);
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    {
+                        // The instance is created lazily at the first field, so a caller-supplied
+                        // object is filled in place. NoteObject registers the new object with the
+                        // reader before its fields are set.
+                        if ((object)instance == null)
+                        {
+                            instance = new soccer.bag_request();
+                            ProtoReader.NoteObject((object)instance, source);
+                        }
+                        int value = source.ReadInt32();
+                        switch (value)
+                        {
+                            case 0:
+                                bagType = soccer.bag_request.bag_type.NORMAL;
+                                break;
+                            case 1:
+                                bagType = soccer.bag_request.bag_type.GOLDEN;
+                                break;
+                            case 2:
+                                bagType = soccer.bag_request.bag_type.PLATINUM;
+                                break;
+                            default:
+                                // Any number outside 0..2 throws instead of being mapped, so a
+                                // newer enum value from the other side fails the whole message
+                                // rather than being kept as extension data.
+                                source.ThrowEnumException(typeof(soccer.bag_request.bag_type), value);
+                                break;
+                        }
+                        instance.type = bagType;
+                        break;
+                    }
+
+                case 2:
+                    {
+                        if ((object)instance == null)
+                        {
+                            instance = new soccer.bag_request();
+                            ProtoReader.NoteObject((object)instance, source);
+                        }
+                        int value = source.ReadInt32();
+                        switch (value)
+                        {
+                            case 0:
+                                pageType = soccer.bag_request.page_type.MAXIMISED;
+                                break;
+                            case 1:
+                                pageType = soccer.bag_request.page_type.MAXIMISED_STARS;
+                                break;
+                            case 2:
+                                pageType = soccer.bag_request.page_type.STORE;
+                                break;
+                            default:
+                                // Same rule for the page type: only 0, 1 and 2 are accepted, and
+                                // anything else aborts the read.
+                                source.ThrowEnumException(typeof(soccer.bag_request.page_type), value);
+                                break;
+                        }
+                        instance.page = pageType;
+                        break;
+                    }
+
+                // Unknown field numbers are not dropped. They are stored as extension data on the
+                // object, and AppendExtensionData writes them back out on the next Write, so a
+                // round trip keeps fields this code does not know.
+                default:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.bag_request();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    source.AppendExtensionData((IExtensible)instance);
+                    break;
+            }
+        }
+        // An empty message (no field headers at all) still yields a fresh object with default
+        // values, never null.
+        if ((object)instance == null)
+        {
+            instance = new soccer.bag_request();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a bag_response. Every element of both lists becomes its own length-prefixed
+    /// sub-message under field 1 or 2. A null list writes nothing, the same as an empty list.
+    /// </summary>
+    private static void Write(soccer.bag_response instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        // Only the exact type is accepted. A derived type throws here because its extra members
+        // would have no field numbers and would be silently lost.
+        if (type != typeof(soccer.bag_response))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.bag_response), type);
+        }
+        List<soccer.item_won> items_won = instance.items_won;
+        if (items_won != null)
+        {
+            using (List<soccer.item_won>.Enumerator enumerator = items_won.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    soccer.item_won current = enumerator.Current;
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                    // StartSubItem and EndSubItem bracket the nested Write so that the length
+                    // prefix matches the bytes written. The three calls must stay together and in
+                    // this order.
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        List<soccer.product_info> products = instance.products;
+        if (products != null)
+        {
+            using (List<soccer.product_info>.Enumerator enumerator2 = products.GetEnumerator())
+            {
+                while (enumerator2.MoveNext())
+                {
+                    soccer.product_info current2 = enumerator2.Current;
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current2, dest);
+                    Write(current2, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        // Extension data goes last, after the known fields, so unknown fields read earlier are
+        // re-emitted unchanged.
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Reads a bag_response. Fields 1 and 2 are repeated sub-messages. Each element is read with a
+    /// null target, so a new item is created for every entry.
+    /// </summary>
+    private static soccer.bag_response Read(soccer.bag_response instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.bag_response();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.item_won> list = instance.items_won;
+                    if (list == null)
+                    {
+                        list = new List<soccer.item_won>();
+                    }
+                    // Consecutive entries of a repeated field each carry their own header.
+                    // Remembering the field number lets TryReadFieldHeader consume the following
+                    // entries in this same loop. It stops at the first header with a different
+                    // number, which then goes back to the outer switch.
+                    int fieldNumber = source.FieldNumber;
+                    do
+                    {
+                        // Each element is length-prefixed. EndSubItem checks that the nested Read
+                        // consumed exactly that many bytes before the loop continues.
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.item_won item = Read((soccer.item_won)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber));
+                    break;
+
+                case 2:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.bag_response();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.product_info> list2 = instance.products;
+                    if (list2 == null)
+                    {
+                        list2 = new List<soccer.product_info>();
+                    }
+                    int fieldNumber2 = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.product_info item = Read((soccer.product_info)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list2.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber2));
+                    break;
+
+                default:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.bag_response();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    source.AppendExtensionData((IExtensible)instance);
+                    break;
+            }
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.bag_response();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes bot_match_start. Strings are skipped only when null, while the two ints are skipped
+    /// when zero. A reader therefore cannot tell an explicit 0 from an absent field; both come back
+    /// as the default.
+    /// </summary>
+    private static void Write(soccer.bot_match_start instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.bot_match_start))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.bot_match_start), type);
+        }
+        string type2 = instance.type;
+        if (type2 != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(type2, dest);
+        }
+        string motivation = instance.motivation;
+        if (motivation != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+            ProtoWriter.WriteString(motivation, dest);
+        }
+        int career_stage = instance.career_stage;
+        // Zero is the protobuf default for int32, so career_stage 0 is left off the wire and reads
+        // back as 0.
+        if (career_stage != 0)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(career_stage, dest);
+        }
+        string match_id = instance.match_id;
+        if (match_id != null)
+        {
+            ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+            ProtoWriter.WriteString(match_id, dest);
+        }
+        string weather_condition = instance.weather_condition;
+        // Unlike the other strings, weather_condition is also omitted when empty, so an empty
+        // value does not appear on the wire at all.
+        if (weather_condition != null && weather_condition != "")
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+            ProtoWriter.WriteString(weather_condition, dest);
+        }
+        int position_pattern = instance.position_pattern;
+        if (position_pattern != 0)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+            ProtoWriter.WriteInt32(position_pattern, dest);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Reads bot_match_start. Fields 1, 2, 4 and 5 are strings, and 3 and 6 are int32 varints. A
+    /// string is assigned only when non-null, so a field the reader returns as null leaves the
+    /// previous value in place.
+    /// </summary>
+    private static soccer.bot_match_start Read(soccer.bot_match_start instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.bot_match_start();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    string value = source.ReadString();
+                    if (value != null)
+                    {
+                        instance.type = value;
+                    }
+                    break;
+
+                case 2:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.bot_match_start();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    string value2 = source.ReadString();
+                    if (value2 != null)
+                    {
+                        instance.motivation = value2;
+                    }
+                    break;
+
+                case 3:
+                    {
+                        if ((object)instance == null)
+                        {
+                            instance = new soccer.bot_match_start();
+                            ProtoReader.NoteObject((object)instance, source);
+                        }
+                        // A negative int32 is written as a 10-byte varint and reads back unchanged
+                        // here.
+                        int num2 = source.ReadInt32();
+                        instance.career_stage = num2;
+                        break;
+                    }
+
+                case 4:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.bot_match_start();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    string value3 = source.ReadString();
+                    if (value3 != null)
+                    {
+                        instance.match_id = value3;
+                    }
+                    break;
+
+                case 5:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.bot_match_start();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    string value4 = source.ReadString();
+                    if (value4 != null)
+                    {
+                        instance.weather_condition = value4;
+                    }
+                    break;
+
+                case 6:
+                    {
+                        if ((object)instance == null)
+                        {
+                            instance = new soccer.bot_match_start();
+                            ProtoReader.NoteObject((object)instance, source);
+                        }
+                        int num2 = source.ReadInt32();
+                        instance.position_pattern = num2;
+                        break;
+                    }
+
+                default:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.bot_match_start();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    source.AppendExtensionData((IExtensible)instance);
+                    break;
+            }
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.bot_match_start();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes minimize_game. pause is always written, even when false, so the receiver always gets
+    /// an explicit value.
+    /// </summary>
+    private static void Write(soccer.minimize_game instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.minimize_game))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.minimize_game), type);
+        }
+        bool pause = instance.pause;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteBoolean(pause, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Reads minimize_game. Without field 1, pause keeps whatever the instance already held, or the
+    /// type's default for a new object.
+    /// </summary>
+    private static soccer.minimize_game Read(soccer.minimize_game instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    {
+                        if ((object)instance == null)
+                        {
+                            instance = new soccer.minimize_game();
+                            ProtoReader.NoteObject((object)instance, source);
+                        }
+                        bool flag = source.ReadBoolean();
+                        instance.pause = flag;
+                        break;
+                    }
+
+                default:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.minimize_game();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    source.AppendExtensionData((IExtensible)instance);
+                    break;
+            }
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.minimize_game();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes tutorial_shown. index is always written, even when 0. Every completed state gets its
+    /// own field-2 header, which is the unpacked form of a repeated int32.
+    /// </summary>
+    private static void Write(soccer.tutorial_shown instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.tutorial_shown))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.tutorial_shown), type);
+        }
+        int index = instance.index;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+        ProtoWriter.WriteInt32(index, dest);
+        List<int> completed_states = instance.completed_states;
+        if (completed_states != null)
+        {
+            using (List<int>.Enumerator enumerator = completed_states.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    int current = enumerator.Current;
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+                    ProtoWriter.WriteInt32(current, dest);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Reads tutorial_shown. Field 1 is the index, and field 2 holds the completed states in packed
+    /// or unpacked form.
+    /// </summary>
+    private static soccer.tutorial_shown Read(soccer.tutorial_shown instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    {
+                        if ((object)instance == null)
+                        {
+                            instance = new soccer.tutorial_shown();
+                            ProtoReader.NoteObject((object)instance, source);
+                        }
+                        int num2 = source.ReadInt32();
+                        instance.index = num2;
+                        break;
+                    }
+
+                case 2:
+                    {
+                        if ((object)instance == null)
+                        {
+                            instance = new soccer.tutorial_shown();
+                            ProtoReader.NoteObject((object)instance, source);
+                        }
+                        List<int> list = instance.completed_states;
+                        if (list == null)
+                        {
+                            list = new List<int>();
+                        }
+                        // completed_states may arrive in either encoding. A length-delimited wire
+                        // type means a packed block of varints read until the sub-item ends.
+                        // Anything else is one varint per header. Write always emits the unpacked
+                        // form, but accepting both keeps this compatible with senders that pack.
+                        if (source.WireType != WireType.String)
+                        {
+                            int fieldNumber = source.FieldNumber;
+                            do
+                            {
+                                list.Add(source.ReadInt32());
+                            }
+                            while (source.TryReadFieldHeader(fieldNumber));
+                        }
+                        else
+                        {
+                            SubItemToken token = ProtoReader.StartSubItem(source);
+                            // HasSubValue reports true while bytes remain inside the packed block.
+                            // For example, a 3-byte block holding 1, 2, 3 adds three entries.
+                            while (ProtoReader.HasSubValue(WireType.Variant, source))
+                            {
+                                list.Add(source.ReadInt32());
+                            }
+                            ProtoReader.EndSubItem(token, source);
+                        }
+                        break;
+                    }
+
+                default:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.tutorial_shown();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    source.AppendExtensionData((IExtensible)instance);
+                    break;
+            }
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.tutorial_shown();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+
+    /// <summary>
+    /// Writes a leaderboard. Fields 1 to 8 are repeated leaderboard_entry messages and fields 9 to
+    /// 12 are repeated leaderboard_award messages. Each element is a separate length-prefixed
+    /// sub-message, and null lists are skipped.
+    /// </summary>
+    private static void Write(soccer.leaderboard instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.leaderboard))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.leaderboard), type);
+        }
+        List<soccer.leaderboard_entry> top_friends_leaderboard = instance.top_friends_leaderboard;
+        if (top_friends_leaderboard != null)
+        {
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator = top_friends_leaderboard.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    soccer.leaderboard_entry current = enumerator.Current;
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        List<soccer.leaderboard_entry> user_friends_leaderboard = instance.user_friends_leaderboard;
+        if (user_friends_leaderboard != null)
+        {
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator2 = user_friends_leaderboard.GetEnumerator())
+            {
+                while (enumerator2.MoveNext())
+                {
+                    soccer.leaderboard_entry current2 = enumerator2.Current;
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current2, dest);
+                    Write(current2, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        List<soccer.leaderboard_entry> top_country_leaderboard = instance.top_country_leaderboard;
+        if (top_country_leaderboard != null)
+        {
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator3 = top_country_leaderboard.GetEnumerator())
+            {
+                while (enumerator3.MoveNext())
+                {
+                    soccer.leaderboard_entry current3 = enumerator3.Current;
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current3, dest);
+                    Write(current3, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        List<soccer.leaderboard_entry> user_country_leaderboard = instance.user_country_leaderboard;
+        if (user_country_leaderboard != null)
+        {
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator4 = user_country_leaderboard.GetEnumerator())
+            {
+                while (enumerator4.MoveNext())
+                {
+                    soccer.leaderboard_entry current4 = enumerator4.Current;
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current4, dest);
+                    Write(current4, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        List<soccer.leaderboard_entry> top_world_leaderboard = instance.top_world_leaderboard;
+        if (top_world_leaderboard != null)
+        {
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator5 = top_world_leaderboard.GetEnumerator())
+            {
+                while (enumerator5.MoveNext())
+                {
+                    soccer.leaderboard_entry current5 = enumerator5.Current;
+                    ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current5, dest);
+                    Write(current5, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        List<soccer.leaderboard_entry> user_world_leaderboard = instance.user_world_leaderboard;
+        if (user_world_leaderboard != null)
+        {
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator6 = user_world_leaderboard.GetEnumerator())
+            {
+                while (enumerator6.MoveNext())
+                {
+                    soccer.leaderboard_entry current6 = enumerator6.Current;
+                    ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current6, dest);
+                    Write(current6, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        List<soccer.leaderboard_entry> top_league_leaderboard = instance.top_league_leaderboard;
+        if (top_league_leaderboard != null)
+        {
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator7 = top_league_leaderboard.GetEnumerator())
+            {
+                while (enumerator7.MoveNext())
+                {
+                    soccer.leaderboard_entry current7 = enumerator7.Current;
+                    ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current7, dest);
+                    Write(current7, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        List<soccer.leaderboard_entry> user_league_leaderboard = instance.user_league_leaderboard;
+        if (user_league_leaderboard != null)
+        {
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator8 = user_league_leaderboard.GetEnumerator())
+            {
+                while (enumerator8.MoveNext())
+                {
+                    soccer.leaderboard_entry current8 = enumerator8.Current;
+                    ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current8, dest);
+                    Write(current8, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        List<soccer.leaderboard_award> friends_award = instance.friends_award;
+        if (friends_award != null)
+        {
+            using (List<soccer.leaderboard_award>.Enumerator enumerator9 = friends_award.GetEnumerator())
+            {
+                while (enumerator9.MoveNext())
+                {
+                    soccer.leaderboard_award current9 = enumerator9.Current;
+                    ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current9, dest);
+                    Write(current9, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        List<soccer.leaderboard_award> country_award = instance.country_award;
+        if (country_award != null)
+        {
+            using (List<soccer.leaderboard_award>.Enumerator enumerator10 = country_award.GetEnumerator())
+            {
+                while (enumerator10.MoveNext())
+                {
+                    soccer.leaderboard_award current10 = enumerator10.Current;
+                    ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current10, dest);
+                    Write(current10, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        List<soccer.leaderboard_award> world_award = instance.world_award;
+        if (world_award != null)
+        {
+            using (List<soccer.leaderboard_award>.Enumerator enumerator11 = world_award.GetEnumerator())
+            {
+                while (enumerator11.MoveNext())
+                {
+                    soccer.leaderboard_award current11 = enumerator11.Current;
+                    ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current11, dest);
+                    Write(current11, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        List<soccer.leaderboard_award> league_award = instance.league_award;
+        if (league_award != null)
+        {
+            using (List<soccer.leaderboard_award>.Enumerator enumerator12 = league_award.GetEnumerator())
+            {
+                while (enumerator12.MoveNext())
+                {
+                    soccer.leaderboard_award current12 = enumerator12.Current;
+                    ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current12, dest);
+                    Write(current12, dest);
+                    ProtoWriter.EndSubItem(token, dest);
+                }
+            }
+        }
+        // country is omitted only when null. An empty string is still written as field 13.
+        string country = instance.country;
+        if (country != null)
+        {
+            ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
+            ProtoWriter.WriteString(country, dest);
+        }
+        // league is written on every call, even when 0, as an unsigned varint. Values from 0 to
+        // 127 take one byte, and 128 takes two.
+        uint league = instance.league;
+        ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+        ProtoWriter.WriteUInt32(league, dest);
+        // Unknown fields kept from an earlier read are appended after field 14.
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+}

@@ -1,0 +1,716 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+namespace soccer {
+  public sealed partial class GameDTO : global::ProtoBuf.Meta.TypeModel {
+    /// <summary>
+    /// Serializes a turn start. Required fields 1 to 3 are always written. Optional scalars are
+    /// skipped when they hold their default of zero or false, so a reader sees an absent field and
+    /// a zero value the same way.
+    /// </summary>
+    private static void Write(global::soccer.turn_start ___instance, global::ProtoBuf.ProtoWriter dest) {
+      // Only the exact type is accepted. A subclass would lose its extra state, so it throws
+      // instead.
+      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.turn_start)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_start), ___instance.GetType());
+      }
+      bool val = ___instance.swap_roles;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
+      global::soccer.turn_start.role_type val0 = ___instance.role;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+      // Enum values map to explicit wire numbers, defender to 2 and attacker to 3. Any other value
+      // throws rather than writing a number the reader would reject.
+      switch (val0) {
+        case global::soccer.turn_start.role_type.defender:    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case global::soccer.turn_start.role_type.attacker:    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val0); break;
+      }
+      int val1 = ___instance.turn_timeout;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+      if (((int)___instance.opponent_lateralIndex != (int)0)) {
+        int val2 = ___instance.opponent_lateralIndex;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+      }
+      if (((int)___instance.opponent_distance != (int)0)) {
+        int val3 = ___instance.opponent_distance;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+      }
+      if (___instance.fireball_active) {
+        bool val4 = ___instance.fireball_active;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
+      }
+      if (((int)___instance.fireball_percentage != (int)0)) {
+        int val5 = ___instance.fireball_percentage;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
+      }
+      // A nested message goes out as a length-prefixed sub-item. StartSubItem and EndSubItem must
+      // pair so the length prefix is filled in.
+      if (((object)___instance.walls != (object)null)) {
+        global::soccer.wall_configuration val6 = ___instance.walls;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val6, dest);
+        global::soccer.GameDTO.Write(val6, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+      if (((int)___instance.player_points != (int)0)) {
+        int val7 = ___instance.player_points;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
+      }
+      if (((int)___instance.opponent_points != (int)0)) {
+        int val8 = ___instance.opponent_points;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
+      }
+      // Repeated ints are written unpacked, one header per element. An empty or null list writes
+      // nothing.
+      if (___instance.player_shots_list != null) {
+        foreach (int val9 in ___instance.player_shots_list) {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
+        }
+      }
+      if (___instance.opponent_shots_list != null) {
+        foreach (int val10 in ___instance.opponent_shots_list) {
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
+        }
+      }
+      if (((object)___instance.delta != (object)null)) {
+        global::soccer.position val11 = ___instance.delta;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val11, dest);
+        global::soccer.GameDTO.Write(val11, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+      }
+      // Re-emits any unknown fields captured on read, so data from a newer peer survives a round
+      // trip.
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+    }
+    /// <summary>
+    /// Deserializes into an existing instance or a new one. Fields merge in wire order, and a
+    /// repeated scalar field means the last value wins. The instance is created lazily on the first
+    /// field, so an empty message still yields a fresh object.
+    /// </summary>
+    private static global::soccer.turn_start Read(global::soccer.turn_start ___instance, global::ProtoBuf.ProtoReader source) {
+      // Declared outside the loop. An unknown wire number throws before this is assigned, so a bad
+      // role never reaches the instance.
+      global::soccer.turn_start.role_type val1 = default(global::soccer.turn_start.role_type);
+      int num;
+      while ((num = source.ReadFieldHeader()) > 0) {
+        switch (num) {
+          case 1:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance = new global::soccer.turn_start();
+            // Registers the new object with the reader before it is filled, as protobuf-net
+            // expects for reference tracking.
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+            ___instance = __instance;
+          }
+          bool val0 = source.ReadBoolean();
+          ___instance.swap_roles = val0;
+          break;
+          case 2:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance0 = new global::soccer.turn_start();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance0, source);
+            ___instance = __instance0;
+          }
+          int num0;
+          // Wire values 2 and 3 are the only valid roles. For example, 1 throws instead of
+          // defaulting.
+          switch (num0 = source.ReadInt32()) {
+            case 2:    val1 = global::soccer.turn_start.role_type.defender; break;
+            case 3:    val1 = global::soccer.turn_start.role_type.attacker; break;
+            default:    source.ThrowEnumException(typeof(global::soccer.turn_start.role_type), num0); break;
+          }
+          ___instance.role = val1;
+          break;
+          case 3:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance1 = new global::soccer.turn_start();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance1, source);
+            ___instance = __instance1;
+          }
+          int val2 = source.ReadInt32();
+          ___instance.turn_timeout = val2;
+          break;
+          case 4:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance2 = new global::soccer.turn_start();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance2, source);
+            ___instance = __instance2;
+          }
+          int val3 = source.ReadInt32();
+          ___instance.opponent_lateralIndex = val3;
+          break;
+          case 5:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance3 = new global::soccer.turn_start();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance3, source);
+            ___instance = __instance3;
+          }
+          int val4 = source.ReadInt32();
+          ___instance.opponent_distance = val4;
+          break;
+          case 6:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance4 = new global::soccer.turn_start();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance4, source);
+            ___instance = __instance4;
+          }
+          bool val5 = source.ReadBoolean();
+          ___instance.fireball_active = val5;
+          break;
+          case 7:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance5 = new global::soccer.turn_start();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance5, source);
+            ___instance = __instance5;
+          }
+          int val6 = source.ReadInt32();
+          ___instance.fireball_percentage = val6;
+          break;
+          case 8:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance6 = new global::soccer.turn_start();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance6, source);
+            ___instance = __instance6;
+          }
+          // Merges into any existing walls object. It replaces only when the nested read returns
+          // non-null.
+          global::soccer.wall_configuration val7 = ___instance.walls;
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          global::soccer.wall_configuration val8 = global::soccer.GameDTO.Read(val7, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          if (((object)val8 != (object)null)) {
+            ___instance.walls = val8;
+          }
+          break;
+          case 9:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance7 = new global::soccer.turn_start();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance7, source);
+            ___instance = __instance7;
+          }
+          int val9 = source.ReadInt32();
+          ___instance.player_points = val9;
+          break;
+          case 10:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance8 = new global::soccer.turn_start();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance8, source);
+            ___instance = __instance8;
+          }
+          int val10 = source.ReadInt32();
+          ___instance.opponent_points = val10;
+          break;
+          case 11:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance9 = new global::soccer.turn_start();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance9, source);
+            ___instance = __instance9;
+          }
+          // Appends to the existing list rather than replacing it, so repeated fields across
+          // several chunks concatenate.
+          global::System.Collections.Generic.List<int> list = ___instance.player_shots_list;
+          if (list == null) {
+            list = new global::System.Collections.Generic.List<int>();
+          }
+          // Accepts both encodings. An unpacked value has a varint header and reads consecutive
+          // same-number fields. A packed value is one length-delimited block of varints.
+          if (source.WireType != global::ProtoBuf.WireType.String) {
+            int num1 = source.FieldNumber;
+            do {
+              int val11 = source.ReadInt32();
+              list.Add(val11);
+            }
+            while (source.TryReadFieldHeader(num1));
+          }
+          else {
+            global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
+              int val12 = source.ReadInt32();
+              list.Add(val12);
+            }
+            global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
+          }
+          break;
+          case 12:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance10 = new global::soccer.turn_start();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance10, source);
+            ___instance = __instance10;
+          }
+          global::System.Collections.Generic.List<int> list0 = ___instance.opponent_shots_list;
+          if (list0 == null) {
+            list0 = new global::System.Collections.Generic.List<int>();
+          }
+          if (source.WireType != global::ProtoBuf.WireType.String) {
+            int num2 = source.FieldNumber;
+            do {
+              int val13 = source.ReadInt32();
+              list0.Add(val13);
+            }
+            while (source.TryReadFieldHeader(num2));
+          }
+          else {
+            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
+              int val14 = source.ReadInt32();
+              list0.Add(val14);
+            }
+            global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
+          }
+          break;
+          case 13:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance11 = new global::soccer.turn_start();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance11, source);
+            ___instance = __instance11;
+          }
+          global::soccer.position val15 = ___instance.delta;
+          global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          global::soccer.position val16 = global::soccer.GameDTO.Read(val15, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
+          if (((object)val16 != (object)null)) {
+            ___instance.delta = val16;
+          }
+          break;
+          // Unknown field numbers are kept as extension data instead of being dropped or causing a
+          // failure.
+          default:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_start __instance12 = new global::soccer.turn_start();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance12, source);
+            ___instance = __instance12;
+          }
+          source.AppendExtensionData(___instance);
+          break;
+        }
+      }
+      // An input with no fields still returns an instance, never null.
+      if (((object)___instance == (object)null)) {
+        global::soccer.turn_start __instance13 = new global::soccer.turn_start();
+        global::ProtoBuf.ProtoReader.NoteObject(__instance13, source);
+        ___instance = __instance13;
+      }
+      return ___instance;
+    }
+    /// <summary>
+    /// Serializes a turn end. The type enum is required, with wire values 1 to 4. lateralIndex,
+    /// distance and is_goal are optional and are omitted at zero or false.
+    /// </summary>
+    private static void Write(global::soccer.turn_end ___instance, global::ProtoBuf.ProtoWriter dest) {
+      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.turn_end)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_end), ___instance.GetType());
+      }
+      global::soccer.turn_end.turn_end_type val1 = ___instance.type;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      switch (val1) {
+        case global::soccer.turn_end.turn_end_type.off_target:    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case global::soccer.turn_end.turn_end_type.off_target_crosshair:    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        case global::soccer.turn_end.turn_end_type.hit_defender:    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+        case global::soccer.turn_end.turn_end_type.goalie_caught:    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
+        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val1); break;
+      }
+      if (((int)___instance.lateralIndex != (int)0)) {
+        int val = ___instance.lateralIndex;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+      }
+      if (((int)___instance.distance != (int)0)) {
+        int val2 = ___instance.distance;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+      }
+      if (___instance.is_goal) {
+        bool val3 = ___instance.is_goal;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+    }
+    private static global::soccer.turn_end Read(global::soccer.turn_end ___instance, global::ProtoBuf.ProtoReader source) {
+      // Keeps the last decoded type. An invalid number throws before assignment.
+      global::soccer.turn_end.turn_end_type val0 = default(global::soccer.turn_end.turn_end_type);
+      int num;
+      while ((num = source.ReadFieldHeader()) > 0) {
+        switch (num) {
+          case 1:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_end __instance = new global::soccer.turn_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+            ___instance = __instance;
+          }
+          int num0;
+          switch (num0 = source.ReadInt32()) {
+            case 1:    val0 = global::soccer.turn_end.turn_end_type.off_target; break;
+            case 2:    val0 = global::soccer.turn_end.turn_end_type.off_target_crosshair; break;
+            case 3:    val0 = global::soccer.turn_end.turn_end_type.hit_defender; break;
+            case 4:    val0 = global::soccer.turn_end.turn_end_type.goalie_caught; break;
+            default:    source.ThrowEnumException(typeof(global::soccer.turn_end.turn_end_type), num0); break;
+          }
+          ___instance.type = val0;
+          break;
+          case 2:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_end __instance0 = new global::soccer.turn_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance0, source);
+            ___instance = __instance0;
+          }
+          int val1 = source.ReadInt32();
+          ___instance.lateralIndex = val1;
+          break;
+          case 3:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_end __instance1 = new global::soccer.turn_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance1, source);
+            ___instance = __instance1;
+          }
+          int val2 = source.ReadInt32();
+          ___instance.distance = val2;
+          break;
+          case 4:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_end __instance2 = new global::soccer.turn_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance2, source);
+            ___instance = __instance2;
+          }
+          bool val3 = source.ReadBoolean();
+          ___instance.is_goal = val3;
+          break;
+          default:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_end __instance3 = new global::soccer.turn_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance3, source);
+            ___instance = __instance3;
+          }
+          source.AppendExtensionData(___instance);
+          break;
+        }
+      }
+      if (((object)___instance == (object)null)) {
+        global::soccer.turn_end __instance4 = new global::soccer.turn_end();
+        global::ProtoBuf.ProtoReader.NoteObject(__instance4, source);
+        ___instance = __instance4;
+      }
+      return ___instance;
+    }
+    /// <summary>
+    /// Writes the player only when non-null, so a null player produces a message without its
+    /// required field.
+    /// </summary>
+    private static void Write(global::soccer.turn_timeout ___instance, global::ProtoBuf.ProtoWriter dest) {
+      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.turn_timeout)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_timeout), ___instance.GetType());
+      }
+      if (((object)___instance.player != (object)null)) {
+        string val = ___instance.player;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+    }
+    private static global::soccer.turn_timeout Read(global::soccer.turn_timeout ___instance, global::ProtoBuf.ProtoReader source) {
+      int num;
+      while ((num = source.ReadFieldHeader()) > 0) {
+        switch (num) {
+          case 1:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_timeout __instance = new global::soccer.turn_timeout();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+            ___instance = __instance;
+          }
+          // A non-null string overwrites the current value. This allows merging into an existing
+          // instance.
+          string val = source.ReadString();
+          if (((object)val != (object)null)) {
+            ___instance.player = val;
+          }
+          break;
+          default:    if (((object)___instance == (object)null)) {
+            global::soccer.turn_timeout __instance0 = new global::soccer.turn_timeout();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance0, source);
+            ___instance = __instance0;
+          }
+          source.AppendExtensionData(___instance);
+          break;
+        }
+      }
+      if (((object)___instance == (object)null)) {
+        global::soccer.turn_timeout __instance1 = new global::soccer.turn_timeout();
+        global::ProtoBuf.ProtoReader.NoteObject(__instance1, source);
+        ___instance = __instance1;
+      }
+      return ___instance;
+    }
+    /// <summary>
+    /// time_extra is always written, including zero and negative values. WriteInt32 encodes a
+    /// negative as a ten-byte varint.
+    /// </summary>
+    private static void Write(global::soccer.extra_time ___instance, global::ProtoBuf.ProtoWriter dest) {
+      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.extra_time)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.extra_time), ___instance.GetType());
+      }
+      int val = ___instance.time_extra;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+    }
+    private static global::soccer.extra_time Read(global::soccer.extra_time ___instance, global::ProtoBuf.ProtoReader source) {
+      int num;
+      while ((num = source.ReadFieldHeader()) > 0) {
+        switch (num) {
+          case 1:    if (((object)___instance == (object)null)) {
+            global::soccer.extra_time __instance = new global::soccer.extra_time();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+            ___instance = __instance;
+          }
+          int val = source.ReadInt32();
+          ___instance.time_extra = val;
+          break;
+          default:    if (((object)___instance == (object)null)) {
+            global::soccer.extra_time __instance0 = new global::soccer.extra_time();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance0, source);
+            ___instance = __instance0;
+          }
+          source.AppendExtensionData(___instance);
+          break;
+        }
+      }
+      if (((object)___instance == (object)null)) {
+        global::soccer.extra_time __instance1 = new global::soccer.extra_time();
+        global::ProtoBuf.ProtoReader.NoteObject(__instance1, source);
+        ___instance = __instance1;
+      }
+      return ___instance;
+    }
+    /// <summary>
+    /// Writes the optional nested bag info as a length-prefixed sub-message only when present.
+    /// </summary>
+    private static void Write(global::soccer.bot_match_reward ___instance, global::ProtoBuf.ProtoWriter dest) {
+      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.bot_match_reward)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bot_match_reward), ___instance.GetType());
+      }
+      if (((object)___instance.timed_bag_info != (object)null)) {
+        global::soccer.timed_bag_info val = ___instance.timed_bag_info;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
+        global::soccer.GameDTO.Write(val, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+    }
+    private static global::soccer.bot_match_reward Read(global::soccer.bot_match_reward ___instance, global::ProtoBuf.ProtoReader source) {
+      int num;
+      while ((num = source.ReadFieldHeader()) > 0) {
+        switch (num) {
+          case 1:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_reward __instance = new global::soccer.bot_match_reward();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+            ___instance = __instance;
+          }
+          // Passes the existing nested object so the read merges into it instead of discarding
+          // earlier data.
+          global::soccer.timed_bag_info val = ___instance.timed_bag_info;
+          global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          global::soccer.timed_bag_info val0 = global::soccer.GameDTO.Read(val, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+          if (((object)val0 != (object)null)) {
+            ___instance.timed_bag_info = val0;
+          }
+          break;
+          default:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_reward __instance0 = new global::soccer.bot_match_reward();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance0, source);
+            ___instance = __instance0;
+          }
+          source.AppendExtensionData(___instance);
+          break;
+        }
+      }
+      if (((object)___instance == (object)null)) {
+        global::soccer.bot_match_reward __instance1 = new global::soccer.bot_match_reward();
+        global::ProtoBuf.ProtoReader.NoteObject(__instance1, source);
+        ___instance = __instance1;
+      }
+      return ___instance;
+    }
+    /// <summary>
+    /// Serializes a bot match end. Every int and bool is written unconditionally. Field 7 is never
+    /// used, so the numbering jumps from 6 to 8. match_id alone is skipped when null.
+    /// </summary>
+    private static void Write(global::soccer.bot_match_end ___instance, global::ProtoBuf.ProtoWriter dest) {
+      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.bot_match_end)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bot_match_end), ___instance.GetType());
+      }
+      int val = ___instance.player_wins;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+      int val0 = ___instance.player_points;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+      int val1 = ___instance.opponent_points;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+      int val2 = ___instance.pot;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+      bool val3 = ___instance.quit_requested;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
+      int val4 = ___instance.player_shots;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+      int val5 = ___instance.player_points_for_best;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
+      int val6 = ___instance.opponent_points_for_best;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
+      int val7 = ___instance.career_stage;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
+      int val8 = ___instance.tier_id;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
+      if (((object)___instance.match_id != (object)null)) {
+        string val9 = ___instance.match_id;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(val9, dest);
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+    }
+    /// <summary>
+    /// Field 7 on input falls into the default branch and is kept as extension data.
+    /// </summary>
+    private static global::soccer.bot_match_end Read(global::soccer.bot_match_end ___instance, global::ProtoBuf.ProtoReader source) {
+      int num;
+      while ((num = source.ReadFieldHeader()) > 0) {
+        switch (num) {
+          case 1:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_end __instance = new global::soccer.bot_match_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
+            ___instance = __instance;
+          }
+          int val0 = source.ReadInt32();
+          ___instance.player_wins = val0;
+          break;
+          case 2:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_end __instance0 = new global::soccer.bot_match_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance0, source);
+            ___instance = __instance0;
+          }
+          int val1 = source.ReadInt32();
+          ___instance.player_points = val1;
+          break;
+          case 3:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_end __instance1 = new global::soccer.bot_match_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance1, source);
+            ___instance = __instance1;
+          }
+          int val2 = source.ReadInt32();
+          ___instance.opponent_points = val2;
+          break;
+          case 4:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_end __instance2 = new global::soccer.bot_match_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance2, source);
+            ___instance = __instance2;
+          }
+          int val3 = source.ReadInt32();
+          ___instance.pot = val3;
+          break;
+          case 5:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_end __instance3 = new global::soccer.bot_match_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance3, source);
+            ___instance = __instance3;
+          }
+          bool val4 = source.ReadBoolean();
+          ___instance.quit_requested = val4;
+          break;
+          case 6:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_end __instance4 = new global::soccer.bot_match_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance4, source);
+            ___instance = __instance4;
+          }
+          int val5 = source.ReadInt32();
+          ___instance.player_shots = val5;
+          break;
+          case 8:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_end __instance5 = new global::soccer.bot_match_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance5, source);
+            ___instance = __instance5;
+          }
+          int val6 = source.ReadInt32();
+          ___instance.player_points_for_best = val6;
+          break;
+          case 9:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_end __instance6 = new global::soccer.bot_match_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance6, source);
+            ___instance = __instance6;
+          }
+          int val7 = source.ReadInt32();
+          ___instance.opponent_points_for_best = val7;
+          break;
+          case 10:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_end __instance7 = new global::soccer.bot_match_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance7, source);
+            ___instance = __instance7;
+          }
+          int val8 = source.ReadInt32();
+          ___instance.career_stage = val8;
+          break;
+          case 11:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_end __instance8 = new global::soccer.bot_match_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance8, source);
+            ___instance = __instance8;
+          }
+          int val9 = source.ReadInt32();
+          ___instance.tier_id = val9;
+          break;
+          case 12:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_end __instance9 = new global::soccer.bot_match_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance9, source);
+            ___instance = __instance9;
+          }
+          string val10 = source.ReadString();
+          if (((object)val10 != (object)null)) {
+            ___instance.match_id = val10;
+          }
+          break;
+          default:    if (((object)___instance == (object)null)) {
+            global::soccer.bot_match_end __instance10 = new global::soccer.bot_match_end();
+            global::ProtoBuf.ProtoReader.NoteObject(__instance10, source);
+            ___instance = __instance10;
+          }
+          source.AppendExtensionData(___instance);
+          break;
+        }
+      }
+      if (((object)___instance == (object)null)) {
+        global::soccer.bot_match_end __instance11 = new global::soccer.bot_match_end();
+        global::ProtoBuf.ProtoReader.NoteObject(__instance11, source);
+        ___instance = __instance11;
+      }
+      return ___instance;
+    }
+    /// <summary>
+    /// Serializes a bag request. type is always written, with matches on the wire as 0.
+    /// </summary>
+    private static void Write(global::soccer.bag_request ___instance, global::ProtoBuf.ProtoWriter dest) {
+      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.bag_request)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bag_request), ___instance.GetType());
+      }
+      global::soccer.bag_request.bag_type val0 = ___instance.type;
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      switch (val0) {
+        case global::soccer.bag_request.bag_type.matches:    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+        case global::soccer.bag_request.bag_type.ads:    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+        case global::soccer.bag_request.bag_type.refill:    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val0); break;
+      }
+      // page is written only when it is not 0. The none case, which maps to 0, is therefore never
+      // reached inside this branch, and an absent page reads back as 0.
+      if (((global::soccer.bag_request.page_type)___instance.page != (global::soccer.bag_request.page_type)0)) {
+        global::soccer.bag_request.page_type val1 = ___instance.page;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+        switch (val1) {
+          case global::soccer.bag_request.page_type.none:    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+          case global::soccer.bag_request.page_type.ingame:    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+          case global::soccer.bag_request.page_type.gameover:    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+          default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val1); break;
+        }
+      }
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+    }
+  }
+  
+}
