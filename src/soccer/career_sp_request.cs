@@ -1,0 +1,12 @@
+using System;
+using ProtoBuf;
+namespace soccer
+{
+  [Serializable, global::ProtoBuf.ProtoContract(Name=@"career_sp_request")]
+  public partial class career_sp_request : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

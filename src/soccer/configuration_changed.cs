@@ -1,0 +1,12 @@
+using System;
+using ProtoBuf;
+namespace soccer
+{
+  [Serializable, global::ProtoBuf.ProtoContract(Name=@"configuration_changed")]
+  public partial class configuration_changed : global::ProtoBuf.IExtensible
+  {
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
