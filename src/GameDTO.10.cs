@@ -21,11 +21,11 @@ public sealed partial class GameDTO : TypeModel {
                 if (instance == null) { instance = new soccer.video_ads_reset_progressive_response(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 int raw = source.ReadInt32();
                 switch (raw) {
-                    case (int)soccer.video_ads_reset_progressive_response.video_result_id.video_result_Success: setresult = soccer.video_ads_reset_progressive_response.video_result_id.video_result_Success; break;
-                    case (int)soccer.video_ads_reset_progressive_response.video_result_id.video_result_InternalError: setresult = soccer.video_ads_reset_progressive_response.video_result_id.video_result_InternalError; break;
-                    case (int)soccer.video_ads_reset_progressive_response.video_result_id.video_result_UserTierInvalid: setresult = soccer.video_ads_reset_progressive_response.video_result_id.video_result_UserTierInvalid; break;
-                    case (int)soccer.video_ads_reset_progressive_response.video_result_id.video_result_TierConfigInvalid: setresult = soccer.video_ads_reset_progressive_response.video_result_id.video_result_TierConfigInvalid; break;
-                    case (int)soccer.video_ads_reset_progressive_response.video_result_id.video_result_InvalidDefault: setresult = soccer.video_ads_reset_progressive_response.video_result_id.video_result_InvalidDefault; break;
+                    case (int)soccer.video_ads_reset_progressive_response.video_result_id.VRSP_ACCEPTED: setresult = soccer.video_ads_reset_progressive_response.video_result_id.VRSP_ACCEPTED; break;
+                    case (int)soccer.video_ads_reset_progressive_response.video_result_id.VRSP_REFUSED: setresult = soccer.video_ads_reset_progressive_response.video_result_id.VRSP_REFUSED; break;
+                    case (int)soccer.video_ads_reset_progressive_response.video_result_id.VRSP_EXPIRED: setresult = soccer.video_ads_reset_progressive_response.video_result_id.VRSP_EXPIRED; break;
+                    case (int)soccer.video_ads_reset_progressive_response.video_result_id.VRSP_BAD_REQUEST: setresult = soccer.video_ads_reset_progressive_response.video_result_id.VRSP_BAD_REQUEST; break;
+                    case (int)soccer.video_ads_reset_progressive_response.video_result_id.VRSP_TRY_AGAIN: setresult = soccer.video_ads_reset_progressive_response.video_result_id.VRSP_TRY_AGAIN; break;
                     // The assignment after ThrowEnumException only satisfies definite assignment;
                     // an unmapped wire value never reaches instance.result.
                     default: source.ThrowEnumException(typeof(soccer.video_ads_reset_progressive_response.video_result_id), raw); setresult = default; break;
@@ -36,8 +36,8 @@ public sealed partial class GameDTO : TypeModel {
                 if (instance == null) { instance = new soccer.video_ads_reset_progressive_response(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 int raw = source.ReadInt32();
                 switch (raw) {
-                    case (int)soccer.video_ads_reset_progressive_response.placement_id.placement_MainMenu: setplacement = soccer.video_ads_reset_progressive_response.placement_id.placement_MainMenu; break;
-                    case (int)soccer.video_ads_reset_progressive_response.placement_id.placement_LeaderboardShop: setplacement = soccer.video_ads_reset_progressive_response.placement_id.placement_LeaderboardShop; break;
+                    case (int)soccer.video_ads_reset_progressive_response.placement_id.P_CONTINUE: setplacement = soccer.video_ads_reset_progressive_response.placement_id.P_CONTINUE; break;
+                    case (int)soccer.video_ads_reset_progressive_response.placement_id.P_NATIONAL_TEAM: setplacement = soccer.video_ads_reset_progressive_response.placement_id.P_NATIONAL_TEAM; break;
                     default: source.ThrowEnumException(typeof(soccer.video_ads_reset_progressive_response.placement_id), raw); setplacement = default; break;
                 }
                 instance.placement = setplacement;
@@ -128,8 +128,8 @@ public sealed partial class GameDTO : TypeModel {
             // here are 1 and 2 and a zero enum value would throw rather than be skipped.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (test) {
-                case soccer.login_context.type_entry.entry_Login: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case soccer.login_context.type_entry.entry_Push: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case soccer.login_context.type_entry.LC_ANON: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case soccer.login_context.type_entry.LC_FACEBOOK: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, test); break;
             }
         }
@@ -144,15 +144,15 @@ public sealed partial class GameDTO : TypeModel {
         }
         {
             soccer.login_context.notification_type test = value.type;
-            // A zero notification type is not written at all; because push_General maps to wire
-            // value 0, the WriteInt32(0) case is only reached if push_General is not the zero
+            // A zero notification type is not written at all; because NORMAL_LOGIN maps to wire
+            // value 0, the WriteInt32(0) case is only reached if NORMAL_LOGIN is not the zero
             // member.
             if (test != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 switch (test) {
-                    case soccer.login_context.notification_type.push_General: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
-                    case soccer.login_context.notification_type.push_FriendGift: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                    case soccer.login_context.notification_type.push_LeagueInvite: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                    case soccer.login_context.notification_type.NORMAL_LOGIN: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                    case soccer.login_context.notification_type.RECONNECT: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                    case soccer.login_context.notification_type.TOKEN_EXPIRED: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                     default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, test); break;
                 }
             }
@@ -170,8 +170,8 @@ public sealed partial class GameDTO : TypeModel {
                 if (instance == null) { instance = new soccer.login_context(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 int raw = source.ReadInt32();
                 switch (raw) {
-                    case (int)soccer.login_context.type_entry.entry_Login: setentry = soccer.login_context.type_entry.entry_Login; break;
-                    case (int)soccer.login_context.type_entry.entry_Push: setentry = soccer.login_context.type_entry.entry_Push; break;
+                    case (int)soccer.login_context.type_entry.LC_ANON: setentry = soccer.login_context.type_entry.LC_ANON; break;
+                    case (int)soccer.login_context.type_entry.LC_FACEBOOK: setentry = soccer.login_context.type_entry.LC_FACEBOOK; break;
                     default: source.ThrowEnumException(typeof(soccer.login_context.type_entry), raw); setentry = default; break;
                 }
                 instance.entry = setentry;
@@ -187,9 +187,9 @@ public sealed partial class GameDTO : TypeModel {
                 if (instance == null) { instance = new soccer.login_context(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 int raw = source.ReadInt32();
                 switch (raw) {
-                    case (int)soccer.login_context.notification_type.push_General: settype = soccer.login_context.notification_type.push_General; break;
-                    case (int)soccer.login_context.notification_type.push_FriendGift: settype = soccer.login_context.notification_type.push_FriendGift; break;
-                    case (int)soccer.login_context.notification_type.push_LeagueInvite: settype = soccer.login_context.notification_type.push_LeagueInvite; break;
+                    case (int)soccer.login_context.notification_type.NORMAL_LOGIN: settype = soccer.login_context.notification_type.NORMAL_LOGIN; break;
+                    case (int)soccer.login_context.notification_type.RECONNECT: settype = soccer.login_context.notification_type.RECONNECT; break;
+                    case (int)soccer.login_context.notification_type.TOKEN_EXPIRED: settype = soccer.login_context.notification_type.TOKEN_EXPIRED; break;
                     default: source.ThrowEnumException(typeof(soccer.login_context.notification_type), raw); settype = default; break;
                 }
                 instance.type = settype;
@@ -453,23 +453,23 @@ public sealed partial class GameDTO : TypeModel {
         if (value.GetType() != typeof(soccer.bonus_info)) ThrowUnexpectedSubtype(typeof(soccer.bonus_info), value.GetType());
         {
             soccer.bonus_info.origin_enum test = value.origin;
-            // origin is always written and only origin_Price, wire value 1, is accepted; any other
+            // origin is always written and only VIDEO_ADS_FROM_BONUS, wire value 1, is accepted; any other
             // member throws.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (test) {
-                case soccer.bonus_info.origin_enum.origin_Price: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case soccer.bonus_info.origin_enum.VIDEO_ADS_FROM_BONUS: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, test); break;
             }
         }
         {
             soccer.bonus_info.type_enum test = value.type;
-            // Bonus types map Coin to 1, Experience to 2 and Product to 3; there is no wire value
+            // Bonus types map MISSION_UI_ITEM to 1, DAILY_TIMED_BAG to 2 and DAILY_SPIN to 3; there is no wire value
             // 0.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch (test) {
-                case soccer.bonus_info.type_enum.type_Coin: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                case soccer.bonus_info.type_enum.type_Experience: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                case soccer.bonus_info.type_enum.type_Product: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
+                case soccer.bonus_info.type_enum.MISSION_UI_ITEM: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case soccer.bonus_info.type_enum.DAILY_TIMED_BAG: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+                case soccer.bonus_info.type_enum.DAILY_SPIN: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
                 default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, test); break;
             }
         }
@@ -501,7 +501,7 @@ public sealed partial class GameDTO : TypeModel {
                 if (instance == null) { instance = new soccer.bonus_info(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 int raw = source.ReadInt32();
                 switch (raw) {
-                    case (int)soccer.bonus_info.origin_enum.origin_Price: setorigin = soccer.bonus_info.origin_enum.origin_Price; break;
+                    case (int)soccer.bonus_info.origin_enum.VIDEO_ADS_FROM_BONUS: setorigin = soccer.bonus_info.origin_enum.VIDEO_ADS_FROM_BONUS; break;
                     // Any origin other than wire value 1 is rejected, so adding a new origin
                     // requires updating both this switch and the writer.
                     default: source.ThrowEnumException(typeof(soccer.bonus_info.origin_enum), raw); setorigin = default; break;
@@ -512,9 +512,9 @@ public sealed partial class GameDTO : TypeModel {
                 if (instance == null) { instance = new soccer.bonus_info(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                 int raw = source.ReadInt32();
                 switch (raw) {
-                    case (int)soccer.bonus_info.type_enum.type_Coin: settype = soccer.bonus_info.type_enum.type_Coin; break;
-                    case (int)soccer.bonus_info.type_enum.type_Experience: settype = soccer.bonus_info.type_enum.type_Experience; break;
-                    case (int)soccer.bonus_info.type_enum.type_Product: settype = soccer.bonus_info.type_enum.type_Product; break;
+                    case (int)soccer.bonus_info.type_enum.MISSION_UI_ITEM: settype = soccer.bonus_info.type_enum.MISSION_UI_ITEM; break;
+                    case (int)soccer.bonus_info.type_enum.DAILY_TIMED_BAG: settype = soccer.bonus_info.type_enum.DAILY_TIMED_BAG; break;
+                    case (int)soccer.bonus_info.type_enum.DAILY_SPIN: settype = soccer.bonus_info.type_enum.DAILY_SPIN; break;
                     default: source.ThrowEnumException(typeof(soccer.bonus_info.type_enum), raw); settype = default; break;
                 }
                 instance.type = settype;
@@ -537,5 +537,138 @@ public sealed partial class GameDTO : TypeModel {
         }
         if (instance == null) { instance = new soccer.bonus_info(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
         return instance;
+    }
+    // Apart from daily_bonus_enum, the types from here to user_timed_bag have no member that this
+    // model reads or writes: every field they carry is kept as extension data and written back
+    // unchanged.
+    private static void Write(soccer.ongoing_game value, ProtoBuf.ProtoWriter dest) {
+        if (value.GetType() != typeof(soccer.ongoing_game)) ThrowUnexpectedSubtype(typeof(soccer.ongoing_game), value.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+    }
+    private static soccer.ongoing_game Read(soccer.ongoing_game instance, ProtoBuf.ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            if (instance == null) { instance = new soccer.ongoing_game(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null) { instance = new soccer.ongoing_game(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+    private static void Write(soccer.gifting_exchange value, ProtoBuf.ProtoWriter dest) {
+        if (value.GetType() != typeof(soccer.gifting_exchange)) ThrowUnexpectedSubtype(typeof(soccer.gifting_exchange), value.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+    }
+    private static soccer.gifting_exchange Read(soccer.gifting_exchange instance, ProtoBuf.ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            if (instance == null) { instance = new soccer.gifting_exchange(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null) { instance = new soccer.gifting_exchange(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+    private static void Write(soccer.free_gift value, ProtoBuf.ProtoWriter dest) {
+        if (value.GetType() != typeof(soccer.free_gift)) ThrowUnexpectedSubtype(typeof(soccer.free_gift), value.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+    }
+    private static soccer.free_gift Read(soccer.free_gift instance, ProtoBuf.ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            if (instance == null) { instance = new soccer.free_gift(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null) { instance = new soccer.free_gift(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+    private static void Write(soccer.customization_info value, ProtoBuf.ProtoWriter dest) {
+        if (value.GetType() != typeof(soccer.customization_info)) ThrowUnexpectedSubtype(typeof(soccer.customization_info), value.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+    }
+    private static soccer.customization_info Read(soccer.customization_info instance, ProtoBuf.ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            if (instance == null) { instance = new soccer.customization_info(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null) { instance = new soccer.customization_info(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+    private static void Write(soccer.session_state.daily_bonus_enum value, ProtoBuf.ProtoWriter dest) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (value) {
+            // The same wire numbers as Write(session_state): smallgift 1, biggift 2.
+            case soccer.session_state.daily_bonus_enum.smallgift: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+            case soccer.session_state.daily_bonus_enum.biggift: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
+            default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, value); break;
+        }
+    }
+    private static soccer.session_state.daily_bonus_enum Read(soccer.session_state.daily_bonus_enum value, ProtoBuf.ProtoReader source) {
+        int raw = source.ReadInt32();
+        switch (raw) {
+            case 1: return soccer.session_state.daily_bonus_enum.smallgift;
+            case 2: return soccer.session_state.daily_bonus_enum.biggift;
+            default: source.ThrowEnumException(typeof(soccer.session_state.daily_bonus_enum), raw); return default;
+        }
+    }
+    private static void Write(soccer.abtest_registration value, ProtoBuf.ProtoWriter dest) {
+        if (value.GetType() != typeof(soccer.abtest_registration)) ThrowUnexpectedSubtype(typeof(soccer.abtest_registration), value.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+    }
+    private static soccer.abtest_registration Read(soccer.abtest_registration instance, ProtoBuf.ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            if (instance == null) { instance = new soccer.abtest_registration(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null) { instance = new soccer.abtest_registration(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+    private static void Write(soccer.setting value, ProtoBuf.ProtoWriter dest) {
+        if (value.GetType() != typeof(soccer.setting)) ThrowUnexpectedSubtype(typeof(soccer.setting), value.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+    }
+    private static soccer.setting Read(soccer.setting instance, ProtoBuf.ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            if (instance == null) { instance = new soccer.setting(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null) { instance = new soccer.setting(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+    private static void Write(soccer.user_timed_bag value, ProtoBuf.ProtoWriter dest) {
+        if (value.GetType() != typeof(soccer.user_timed_bag)) ThrowUnexpectedSubtype(typeof(soccer.user_timed_bag), value.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+    }
+    private static soccer.user_timed_bag Read(soccer.user_timed_bag instance, ProtoBuf.ProtoReader source) {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0) {
+            if (instance == null) { instance = new soccer.user_timed_bag(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null) { instance = new soccer.user_timed_bag(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
+        return instance;
+    }
+    /// <summary>
+    /// Writes a seasonal_leaderboard_registration, the mirror of its Read in GameDTO.11.cs: the
+    /// leaderboard id as field 1 and the country code as field 2, each only when not null.
+    /// </summary>
+    private static void Write(soccer.seasonal_leaderboard_registration value, ProtoBuf.ProtoWriter dest) {
+        if (value.GetType() != typeof(soccer.seasonal_leaderboard_registration)) ThrowUnexpectedSubtype(typeof(soccer.seasonal_leaderboard_registration), value.GetType());
+        {
+            string test = value.seasonal_leaderboard_id;
+            if (test != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(test, dest);
+            }
+        }
+        {
+            string test = value.country_code;
+            if (test != null) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+                ProtoBuf.ProtoWriter.WriteString(test, dest);
+            }
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
 }

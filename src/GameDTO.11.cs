@@ -158,10 +158,10 @@ public sealed partial class GameDTO : TypeModel
 		}
 		subsystem_auth_token.subsystem_type type = obj.type;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		// QUEUE, written as 1, is the only subsystem type this serializer accepts. Any other value
+		// PARTNER_SERVICE, written as 1, is the only subsystem type this serializer accepts. Any other value
 		// throws here, after the field header has already been written, so the output is left
 		// partial.
-		if (type != subsystem_auth_token.subsystem_type.QUEUE)
+		if (type != subsystem_auth_token.subsystem_type.PARTNER_SERVICE)
 		{
 			ProtoWriter.ThrowEnumException(writer, type);
 		}
@@ -234,7 +234,7 @@ public sealed partial class GameDTO : TypeModel
 				}
 				else
 				{
-					subsystem_type = subsystem_auth_token.subsystem_type.QUEUE;
+					subsystem_type = subsystem_auth_token.subsystem_type.PARTNER_SERVICE;
 				}
 				obj.type = subsystem_type;
 			}
@@ -407,24 +407,24 @@ public sealed partial class GameDTO : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(game_metadata), obj.GetType());
 		}
 		game_metadata.game_type_enum game_type = obj.game_type;
-		// NORMAL is treated as the default and omitted from the stream. A reader that sees no
+		// ARCADE_GAME is treated as the default and omitted from the stream. A reader that sees no
 		// field 1 keeps whatever game_type the instance was constructed with, so the constructor
-		// default must stay NORMAL for the round trip to hold.
-		if (game_type != game_metadata.game_type_enum.NORMAL)
+		// default must stay ARCADE_GAME for the round trip to hold.
+		if (game_type != game_metadata.game_type_enum.ARCADE_GAME)
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-			// Values written on the wire are shifted relative to the names: NORMAL would be 1,
-			// TOURNAMENT 2, CUP 3. NORMAL never reaches this branch because the guard above skips
-			// it, so a NORMAL game type is sent as an absent field.
-			if (game_type == game_metadata.game_type_enum.NORMAL)
+			// Values written on the wire: ARCADE_GAME would be 1, TIMED_ACTION_GAME 2,
+			// TOURNAMENT_GAME 3. ARCADE_GAME never reaches this branch because the guard above
+			// skips it, so an ARCADE_GAME game type is sent as an absent field.
+			if (game_type == game_metadata.game_type_enum.ARCADE_GAME)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (game_type == game_metadata.game_type_enum.TOURNAMENT)
+			else if (game_type == game_metadata.game_type_enum.TIMED_ACTION_GAME)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 			}
-			else if (game_type == game_metadata.game_type_enum.CUP)
+			else if (game_type == game_metadata.game_type_enum.TOURNAMENT_GAME)
 			{
 				ProtoWriter.WriteInt32(3, writer);
 			}
@@ -446,23 +446,23 @@ public sealed partial class GameDTO : TypeModel
 			ProtoWriter.WriteUInt32(pot, writer);
 		}
 		game_metadata.tournament_progress_enum tournament_progress = obj.tournament_progress;
-		// Same rule as game_type: NORMAL progress is not written, and TOP8 and TOP4 go out as 2
-		// and 3. Changing the enum's default or the numbering here breaks compatibility with
+		// Same rule as game_type: INITIAL_COMMAND_SENT is not written, and ROUND_COMMAND_SENT and
+		// COMMAND_FOR_SKIP_SENT go out as 2 and 3. Changing the enum's default or the numbering here breaks compatibility with
 		// existing peers.
-		if (tournament_progress != game_metadata.tournament_progress_enum.NORMAL)
+		if (tournament_progress != game_metadata.tournament_progress_enum.INITIAL_COMMAND_SENT)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			// This branch cannot run, because NORMAL was filtered out just above. It still shows
-			// that NORMAL maps to wire value 1, which the reader relies on.
-			if (tournament_progress == game_metadata.tournament_progress_enum.NORMAL)
+			// This branch cannot run, because INITIAL_COMMAND_SENT was filtered out just above. It
+			// still shows that INITIAL_COMMAND_SENT maps to wire value 1, which the reader relies on.
+			if (tournament_progress == game_metadata.tournament_progress_enum.INITIAL_COMMAND_SENT)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 			}
-			else if (tournament_progress == game_metadata.tournament_progress_enum.TOP8)
+			else if (tournament_progress == game_metadata.tournament_progress_enum.ROUND_COMMAND_SENT)
 			{
 				ProtoWriter.WriteInt32(2, writer);
 			}
-			else if (tournament_progress == game_metadata.tournament_progress_enum.TOP4)
+			else if (tournament_progress == game_metadata.tournament_progress_enum.COMMAND_FOR_SKIP_SENT)
 			{
 				ProtoWriter.WriteInt32(3, writer);
 			}
@@ -607,21 +607,21 @@ public sealed partial class GameDTO : TypeModel
 					ProtoReader.NoteObject(instance, reader);
 					obj = instance;
 				}
-				// The mapping starts at 1 to mirror Write: 1=NORMAL, 2=TOURNAMENT, 3=CUP. A 0 or
-				// any other value throws.
+				// The mapping starts at 1 to mirror Write: 1=ARCADE_GAME, 2=TIMED_ACTION_GAME,
+				// 3=TOURNAMENT_GAME. A 0 or any other value throws.
 				int num2 = reader.ReadInt32();
 				game_metadata.game_type_enum game_type_enum;
 				if (num2 == 1)
 				{
-					game_type_enum = game_metadata.game_type_enum.NORMAL;
+					game_type_enum = game_metadata.game_type_enum.ARCADE_GAME;
 				}
 				else if (num2 == 2)
 				{
-					game_type_enum = game_metadata.game_type_enum.TOURNAMENT;
+					game_type_enum = game_metadata.game_type_enum.TIMED_ACTION_GAME;
 				}
 				else if (num2 == 3)
 				{
-					game_type_enum = game_metadata.game_type_enum.CUP;
+					game_type_enum = game_metadata.game_type_enum.TOURNAMENT_GAME;
 				}
 				else
 				{
@@ -924,21 +924,21 @@ public sealed partial class GameDTO : TypeModel
 							ProtoReader.NoteObject(instance, reader);
 							obj = instance;
 						}
-						// Progress uses the same shifted mapping as the writer: 1=NORMAL, 2=TOP8,
-						// 3=TOP4.
+						// Progress uses the same mapping as the writer: 1=INITIAL_COMMAND_SENT,
+						// 2=ROUND_COMMAND_SENT, 3=COMMAND_FOR_SKIP_SENT.
 						int num3 = reader.ReadInt32();
 						game_metadata.tournament_progress_enum tournament_progress;
 						if (num3 == 1)
 						{
-							tournament_progress = game_metadata.tournament_progress_enum.NORMAL;
+							tournament_progress = game_metadata.tournament_progress_enum.INITIAL_COMMAND_SENT;
 						}
 						else if (num3 == 2)
 						{
-							tournament_progress = game_metadata.tournament_progress_enum.TOP8;
+							tournament_progress = game_metadata.tournament_progress_enum.ROUND_COMMAND_SENT;
 						}
 						else if (num3 == 3)
 						{
-							tournament_progress = game_metadata.tournament_progress_enum.TOP4;
+							tournament_progress = game_metadata.tournament_progress_enum.COMMAND_FOR_SKIP_SENT;
 						}
 						else
 						{

@@ -62,7 +62,7 @@ public sealed partial class GameDTO : TypeModel
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Each bonus is read into a new user_info_update, never into an existing
 						// list element.
-						user_info_update value = Read(null, source);
+						user_info_update value = Read((user_info_update)null, source);
 						ProtoReader.EndSubItem(token, source);
 						obj4.Add(value);
 					}
@@ -139,13 +139,13 @@ public sealed partial class GameDTO : TypeModel
 				switch (value)
 				{
 				case 1:
-					objective_type = mission_progress_update.objective_type_enum.mission_type_basic;
+					objective_type = mission_progress_update.objective_type_enum.INT;
 					break;
 				case 2:
-					objective_type = mission_progress_update.objective_type_enum.mission_type_completion;
+					objective_type = mission_progress_update.objective_type_enum.DOUBLE;
 					break;
 				case 3:
-					objective_type = mission_progress_update.objective_type_enum.mission_type_onboarding;
+					objective_type = mission_progress_update.objective_type_enum.STRING;
 					break;
 				default:
 					source.ThrowEnumException(typeof(mission_progress_update.objective_type_enum), value);
@@ -221,13 +221,13 @@ public sealed partial class GameDTO : TypeModel
 		// header already in dest; treat dest as unusable after that throw.
 		switch (objective_type)
 		{
-		case mission_progress_update.objective_type_enum.mission_type_basic:
+		case mission_progress_update.objective_type_enum.INT:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case mission_progress_update.objective_type_enum.mission_type_completion:
+		case mission_progress_update.objective_type_enum.DOUBLE:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case mission_progress_update.objective_type_enum.mission_type_onboarding:
+		case mission_progress_update.objective_type_enum.STRING:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
 		default:
@@ -276,16 +276,16 @@ public sealed partial class GameDTO : TypeModel
 				switch (value)
 				{
 				case 1:
-					type = player_passed.leaderboard_type.u_level;
+					type = player_passed.leaderboard_type.USER;
 					break;
 				case 2:
-					type = player_passed.leaderboard_type.u_max_level;
+					type = player_passed.leaderboard_type.FACEBOOK_FRIENDS;
 					break;
 				case 3:
-					type = player_passed.leaderboard_type.u_time_level;
+					type = player_passed.leaderboard_type.WHATS_APP_FRIENDS;
 					break;
 				case 4:
-					type = player_passed.leaderboard_type.u_time;
+					type = player_passed.leaderboard_type.GOOGLE_FRIENDS;
 					break;
 				default:
 					source.ThrowEnumException(typeof(player_passed.leaderboard_type), value);
@@ -362,16 +362,16 @@ public sealed partial class GameDTO : TypeModel
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch (type)
 		{
-		case player_passed.leaderboard_type.u_level:
+		case player_passed.leaderboard_type.USER:
 			ProtoWriter.WriteInt32(1, dest);
 			break;
-		case player_passed.leaderboard_type.u_max_level:
+		case player_passed.leaderboard_type.FACEBOOK_FRIENDS:
 			ProtoWriter.WriteInt32(2, dest);
 			break;
-		case player_passed.leaderboard_type.u_time_level:
+		case player_passed.leaderboard_type.WHATS_APP_FRIENDS:
 			ProtoWriter.WriteInt32(3, dest);
 			break;
-		case player_passed.leaderboard_type.u_time:
+		case player_passed.leaderboard_type.GOOGLE_FRIENDS:
 			ProtoWriter.WriteInt32(4, dest);
 			break;
 		default:

@@ -22,23 +22,23 @@ public sealed partial class GameDTO : TypeModel {
 		int tmp61 = obj.level;
 		// Fields 3 to 7 and 12 to 17 are written even when zero. Each costs at least two bytes,
 		// and a negative int32 takes ten bytes as a varint.
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp61, dest);
 		
 		int tmp71 = obj.games_played;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp71, dest);
 		
 		int tmp81 = obj.games_won;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp81, dest);
 		
 		int tmp91 = obj.tournaments_played;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp91, dest);
 		
 		int tmp101 = obj.tournaments_won;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp101, dest);
 		
 		string tmp111 = obj.country_code;
@@ -48,31 +48,31 @@ public sealed partial class GameDTO : TypeModel {
 		// total_winnings is an unsigned 64-bit varint, from one byte for values under 128 up to
 		// ten bytes near the maximum.
 		ulong tmp121 = obj.total_winnings;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteUInt64(tmp121, dest);
 		
 		int tmp131 = obj.goals_scored;
-		ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp131, dest);
 		
 		int tmp141 = obj.win_streak;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp141, dest);
 		
 		int tmp151 = obj.loss_streak;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp151, dest);
 		
 		int tmp161 = obj.xp;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp161, dest);
 		
 		uint tmp171 = obj.league;
-		ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
 		ProtoWriter.WriteUInt32(tmp171, dest);
 		
 		int tmp181 = obj.best_win_streak;
-		ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp181, dest);
 		
 		string tmp191 = obj.best_ad;
@@ -105,34 +105,34 @@ public sealed partial class GameDTO : TypeModel {
 					int item = iter.Current;
 					// Inside a packed field this header only checks the wire type and is not
 					// emitted. Removing it would break the writer's state checks.
-					ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+					ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
 					ProtoWriter.WriteInt32(item, dest);
 				}
 			}
 			ProtoWriter.EndSubItem(token17, dest);
 		}
 		int tmp151v = obj.career_stage;
-		ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp151v, dest);
 		string tmp161v = obj.equipped_ball;
 		if(tmp161v != null) { ProtoWriter.WriteFieldHeader(23, WireType.String, dest);
 		ProtoWriter.WriteString(tmp161v, dest);}
 		int tmp181v = obj.equipped_ball_level;
-		ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp181v, dest);
 		
 		int tmp451v = obj.best_rank_global;
 		// Zero is not written for fields 25 to 27. A reader leaves the field at its default, which
 		// is only the same as 0 when the default is 0.
-		if(tmp451v != 0) { ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+		if(tmp451v != 0) { ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp451v, dest);}
 		
 		int tmp461v = obj.best_rank_country;
-		if(tmp461v != 0) { ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+		if(tmp461v != 0) { ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp461v, dest);}
 		
 		int tmp471v = obj.career_stars;
-		if(tmp471v != 0) { ProtoWriter.WriteFieldHeader(27, WireType.Varint, dest);
+		if(tmp471v != 0) { ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp471v, dest);}
 		
 		List<soccer.product_info> tmp281 = obj.cups;
@@ -279,7 +279,7 @@ public sealed partial class GameDTO : TypeModel {
 																							while(source.TryReadFieldHeader(num16));
 																						} else {
 																							SubItemToken token21 = ProtoReader.StartSubItem(source);
-																							while(ProtoReader.HasSubValue(WireType.Varint, source)) tmp22.Add(source.ReadInt32());
+																							while(ProtoReader.HasSubValue(WireType.Variant, source)) tmp22.Add(source.ReadInt32());
 																							ProtoReader.EndSubItem(token21, source);
 																						}
 																					}
@@ -459,7 +459,7 @@ public sealed partial class GameDTO : TypeModel {
 	}
 
 	private static void Write(soccer.enter_game_queue_result.result_enum obj, ProtoWriter dest){ 
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		switch(obj) {
 			// Only success and failure have wire codes, 1 and 2. Any other value, including an
 			// undefined cast or 0, throws rather than writing a number a reader would reject.
@@ -487,24 +487,24 @@ public sealed partial class GameDTO : TypeModel {
 		if(obj.GetType() != typeof(soccer.match_data)) TypeModel.ThrowUnexpectedSubtype(typeof(soccer.match_data), obj.GetType());
 		
 		soccer.match_data.state_enum tmp11 = obj.state;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// state is always written, and its wire codes run 1 to 4. A value outside those four
 		// members throws before anything further is written for this message.
 		switch(tmp11) {
 			default: ProtoWriter.ThrowEnumException(dest, tmp11); break;
-			case soccer.match_data.state_enum.waiting: ProtoWriter.WriteInt32(1, dest); break;
-			case soccer.match_data.state_enum.playing: ProtoWriter.WriteInt32(2, dest); break;
-			case soccer.match_data.state_enum.finished: ProtoWriter.WriteInt32(3, dest); break;
-			case soccer.match_data.state_enum.abandoned: ProtoWriter.WriteInt32(4, dest); break;
+			case soccer.match_data.state_enum.BEFORE_FIRST_HALF: ProtoWriter.WriteInt32(1, dest); break;
+			case soccer.match_data.state_enum.ON_FIRST_HALF: ProtoWriter.WriteInt32(2, dest); break;
+			case soccer.match_data.state_enum.BEFORE_SECOND_HALF: ProtoWriter.WriteInt32(3, dest); break;
+			case soccer.match_data.state_enum.ON_SECOND_HALF: ProtoWriter.WriteInt32(4, dest); break;
 		}
 		
 		// row and column are written even when zero, unlike the player fields below.
 		int tmp21 = obj.row;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp21, dest);
 		
 		int tmp31 = obj.column;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp31, dest);
 		
 		string tmp41 = obj.player1_id;
@@ -519,7 +519,7 @@ public sealed partial class GameDTO : TypeModel {
 		
 		int tmp61 = obj.player1_level;
 		// A level of 0 is treated as absent and not sent.
-		if(tmp61 != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+		if(tmp61 != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp61, dest);}
 		
 		string tmp71 = obj.player2_id;
@@ -531,7 +531,7 @@ public sealed partial class GameDTO : TypeModel {
 		ProtoWriter.WriteString(tmp81, dest);}
 		
 		int tmp91 = obj.player2_level;
-		if(tmp91 != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+		if(tmp91 != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp91, dest);}
 		
 		string tmp101 = obj.winner_id;

@@ -17,16 +17,16 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                     int stateValue = source.ReadInt32();
                     switch (stateValue) {
                         case 1:
-                            val1 = soccer.match_data.state_enum.WAITING;
+                            val1 = soccer.match_data.state_enum.BEFORE_FIRST_HALF;
                             break;
                         case 2:
-                            val1 = soccer.match_data.state_enum.PLAYING;
+                            val1 = soccer.match_data.state_enum.ON_FIRST_HALF;
                             break;
                         case 3:
-                            val1 = soccer.match_data.state_enum.FINISHED;
+                            val1 = soccer.match_data.state_enum.BEFORE_SECOND_HALF;
                             break;
                         case 4:
-                            val1 = soccer.match_data.state_enum.CANCELLED;
+                            val1 = soccer.match_data.state_enum.ON_SECOND_HALF;
                             break;
                         default:
                             // Any wire value outside 1..4 throws rather than being stored, so

@@ -111,19 +111,19 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 			case soccer.target.type_enum.GOAL:
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case soccer.target.type_enum.SHOOT:
+			case soccer.target.type_enum.SHOT:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case soccer.target.type_enum.TACKLE:
+			case soccer.target.type_enum.FOUL:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
-			case soccer.target.type_enum.PASS:
+			case soccer.target.type_enum.TOKEN_PICKED:
 				ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 				break;
-			case soccer.target.type_enum.ACCIDENT:
+			case soccer.target.type_enum.TOKEN_POINT_MAX_COUNT_LIMIT_REACHED:
 				ProtoBuf.ProtoWriter.WriteInt32(4, dest);
 				break;
-			case soccer.target.type_enum.CURVED_BALL:
+			case soccer.target.type_enum.BONUS_POINT_PICKED:
 				ProtoBuf.ProtoWriter.WriteInt32(5, dest);
 				break;
 			default:
@@ -136,13 +136,13 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		switch (class_enum)
 		{
-			case soccer.target.class_enum.NONE:
+			case soccer.target.class_enum.BASIC:
 				ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 				break;
-			case soccer.target.class_enum.PRIMARY:
+			case soccer.target.class_enum.STREAK:
 				ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 				break;
-			case soccer.target.class_enum.SECONDARY:
+			case soccer.target.class_enum.COMBO:
 				ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 				break;
 			default:
@@ -244,19 +244,19 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 							typed_value = soccer.target.type_enum.GOAL;
 							break;
 						case 1:
-							typed_value = soccer.target.type_enum.SHOOT;
+							typed_value = soccer.target.type_enum.SHOT;
 							break;
 						case 2:
-							typed_value = soccer.target.type_enum.TACKLE;
+							typed_value = soccer.target.type_enum.FOUL;
 							break;
 						case 3:
-							typed_value = soccer.target.type_enum.PASS;
+							typed_value = soccer.target.type_enum.TOKEN_PICKED;
 							break;
 						case 4:
-							typed_value = soccer.target.type_enum.ACCIDENT;
+							typed_value = soccer.target.type_enum.TOKEN_POINT_MAX_COUNT_LIMIT_REACHED;
 							break;
 						case 5:
-							typed_value = soccer.target.type_enum.CURVED_BALL;
+							typed_value = soccer.target.type_enum.BONUS_POINT_PICKED;
 							break;
 						default:
 							source.ThrowEnumException(typeof(soccer.target.type_enum), rawType);
@@ -277,13 +277,13 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 					switch (rawCategory)
 					{
 						case 0:
-							typed_category = soccer.target.class_enum.NONE;
+							typed_category = soccer.target.class_enum.BASIC;
 							break;
 						case 1:
-							typed_category = soccer.target.class_enum.PRIMARY;
+							typed_category = soccer.target.class_enum.STREAK;
 							break;
 						case 2:
-							typed_category = soccer.target.class_enum.SECONDARY;
+							typed_category = soccer.target.class_enum.COMBO;
 							break;
 						default:
 							source.ThrowEnumException(typeof(soccer.target.class_enum), rawCategory);

@@ -10,19 +10,19 @@
       // ads_reward and would silently drop any extra members a derived type carries.
       if (obj.GetType() != typeof(soccer.ads_reward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.ads_reward), obj.GetType());
       ads_reward.type_enum field1 = obj.type;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // Enum members are mapped to wire numbers explicitly rather than cast, so the wire value
       // stays fixed even if the C# enum is reordered or renumbered; a value outside the three
       // known members throws instead of writing an unknown number.
       switch(field1)
       {
-       case ads_reward.type_enum.AR_COINS :
+       case ads_reward.type_enum.GOLD_COINS :
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
         break;
-       case ads_reward.type_enum.AR_GEMS :
+       case ads_reward.type_enum.GEMS :
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
         break;
-       case ads_reward.type_enum.AR_ENERGY :
+       case ads_reward.type_enum.ENERGY_POINTS :
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
         break;
        default:
@@ -32,14 +32,14 @@
       // amount has no default check, so it is always written, even when zero; a zero amount costs
       // two bytes on the wire (header plus a single 0 byte).
       uint field2 = obj.amount;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(field2, dest);
       int field3 = obj.product_id;
       // product_id is skipped when zero, so a reader cannot tell an explicit 0 from an absent
       // field; both leave the reader's product_id at whatever the new object starts with.
       if(field3 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(field3, dest);
       }
       // Unknown fields captured on read are written back here, after the known fields, so a
@@ -69,13 +69,13 @@
           switch(tag1)
           {
             case 1:
-              field1_ = ads_reward.type_enum.AR_COINS;
+              field1_ = ads_reward.type_enum.GOLD_COINS;
               break;
             case 2:
-              field1_ = ads_reward.type_enum.AR_GEMS;
+              field1_ = ads_reward.type_enum.GEMS;
               break;
             case 3:
-              field1_ = ads_reward.type_enum.AR_ENERGY;
+              field1_ = ads_reward.type_enum.ENERGY_POINTS;
               break;
             default:
               // An unknown type number throws, so a newer peer adding a reward kind breaks reading
@@ -112,7 +112,7 @@
     private static void Write(soccer.ads_reward_token.result_enum obj, global::ProtoBuf.ProtoWriter dest) {
       // Enum writers emit field header 1 themselves; the enum is encoded as though it were a
       // one-field wrapper, and the matching reader consumes only the value.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(obj)
       {
         case ads_reward_token.result_enum.ARTR_ACCEPTED :
@@ -144,7 +144,7 @@
       }
     }
     private static void Write(soccer.ads_reward_token_origin.ads_reward_origin_enum obj, global::ProtoBuf.ProtoWriter dest) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(obj)
       {
         case ads_reward_token_origin.ads_reward_origin_enum.ARO_DIRECT :
@@ -172,7 +172,7 @@
       }
     }
     private static void Write(soccer.new_achievement_response.status_type obj, global::ProtoBuf.ProtoWriter dest) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(obj)
       {
         case new_achievement_response.status_type.NAR_OK :
@@ -212,7 +212,7 @@
       }
     }
     private static void Write(soccer.achievement_reward_response.status_type obj, global::ProtoBuf.ProtoWriter dest) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(obj)
       {
         case achievement_reward_response.status_type.ARR_OK :
@@ -254,7 +254,7 @@
       // silently.
       if (obj.GetType() != typeof(soccer.leaderboard_country_entry)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.leaderboard_country_entry), obj.GetType());
       uint field1 = obj.rank;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(field1, dest);
       string field2 = obj.country_code;
       // A null country_code is omitted, while an empty string is still written as a zero-length
@@ -267,7 +267,7 @@
       // winnings is always written as an unsigned varint, up to ten bytes for values near
       // ulong.MaxValue.
       ulong field3 = obj.winnings;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt64(field3, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -309,17 +309,17 @@
       int field1 = obj.cooldown;
       if(field1 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(field1, dest);
       }
       int field2 = obj.timestamp;
       if(field2 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(field2, dest);
       }
       int field3 = obj.prize_index;
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(field3, dest);
       // Each list element is written as its own length-delimited field 4 entry rather than as a
       // packed block; a null list writes nothing, and so does an empty one.
@@ -433,13 +433,13 @@
       int field1 = obj.cooldown;
       if(field1 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(field1, dest);
       }
       int field2 = obj.timestamp;
       if(field2 != default(int))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(field2, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -470,7 +470,7 @@
       return obj;
     }
     private static void Write(soccer.video_ads_response.video_result_id obj, global::ProtoBuf.ProtoWriter dest) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(obj)
       {
         case video_ads_response.video_result_id.VR_ACCEPTED :
@@ -520,7 +520,7 @@
       }
     }
     private static void Write(soccer.video_ads_response.placement_id obj, global::ProtoBuf.ProtoWriter dest) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(obj)
       {
         case video_ads_response.placement_id.P_CONTINUE :
@@ -553,7 +553,7 @@
       }
     }
     private static void Write(soccer.video_ads_reset_progressive_request.placement_id obj, global::ProtoBuf.ProtoWriter dest) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // Only P_CONTINUE is accepted for this request; other placements throw even though the
       // response enum also defines P_NATIONAL_TEAM.
       switch(obj)
@@ -578,7 +578,7 @@
       }
     }
     private static void Write(soccer.video_ads_reset_progressive_response.video_result_id obj, global::ProtoBuf.ProtoWriter dest) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(obj)
       {
         case video_ads_reset_progressive_response.video_result_id.VRSP_ACCEPTED :
@@ -623,7 +623,7 @@
       }
     }
     private static void Write(soccer.video_ads_reset_progressive_response.placement_id obj, global::ProtoBuf.ProtoWriter dest) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(obj)
       {
         case video_ads_reset_progressive_response.placement_id.P_CONTINUE :
@@ -651,7 +651,7 @@
       }
     }
     private static void Write(soccer.login_context.type_entry obj, global::ProtoBuf.ProtoWriter dest) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       switch(obj)
       {
         case login_context.type_entry.LC_ANON :
@@ -679,18 +679,18 @@
       }
     }
     private static void Write(soccer.login_context.notification_type obj, global::ProtoBuf.ProtoWriter dest) {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
-      // This is the only enum here that maps a member to wire value 0, so NT_NONE is still written
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+      // This is the only enum here that maps a member to wire value 0, so NORMAL_LOGIN is still written
       // explicitly with a header rather than omitted.
       switch(obj)
       {
-        case login_context.notification_type.NT_NONE :
+        case login_context.notification_type.NORMAL_LOGIN :
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
           break;
-        case login_context.notification_type.NT_ANDROID :
+        case login_context.notification_type.RECONNECT :
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
           break;
-        case login_context.notification_type.NT_IOS :
+        case login_context.notification_type.TOKEN_EXPIRED :
           global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
           break;
         default:

@@ -1124,4 +1124,72 @@ public sealed partial class GameDTO : TypeModel
         if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new soccer.req(), source);
         return instance;
     }
+
+    private static void Write(soccer.envelope instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(soccer.envelope)) ThrowUnexpectedSubtype(typeof(soccer.envelope), instance.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static soccer.envelope Read(soccer.envelope instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        // No member of envelope is read or written by this model, so every field is kept as extension
+        // data and written back unchanged.
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new soccer.envelope(), source);
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new soccer.envelope(), source);
+        return instance;
+    }
+
+    /// <summary>
+    /// A req.type_enum value is its wire number. The numbers accepted are those that Read(req)
+    /// accepts in field 1; any other throws.
+    /// </summary>
+    private static bool IsKnownReqType(int typeValue)
+    {
+        return (typeValue >= 1 && typeValue <= 8) || (typeValue >= 10 && typeValue <= 12)
+            || (typeValue >= 15 && typeValue <= 18) || (typeValue >= 21 && typeValue <= 27)
+            || (typeValue >= 29 && typeValue <= 45) || typeValue == 49 || typeValue == 50
+            || (typeValue >= 52 && typeValue <= 61) || (typeValue >= 69 && typeValue <= 76)
+            || (typeValue >= 83 && typeValue <= 86) || (typeValue >= 89 && typeValue <= 91)
+            || (typeValue >= 93 && typeValue <= 160);
+    }
+
+    private static void Write(soccer.req.type_enum value, ProtoBuf.ProtoWriter dest)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        if (!IsKnownReqType((int)value)) ProtoBuf.ProtoWriter.ThrowEnumException(dest, value);
+        ProtoBuf.ProtoWriter.WriteInt32((int)value, dest);
+    }
+
+    private static soccer.req.type_enum Read(soccer.req.type_enum value, ProtoBuf.ProtoReader source)
+    {
+        int typeValue = source.ReadInt32();
+        if (!IsKnownReqType(typeValue)) source.ThrowEnumException(typeof(soccer.req.type_enum), typeValue);
+        return (soccer.req.type_enum)typeValue;
+    }
+
+    private static void Write(soccer.create_session instance, ProtoBuf.ProtoWriter dest)
+    {
+        if (instance.GetType() != typeof(soccer.create_session)) ThrowUnexpectedSubtype(typeof(soccer.create_session), instance.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    private static soccer.create_session Read(soccer.create_session instance, ProtoBuf.ProtoReader source)
+    {
+        int field;
+        // No member of create_session is read or written by this model, so every field is kept as extension
+        // data and written back unchanged.
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new soccer.create_session(), source);
+            source.AppendExtensionData(instance);
+        }
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new soccer.create_session(), source);
+        return instance;
+    }
 }

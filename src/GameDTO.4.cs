@@ -20,35 +20,35 @@ public sealed partial class GameDTO : TypeModel
     {
       TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.session_state), @this.GetType());
     }
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(@this.latest_configuration, dest);
     // The header for field 2 is written before the switch. An unmapped value therefore throws
     // after the header is already in dest.
-    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
-    // Each enum member maps explicitly to a wire number: menu is 1 and waiting_for_resheduling is
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    // Each enum member maps explicitly to a wire number: session_NotMatching is 1 and session_AbortAsleep is
     // 7. The number written does not come from the member's numeric value. A new member needs its
     // own case, or writing it throws.
     switch(@this.current_game_state)
     {
-      case global::soccer.session_state.current_game_state_enum.menu:
+      case global::soccer.session_state.current_game_state_enum.session_NotMatching:
         ProtoWriter.WriteInt32(1, dest);
         break;
-      case global::soccer.session_state.current_game_state_enum.lobby:
+      case global::soccer.session_state.current_game_state_enum.session_Matching:
         ProtoWriter.WriteInt32(2, dest);
         break;
-      case global::soccer.session_state.current_game_state_enum.waiting_for_creation:
+      case global::soccer.session_state.current_game_state_enum.session_FinishedMatching:
         ProtoWriter.WriteInt32(3, dest);
         break;
-      case global::soccer.session_state.current_game_state_enum.waiting_for_start:
+      case global::soccer.session_state.current_game_state_enum.session_Playing:
         ProtoWriter.WriteInt32(4, dest);
         break;
-      case global::soccer.session_state.current_game_state_enum.game:
+      case global::soccer.session_state.current_game_state_enum.session_EndGameStats:
         ProtoWriter.WriteInt32(5, dest);
         break;
-      case global::soccer.session_state.current_game_state_enum.result:
+      case global::soccer.session_state.current_game_state_enum.session_AbortPlay:
         ProtoWriter.WriteInt32(6, dest);
         break;
-      case global::soccer.session_state.current_game_state_enum.waiting_for_resheduling:
+      case global::soccer.session_state.current_game_state_enum.session_AbortAsleep:
         ProtoWriter.WriteInt32(7, dest);
         break;
       default:
@@ -67,11 +67,11 @@ public sealed partial class GameDTO : TypeModel
     }
     // Unlike the optional fields further down, these scalar fields are always written, even when
     // zero.
-    ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
     ProtoWriter.WriteUInt64(@this.user_coins, dest);
-    ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
     ProtoWriter.WriteInt32(@this.user_xp, dest);
-    ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
     ProtoWriter.WriteInt32(@this.user_level, dest);
     // The token is skipped when it is empty as well as when it is null. In contrast, user_id and
     // user_display_name are written even when empty, as long as they are not null.
@@ -89,15 +89,15 @@ public sealed partial class GameDTO : TypeModel
       GameDTO.Write(@this.free_coins_bonus, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoWriter.WriteFieldHeader(21, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(21, WireType.Variant, dest);
     ProtoWriter.WriteInt32(@this.games_won, dest);
-    ProtoWriter.WriteFieldHeader(22, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
     ProtoWriter.WriteInt32(@this.tournaments_won, dest);
-    ProtoWriter.WriteFieldHeader(23, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(23, WireType.Variant, dest);
     ProtoWriter.WriteInt32(@this.goals_scored, dest);
-    ProtoWriter.WriteFieldHeader(24, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
     ProtoWriter.WriteInt32(@this.win_streak, dest);
-    ProtoWriter.WriteFieldHeader(25, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
     ProtoWriter.WriteInt32(@this.loss_streak, dest);
     if(@this.achievements != null)
     {
@@ -105,7 +105,7 @@ public sealed partial class GameDTO : TypeModel
       // [3, 5] writes field 26 twice. A null list and an empty list both produce no output.
       foreach(int item in @this.achievements)
       {
-        ProtoWriter.WriteFieldHeader(26, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
         ProtoWriter.WriteInt32(item, dest);
       }
     }
@@ -141,11 +141,11 @@ public sealed partial class GameDTO : TypeModel
         ProtoWriter.EndSubItem(token, dest);
       }
     }
-    ProtoWriter.WriteFieldHeader(35, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(35, WireType.Variant, dest);
     ProtoWriter.WriteUInt64(@this.user_bucks, dest);
-    ProtoWriter.WriteFieldHeader(38, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(38, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(@this.is_paying_customer, dest);
-    ProtoWriter.WriteFieldHeader(39, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(39, WireType.Variant, dest);
     ProtoWriter.WriteInt32(@this.setting_accept_challenges, dest);
     if(@this.facebook_bonus != null)
     {
@@ -161,7 +161,7 @@ public sealed partial class GameDTO : TypeModel
       GameDTO.Write(@this.upgrade_bonus, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoWriter.WriteFieldHeader(42, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(42, WireType.Variant, dest);
     ProtoWriter.WriteBoolean(@this.is_client_update_available, dest);
     if(@this.facebook_referral_rewards != null)
     {
@@ -177,7 +177,7 @@ public sealed partial class GameDTO : TypeModel
     // so the result is the same.
     if(@this.facebook_referrals_remaining != 0)
     {
-      ProtoWriter.WriteFieldHeader(44, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(44, WireType.Variant, dest);
       ProtoWriter.WriteInt32(@this.facebook_referrals_remaining, dest);
     }
     if(@this.ongoing_missions != null)
@@ -200,7 +200,7 @@ public sealed partial class GameDTO : TypeModel
     // This field is written only when true. An absent field 47 reads back as false.
     if(@this.is_upgrade_bonus_already_paid != false)
     {
-      ProtoWriter.WriteFieldHeader(47, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(47, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(@this.is_upgrade_bonus_already_paid, dest);
     }
     if(@this.comeback_bonus != null)
@@ -234,7 +234,7 @@ public sealed partial class GameDTO : TypeModel
       GameDTO.Write(@this.ongoing_tournament, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoWriter.WriteFieldHeader(54, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(54, WireType.Variant, dest);
     // A negative value written as a signed varint takes ten bytes on the wire. Non-negative values
     // stay short. For example, 300 takes two bytes.
     ProtoWriter.WriteInt64(@this.secs_until_next_free_bonus_spin, dest);
@@ -295,7 +295,7 @@ public sealed partial class GameDTO : TypeModel
       ProtoWriter.WriteFieldHeader(60, WireType.String, dest);
       ProtoWriter.WriteString(@this.new_items, dest);
     }
-    ProtoWriter.WriteFieldHeader(61, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(61, WireType.Variant, dest);
     // smallgift is written as 1 and biggift as 2. Any other value throws after the field 61 header
     // has already been written.
     switch(@this.daily_bonus_type)
@@ -310,7 +310,7 @@ public sealed partial class GameDTO : TypeModel
         ProtoWriter.ThrowEnumException(dest, @this.daily_bonus_type);
         break;
     }
-    ProtoWriter.WriteFieldHeader(62, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(62, WireType.Variant, dest);
     ProtoWriter.WriteInt32(@this.daily_bonus_quantity, dest);
     if(@this.tutorial_data != null)
     {
@@ -326,15 +326,15 @@ public sealed partial class GameDTO : TypeModel
       GameDTO.Write(@this.leaderboard_result_data, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
-    ProtoWriter.WriteFieldHeader(66, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(66, WireType.Variant, dest);
     ProtoWriter.WriteUInt32(@this.seconds_to_competition_end, dest);
-    ProtoWriter.WriteFieldHeader(67, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(67, WireType.Variant, dest);
     ProtoWriter.WriteUInt32(@this.competition_id, dest);
-    ProtoWriter.WriteFieldHeader(68, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(68, WireType.Variant, dest);
     ProtoWriter.WriteUInt32(@this.current_league, dest);
-    ProtoWriter.WriteFieldHeader(69, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(69, WireType.Variant, dest);
     ProtoWriter.WriteUInt64(@this.session_id, dest);
-    ProtoWriter.WriteFieldHeader(70, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(70, WireType.Variant, dest);
     ProtoWriter.WriteInt32(@this.best_win_streak, dest);
     if(@this.best_ad != null)
     {
@@ -359,7 +359,7 @@ public sealed partial class GameDTO : TypeModel
     // Like the other optional bools, this field is omitted when false.
     if(@this.is_first_login_ever != false)
     {
-      ProtoWriter.WriteFieldHeader(74, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(74, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(@this.is_first_login_ever, dest);
     }
     if(@this.purchase_history != null)
@@ -425,7 +425,7 @@ public sealed partial class GameDTO : TypeModel
     {
       foreach(int item in @this.achievements_to_collect)
       {
-        ProtoWriter.WriteFieldHeader(82, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(82, WireType.Variant, dest);
         ProtoWriter.WriteInt32(item, dest);
       }
     }
@@ -439,7 +439,7 @@ public sealed partial class GameDTO : TypeModel
     // This field is written only when it is non-zero. An absent field 84 reads back as 0.
     if(@this.server_timestamp != 0)
     {
-      ProtoWriter.WriteFieldHeader(84, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(84, WireType.Variant, dest);
       ProtoWriter.WriteUInt64(@this.server_timestamp, dest);
     }
     if(@this.seasonal_leaderboard_result_data != null)
@@ -459,7 +459,7 @@ public sealed partial class GameDTO : TypeModel
     // This field is omitted when zero, the same as server_timestamp.
     if(@this.seasonal_leaderboard_timestamp != 0)
     {
-      ProtoWriter.WriteFieldHeader(87, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(87, WireType.Variant, dest);
       ProtoWriter.WriteUInt64(@this.seasonal_leaderboard_timestamp, dest);
     }
     if(@this.cup_event_visibility != null)
@@ -495,7 +495,7 @@ public sealed partial class GameDTO : TypeModel
     // This field is omitted when false.
     if(@this.rate_it_enabled != false)
     {
-      ProtoWriter.WriteFieldHeader(92, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(92, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(@this.rate_it_enabled, dest);
     }
     // Fields that this type does not declare but that were kept from an earlier read are written

@@ -560,17 +560,17 @@ public sealed partial class GameDTO : TypeModel
 											{
 												ProtoReader.NoteObject(obj = new session_state(), reader);
 											}
-											// Only 1 (FREE) and 2 (COINS) are known. Any other
+											// Only 1 (smallgift) and 2 (biggift) are known. Any other
 											// value, including 0, throws through
 											// ThrowEnumException before daily_bonus_type is set.
 											int bonusValue = reader.ReadInt32();
 											if (bonusValue == 1)
 											{
-												dailyBonus = session_state.daily_bonus_enum.FREE;
+												dailyBonus = session_state.daily_bonus_enum.smallgift;
 											}
 											else if (bonusValue == 2)
 											{
-												dailyBonus = session_state.daily_bonus_enum.COINS;
+												dailyBonus = session_state.daily_bonus_enum.biggift;
 											}
 											else
 											{
@@ -1064,35 +1064,35 @@ public sealed partial class GameDTO : TypeModel
 						ProtoReader.NoteObject(obj = new session_state(), reader);
 					}
 					// Wire values 1–7 map to the seven game states in order. For example, 3
-					// becomes IN_GAME. Zero, negatives and values above 7 throw.
+					// becomes session_FinishedMatching. Zero, negatives and values above 7 throw.
 					int stateValue = reader.ReadInt32();
 					if (stateValue == 1)
 					{
-						gameState = session_state.current_game_state_enum.INITIALIZING;
+						gameState = session_state.current_game_state_enum.session_NotMatching;
 					}
 					else if (stateValue == 2)
 					{
-						gameState = session_state.current_game_state_enum.PREGAME;
+						gameState = session_state.current_game_state_enum.session_Matching;
 					}
 					else if (stateValue == 3)
 					{
-						gameState = session_state.current_game_state_enum.IN_GAME;
+						gameState = session_state.current_game_state_enum.session_FinishedMatching;
 					}
 					else if (stateValue == 4)
 					{
-						gameState = session_state.current_game_state_enum.POSTGAME;
+						gameState = session_state.current_game_state_enum.session_Playing;
 					}
 					else if (stateValue == 5)
 					{
-						gameState = session_state.current_game_state_enum.IN_TOURNAMENT;
+						gameState = session_state.current_game_state_enum.session_EndGameStats;
 					}
 					else if (stateValue == 6)
 					{
-						gameState = session_state.current_game_state_enum.POST_TOURNAMENT;
+						gameState = session_state.current_game_state_enum.session_AbortPlay;
 					}
 					else if (stateValue == 7)
 					{
-						gameState = session_state.current_game_state_enum.GAME_TUTORIAL_QUICKSTART;
+						gameState = session_state.current_game_state_enum.session_AbortAsleep;
 					}
 					else
 					{

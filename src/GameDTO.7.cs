@@ -33,13 +33,13 @@ public sealed partial class GameDTO : TypeModel
                         switch (value)
                         {
                             case 0:
-                                bagType = soccer.bag_request.bag_type.NORMAL;
+                                bagType = soccer.bag_request.bag_type.matches;
                                 break;
                             case 1:
-                                bagType = soccer.bag_request.bag_type.GOLDEN;
+                                bagType = soccer.bag_request.bag_type.ads;
                                 break;
                             case 2:
-                                bagType = soccer.bag_request.bag_type.PLATINUM;
+                                bagType = soccer.bag_request.bag_type.refill;
                                 break;
                             default:
                                 // Any number outside 0..2 throws instead of being mapped, so a
@@ -63,13 +63,13 @@ public sealed partial class GameDTO : TypeModel
                         switch (value)
                         {
                             case 0:
-                                pageType = soccer.bag_request.page_type.MAXIMISED;
+                                pageType = soccer.bag_request.page_type.none;
                                 break;
                             case 1:
-                                pageType = soccer.bag_request.page_type.MAXIMISED_STARS;
+                                pageType = soccer.bag_request.page_type.ingame;
                                 break;
                             case 2:
-                                pageType = soccer.bag_request.page_type.STORE;
+                                pageType = soccer.bag_request.page_type.gameover;
                                 break;
                             default:
                                 // Same rule for the page type: only 0, 1 and 2 are accepted, and
@@ -771,5 +771,1143 @@ public sealed partial class GameDTO : TypeModel
         ProtoWriter.WriteUInt32(league, dest);
         // Unknown fields kept from an earlier read are appended after field 14.
         ProtoWriter.AppendExtensionData(instance, dest);
+    }
+
+    /// <summary>
+    /// Reads a leaderboard, the mirror of its Write: each list entry is read into a new element
+    /// and appended, country and league overwrite.
+    /// </summary>
+    private static soccer.leaderboard Read(soccer.leaderboard instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.leaderboard_entry> list1 = instance.top_friends_leaderboard;
+                    int fieldNumber1 = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list1.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber1));
+                    break;
+
+                case 2:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.leaderboard_entry> list2 = instance.user_friends_leaderboard;
+                    int fieldNumber2 = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list2.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber2));
+                    break;
+
+                case 3:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.leaderboard_entry> list3 = instance.top_country_leaderboard;
+                    int fieldNumber3 = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list3.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber3));
+                    break;
+
+                case 4:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.leaderboard_entry> list4 = instance.user_country_leaderboard;
+                    int fieldNumber4 = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list4.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber4));
+                    break;
+
+                case 5:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.leaderboard_entry> list5 = instance.top_world_leaderboard;
+                    int fieldNumber5 = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list5.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber5));
+                    break;
+
+                case 6:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.leaderboard_entry> list6 = instance.user_world_leaderboard;
+                    int fieldNumber6 = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list6.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber6));
+                    break;
+
+                case 7:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.leaderboard_entry> list7 = instance.top_league_leaderboard;
+                    int fieldNumber7 = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list7.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber7));
+                    break;
+
+                case 8:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.leaderboard_entry> list8 = instance.user_league_leaderboard;
+                    int fieldNumber8 = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list8.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber8));
+                    break;
+
+                case 9:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.leaderboard_award> list9 = instance.friends_award;
+                    int fieldNumber9 = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.leaderboard_award item = Read((soccer.leaderboard_award)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list9.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber9));
+                    break;
+
+                case 10:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.leaderboard_award> list10 = instance.country_award;
+                    int fieldNumber10 = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.leaderboard_award item = Read((soccer.leaderboard_award)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list10.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber10));
+                    break;
+
+                case 11:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.leaderboard_award> list11 = instance.world_award;
+                    int fieldNumber11 = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.leaderboard_award item = Read((soccer.leaderboard_award)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list11.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber11));
+                    break;
+
+                case 12:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    List<soccer.leaderboard_award> list12 = instance.league_award;
+                    int fieldNumber12 = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        soccer.leaderboard_award item = Read((soccer.leaderboard_award)null, source);
+                        ProtoReader.EndSubItem(token, source);
+                        list12.Add(item);
+                    }
+                    while (source.TryReadFieldHeader(fieldNumber12));
+                    break;
+
+                case 13:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    string country = source.ReadString();
+                    if (country != null)
+                    {
+                        instance.country = country;
+                    }
+                    break;
+
+                case 14:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    instance.league = source.ReadUInt32();
+                    break;
+
+                default:
+                    if ((object)instance == null)
+                    {
+                        instance = new soccer.leaderboard();
+                        ProtoReader.NoteObject((object)instance, source);
+                    }
+                    source.AppendExtensionData((IExtensible)instance);
+                    break;
+            }
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.leaderboard();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+
+    // The messages from here to achievement_reward_response have no member that this model reads
+    // or writes: every field they carry is kept as extension data and written back unchanged.
+    private static void Write(soccer.leaderboard_result_info_list instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.leaderboard_result_info_list))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.leaderboard_result_info_list), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.leaderboard_result_info_list Read(soccer.leaderboard_result_info_list instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.leaderboard_result_info_list();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.leaderboard_result_info_list();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.bot_timer_start instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.bot_timer_start))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.bot_timer_start), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.bot_timer_start Read(soccer.bot_timer_start instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.bot_timer_start();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.bot_timer_start();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.game_timeout_state instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.game_timeout_state))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.game_timeout_state), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.game_timeout_state Read(soccer.game_timeout_state instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.game_timeout_state();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.game_timeout_state();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.time_out instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.time_out))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.time_out), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.time_out Read(soccer.time_out instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.time_out();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.time_out();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.locale_info instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.locale_info))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.locale_info), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.locale_info Read(soccer.locale_info instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.locale_info();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.locale_info();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.update_state instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.update_state))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.update_state), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.update_state Read(soccer.update_state instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.update_state();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.update_state();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.update_client_state instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.update_client_state))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.update_client_state), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.update_client_state Read(soccer.update_client_state instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.update_client_state();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.update_client_state();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.goalkeeper_outcome instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.goalkeeper_outcome))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.goalkeeper_outcome), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.goalkeeper_outcome Read(soccer.goalkeeper_outcome instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.goalkeeper_outcome();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.goalkeeper_outcome();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.lucky_ball instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.lucky_ball))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.lucky_ball), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.lucky_ball Read(soccer.lucky_ball instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.lucky_ball();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.lucky_ball();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.friend_online instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.friend_online))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.friend_online), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.friend_online Read(soccer.friend_online instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.friend_online();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.friend_online();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.update_settings_request instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.update_settings_request))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.update_settings_request), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.update_settings_request Read(soccer.update_settings_request instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.update_settings_request();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.update_settings_request();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.career_status_data instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.career_status_data))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.career_status_data), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.career_status_data Read(soccer.career_status_data instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.career_status_data();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.career_status_data();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.career_sp_request instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.career_sp_request))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.career_sp_request), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.career_sp_request Read(soccer.career_sp_request instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.career_sp_request();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.career_sp_request();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.career_reward instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.career_reward))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.career_reward), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.career_reward Read(soccer.career_reward instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.career_reward();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.career_reward();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.career_friends_progress instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.career_friends_progress))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.career_friends_progress), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.career_friends_progress Read(soccer.career_friends_progress instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.career_friends_progress();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.career_friends_progress();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.career_sp_end instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.career_sp_end))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.career_sp_end), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.career_sp_end Read(soccer.career_sp_end instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.career_sp_end();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.career_sp_end();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.friends_activity instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.friends_activity))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.friends_activity), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.friends_activity Read(soccer.friends_activity instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.friends_activity();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.friends_activity();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.purchase_other instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.purchase_other))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.purchase_other), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.purchase_other Read(soccer.purchase_other instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.purchase_other();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.purchase_other();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.purchase_other_result instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.purchase_other_result))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.purchase_other_result), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.purchase_other_result Read(soccer.purchase_other_result instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.purchase_other_result();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.purchase_other_result();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.open_timed_bag_for_product_request instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.open_timed_bag_for_product_request))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.open_timed_bag_for_product_request), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.open_timed_bag_for_product_request Read(soccer.open_timed_bag_for_product_request instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.open_timed_bag_for_product_request();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.open_timed_bag_for_product_request();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.open_timed_bag_for_product_response instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.open_timed_bag_for_product_response))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.open_timed_bag_for_product_response), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.open_timed_bag_for_product_response Read(soccer.open_timed_bag_for_product_response instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.open_timed_bag_for_product_response();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.open_timed_bag_for_product_response();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.start_timed_bag_for_slot_request instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.start_timed_bag_for_slot_request))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.start_timed_bag_for_slot_request), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.start_timed_bag_for_slot_request Read(soccer.start_timed_bag_for_slot_request instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.start_timed_bag_for_slot_request();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.start_timed_bag_for_slot_request();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.start_timed_bag_for_slot_response instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.start_timed_bag_for_slot_response))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.start_timed_bag_for_slot_response), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.start_timed_bag_for_slot_response Read(soccer.start_timed_bag_for_slot_response instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.start_timed_bag_for_slot_response();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.start_timed_bag_for_slot_response();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.open_timed_bag_for_slot_request instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.open_timed_bag_for_slot_request))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.open_timed_bag_for_slot_request), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.open_timed_bag_for_slot_request Read(soccer.open_timed_bag_for_slot_request instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.open_timed_bag_for_slot_request();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.open_timed_bag_for_slot_request();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.open_timed_bag_for_slot_response instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.open_timed_bag_for_slot_response))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.open_timed_bag_for_slot_response), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.open_timed_bag_for_slot_response Read(soccer.open_timed_bag_for_slot_response instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.open_timed_bag_for_slot_response();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.open_timed_bag_for_slot_response();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.shop_cards instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.shop_cards))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.shop_cards), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.shop_cards Read(soccer.shop_cards instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.shop_cards();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.shop_cards();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.ads_reward_token instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.ads_reward_token))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.ads_reward_token), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.ads_reward_token Read(soccer.ads_reward_token instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.ads_reward_token();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.ads_reward_token();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.ads_reward_token_origin instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.ads_reward_token_origin))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.ads_reward_token_origin), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.ads_reward_token_origin Read(soccer.ads_reward_token_origin instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.ads_reward_token_origin();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.ads_reward_token_origin();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.bundles_status instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.bundles_status))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.bundles_status), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.bundles_status Read(soccer.bundles_status instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.bundles_status();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.bundles_status();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.new_achievement_response instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.new_achievement_response))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.new_achievement_response), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.new_achievement_response Read(soccer.new_achievement_response instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.new_achievement_response();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.new_achievement_response();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
+    }
+    private static void Write(soccer.achievement_reward_response instance, ProtoWriter dest)
+    {
+        Type type = instance.GetType();
+        if (type != typeof(soccer.achievement_reward_response))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(soccer.achievement_reward_response), type);
+        }
+        ProtoWriter.AppendExtensionData(instance, dest);
+    }
+    private static soccer.achievement_reward_response Read(soccer.achievement_reward_response instance, ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            if ((object)instance == null)
+            {
+                instance = new soccer.achievement_reward_response();
+                ProtoReader.NoteObject((object)instance, source);
+            }
+            source.AppendExtensionData((IExtensible)instance);
+        }
+        if ((object)instance == null)
+        {
+            instance = new soccer.achievement_reward_response();
+            ProtoReader.NoteObject((object)instance, source);
+        }
+        return instance;
     }
 }

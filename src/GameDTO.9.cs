@@ -434,22 +434,22 @@ public sealed partial class GameDTO : TypeModel {
       // instead of casting the enum's own value. Renumbering the C# enum therefore does not change
       // the wire format.
       switch(result) {
-        case soccer.video_ads_response.video_result_id.video_result_start:
+        case soccer.video_ads_response.video_result_id.VR_ACCEPTED:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case soccer.video_ads_response.video_result_id.video_result_watched:
+        case soccer.video_ads_response.video_result_id.VR_REFUSED:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case soccer.video_ads_response.video_result_id.video_result_no_video_ad_available:
+        case soccer.video_ads_response.video_result_id.VR_EXPIRED:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case soccer.video_ads_response.video_result_id.video_result_on_cooldown:
+        case soccer.video_ads_response.video_result_id.VR_NO_ADS:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case soccer.video_ads_response.video_result_id.video_result_limit_reached:
+        case soccer.video_ads_response.video_result_id.VR_BAD_REQUEST:
           ProtoWriter.WriteInt32(5, writer);
           break;
-        case soccer.video_ads_response.video_result_id.video_result_unknown_error:
+        case soccer.video_ads_response.video_result_id.VR_TRY_AGAIN:
           ProtoWriter.WriteInt32(6, writer);
           break;
         // Values outside the listed members are rejected instead of being written as a number the
@@ -462,13 +462,13 @@ public sealed partial class GameDTO : TypeModel {
       ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
       // Placement uses game_start as 1, open_bag as 2 and magnet as 3.
       switch(placement) {
-        case soccer.video_ads_response.placement_id.placement_id_game_start:
+        case soccer.video_ads_response.placement_id.P_CONTINUE:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case soccer.video_ads_response.placement_id.placement_id_open_bag:
+        case soccer.video_ads_response.placement_id.P_NATIONAL_TEAM:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case soccer.video_ads_response.placement_id.placement_id_magnet:
+        case soccer.video_ads_response.placement_id.P_NEXT_GAME:
           ProtoWriter.WriteInt32(3, writer);
           break;
         default:
@@ -505,22 +505,22 @@ public sealed partial class GameDTO : TypeModel {
           // it, such as 0 or 7, is rejected and not stored.
           switch(raw) {
             case 1:
-              resultId = soccer.video_ads_response.video_result_id.video_result_start;
+              resultId = soccer.video_ads_response.video_result_id.VR_ACCEPTED;
               break;
             case 2:
-              resultId = soccer.video_ads_response.video_result_id.video_result_watched;
+              resultId = soccer.video_ads_response.video_result_id.VR_REFUSED;
               break;
             case 3:
-              resultId = soccer.video_ads_response.video_result_id.video_result_no_video_ad_available;
+              resultId = soccer.video_ads_response.video_result_id.VR_EXPIRED;
               break;
             case 4:
-              resultId = soccer.video_ads_response.video_result_id.video_result_on_cooldown;
+              resultId = soccer.video_ads_response.video_result_id.VR_NO_ADS;
               break;
             case 5:
-              resultId = soccer.video_ads_response.video_result_id.video_result_limit_reached;
+              resultId = soccer.video_ads_response.video_result_id.VR_BAD_REQUEST;
               break;
             case 6:
-              resultId = soccer.video_ads_response.video_result_id.video_result_unknown_error;
+              resultId = soccer.video_ads_response.video_result_id.VR_TRY_AGAIN;
               break;
             // An out-of-range result value is rejected rather than kept as extension data, so an
             // unexpected value makes the whole message fail.
@@ -542,13 +542,13 @@ public sealed partial class GameDTO : TypeModel {
           var raw = reader.ReadInt32();
           switch(raw) {
             case 1:
-              placementId = soccer.video_ads_response.placement_id.placement_id_game_start;
+              placementId = soccer.video_ads_response.placement_id.P_CONTINUE;
               break;
             case 2:
-              placementId = soccer.video_ads_response.placement_id.placement_id_open_bag;
+              placementId = soccer.video_ads_response.placement_id.P_NATIONAL_TEAM;
               break;
             case 3:
-              placementId = soccer.video_ads_response.placement_id.placement_id_magnet;
+              placementId = soccer.video_ads_response.placement_id.P_NEXT_GAME;
               break;
             default:
               reader.ThrowEnumException(typeof(soccer.video_ads_response.placement_id), raw);
@@ -595,7 +595,7 @@ public sealed partial class GameDTO : TypeModel {
       var placement = obj.placement;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch(placement) {
-        case soccer.video_ads_reset_progressive_request.placement_id.placement_id_open_bag:
+        case soccer.video_ads_reset_progressive_request.placement_id.P_CONTINUE:
           ProtoWriter.WriteInt32(1, writer);
           break;
         default:
@@ -619,7 +619,7 @@ public sealed partial class GameDTO : TypeModel {
           var raw = reader.ReadInt32();
           switch(raw) {
             case 1:
-              placementId = soccer.video_ads_reset_progressive_request.placement_id.placement_id_open_bag;
+              placementId = soccer.video_ads_reset_progressive_request.placement_id.P_CONTINUE;
               break;
             default:
               reader.ThrowEnumException(typeof(soccer.video_ads_reset_progressive_request.placement_id), raw);
@@ -649,19 +649,19 @@ public sealed partial class GameDTO : TypeModel {
       // This result mapping has no unknown_error member. A value of that name assigned here, or
       // any other unlisted value, reaches the default branch and is rejected rather than written.
       switch(result) {
-        case soccer.video_ads_reset_progressive_response.video_result_id.video_result_start:
+        case soccer.video_ads_reset_progressive_response.video_result_id.VRSP_ACCEPTED:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case soccer.video_ads_reset_progressive_response.video_result_id.video_result_watched:
+        case soccer.video_ads_reset_progressive_response.video_result_id.VRSP_REFUSED:
           ProtoWriter.WriteInt32(2, writer);
           break;
-        case soccer.video_ads_reset_progressive_response.video_result_id.video_result_no_video_ad_available:
+        case soccer.video_ads_reset_progressive_response.video_result_id.VRSP_EXPIRED:
           ProtoWriter.WriteInt32(3, writer);
           break;
-        case soccer.video_ads_reset_progressive_response.video_result_id.video_result_on_cooldown:
+        case soccer.video_ads_reset_progressive_response.video_result_id.VRSP_BAD_REQUEST:
           ProtoWriter.WriteInt32(4, writer);
           break;
-        case soccer.video_ads_reset_progressive_response.video_result_id.video_result_limit_reached:
+        case soccer.video_ads_reset_progressive_response.video_result_id.VRSP_TRY_AGAIN:
           ProtoWriter.WriteInt32(5, writer);
           break;
         default:
@@ -674,10 +674,10 @@ public sealed partial class GameDTO : TypeModel {
       // video_ads_response writes open_bag as 2 and magnet as 3. Copying a case between the two
       // types without renumbering would change what the peer reads.
       switch(placement) {
-        case soccer.video_ads_reset_progressive_response.placement_id.placement_id_open_bag:
+        case soccer.video_ads_reset_progressive_response.placement_id.P_CONTINUE:
           ProtoWriter.WriteInt32(1, writer);
           break;
-        case soccer.video_ads_reset_progressive_response.placement_id.placement_id_magnet:
+        case soccer.video_ads_reset_progressive_response.placement_id.P_NATIONAL_TEAM:
           ProtoWriter.WriteInt32(2, writer);
           break;
         default:

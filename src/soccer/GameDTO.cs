@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace soccer {
   public sealed partial class GameDTO : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Serializes a turn start. Required fields 1 to 3 are always written. Optional scalars are
@@ -56,7 +55,7 @@ namespace soccer {
         global::soccer.wall_configuration val6 = ___instance.walls;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val6, dest);
-        global::soccer.GameDTO.Write(val6, dest);
+        GameDTO.Write(val6, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       if (((int)___instance.player_points != (int)0)) {
@@ -87,7 +86,7 @@ namespace soccer {
         global::soccer.position val11 = ___instance.delta;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val11, dest);
-        global::soccer.GameDTO.Write(val11, dest);
+        GameDTO.Write(val11, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
       }
       // Re-emits any unknown fields captured on read, so data from a newer peer survives a round
@@ -180,7 +179,7 @@ namespace soccer {
           // non-null.
           global::soccer.wall_configuration val7 = ___instance.walls;
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::soccer.wall_configuration val8 = global::soccer.GameDTO.Read(val7, source);
+          global::soccer.wall_configuration val8 = GameDTO.Read(val7, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           if (((object)val8 != (object)null)) {
             ___instance.walls = val8;
@@ -265,7 +264,7 @@ namespace soccer {
           }
           global::soccer.position val15 = ___instance.delta;
           global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::soccer.position val16 = global::soccer.GameDTO.Read(val15, source);
+          global::soccer.position val16 = GameDTO.Read(val15, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
           if (((object)val16 != (object)null)) {
             ___instance.delta = val16;
@@ -484,7 +483,7 @@ namespace soccer {
         global::soccer.timed_bag_info val = ___instance.timed_bag_info;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-        global::soccer.GameDTO.Write(val, dest);
+        GameDTO.Write(val, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
@@ -502,7 +501,7 @@ namespace soccer {
           // earlier data.
           global::soccer.timed_bag_info val = ___instance.timed_bag_info;
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::soccer.timed_bag_info val0 = global::soccer.GameDTO.Read(val, source);
+          global::soccer.timed_bag_info val0 = GameDTO.Read(val, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           if (((object)val0 != (object)null)) {
             ___instance.timed_bag_info = val0;
@@ -713,4 +712,3 @@ namespace soccer {
     }
   }
   
-}
