@@ -453,8 +453,8 @@ public sealed partial class GameDTO : TypeModel {
         if (value.GetType() != typeof(soccer.bonus_info)) ThrowUnexpectedSubtype(typeof(soccer.bonus_info), value.GetType());
         {
             soccer.bonus_info.origin_enum test = value.origin;
-            // origin is always written and only VIDEO_ADS_FROM_BONUS, wire value 1, is accepted; any other
-            // member throws.
+            // origin is always written and only VIDEO_ADS_FROM_BONUS, wire value 1, is accepted; any
+            // other member throws.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             switch (test) {
                 case soccer.bonus_info.origin_enum.VIDEO_ADS_FROM_BONUS: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -463,8 +463,8 @@ public sealed partial class GameDTO : TypeModel {
         }
         {
             soccer.bonus_info.type_enum test = value.type;
-            // Bonus types map MISSION_UI_ITEM to 1, DAILY_TIMED_BAG to 2 and DAILY_SPIN to 3; there is no wire value
-            // 0.
+            // Bonus types map MISSION_UI_ITEM to 1, DAILY_TIMED_BAG to 2 and DAILY_SPIN to 3; there is
+            // no wire value 0.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             switch (test) {
                 case soccer.bonus_info.type_enum.MISSION_UI_ITEM: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
@@ -539,60 +539,16 @@ public sealed partial class GameDTO : TypeModel {
         return instance;
     }
     // Apart from daily_bonus_enum, the types from here to user_timed_bag have no member that this
-    // model reads or writes: every field they carry is kept as extension data and written back
-    // unchanged.
-    private static void Write(soccer.ongoing_game value, ProtoBuf.ProtoWriter dest) {
-        if (value.GetType() != typeof(soccer.ongoing_game)) ThrowUnexpectedSubtype(typeof(soccer.ongoing_game), value.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
-    }
-    private static soccer.ongoing_game Read(soccer.ongoing_game instance, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            if (instance == null) { instance = new soccer.ongoing_game(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            source.AppendExtensionData(instance);
-        }
-        if (instance == null) { instance = new soccer.ongoing_game(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-        return instance;
-    }
-    private static void Write(soccer.gifting_exchange value, ProtoBuf.ProtoWriter dest) {
-        if (value.GetType() != typeof(soccer.gifting_exchange)) ThrowUnexpectedSubtype(typeof(soccer.gifting_exchange), value.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
-    }
-    private static soccer.gifting_exchange Read(soccer.gifting_exchange instance, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            if (instance == null) { instance = new soccer.gifting_exchange(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            source.AppendExtensionData(instance);
-        }
-        if (instance == null) { instance = new soccer.gifting_exchange(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-        return instance;
-    }
-    private static void Write(soccer.free_gift value, ProtoBuf.ProtoWriter dest) {
-        if (value.GetType() != typeof(soccer.free_gift)) ThrowUnexpectedSubtype(typeof(soccer.free_gift), value.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
-    }
-    private static soccer.free_gift Read(soccer.free_gift instance, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            if (instance == null) { instance = new soccer.free_gift(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            source.AppendExtensionData(instance);
-        }
-        if (instance == null) { instance = new soccer.free_gift(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-        return instance;
-    }
-    private static void Write(soccer.customization_info value, ProtoBuf.ProtoWriter dest) {
-        if (value.GetType() != typeof(soccer.customization_info)) ThrowUnexpectedSubtype(typeof(soccer.customization_info), value.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
-    }
-    private static soccer.customization_info Read(soccer.customization_info instance, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            if (instance == null) { instance = new soccer.customization_info(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            source.AppendExtensionData(instance);
-        }
-        if (instance == null) { instance = new soccer.customization_info(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-        return instance;
-    }
+    // model reads or writes: every field they carry is kept as extension data
+    // (WriteExtensionDataOnly, in GameDTO.3.cs).
+    private static void Write(soccer.ongoing_game value, ProtoBuf.ProtoWriter dest) { WriteExtensionDataOnly(value, dest); }
+    private static soccer.ongoing_game Read(soccer.ongoing_game instance, ProtoBuf.ProtoReader source) { return ReadExtensionDataOnly(instance, source); }
+    private static void Write(soccer.gifting_exchange value, ProtoBuf.ProtoWriter dest) { WriteExtensionDataOnly(value, dest); }
+    private static soccer.gifting_exchange Read(soccer.gifting_exchange instance, ProtoBuf.ProtoReader source) { return ReadExtensionDataOnly(instance, source); }
+    private static void Write(soccer.free_gift value, ProtoBuf.ProtoWriter dest) { WriteExtensionDataOnly(value, dest); }
+    private static soccer.free_gift Read(soccer.free_gift instance, ProtoBuf.ProtoReader source) { return ReadExtensionDataOnly(instance, source); }
+    private static void Write(soccer.customization_info value, ProtoBuf.ProtoWriter dest) { WriteExtensionDataOnly(value, dest); }
+    private static soccer.customization_info Read(soccer.customization_info instance, ProtoBuf.ProtoReader source) { return ReadExtensionDataOnly(instance, source); }
     private static void Write(soccer.session_state.daily_bonus_enum value, ProtoBuf.ProtoWriter dest) {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         switch (value) {
@@ -610,45 +566,12 @@ public sealed partial class GameDTO : TypeModel {
             default: source.ThrowEnumException(typeof(soccer.session_state.daily_bonus_enum), raw); return default;
         }
     }
-    private static void Write(soccer.abtest_registration value, ProtoBuf.ProtoWriter dest) {
-        if (value.GetType() != typeof(soccer.abtest_registration)) ThrowUnexpectedSubtype(typeof(soccer.abtest_registration), value.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
-    }
-    private static soccer.abtest_registration Read(soccer.abtest_registration instance, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            if (instance == null) { instance = new soccer.abtest_registration(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            source.AppendExtensionData(instance);
-        }
-        if (instance == null) { instance = new soccer.abtest_registration(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-        return instance;
-    }
-    private static void Write(soccer.setting value, ProtoBuf.ProtoWriter dest) {
-        if (value.GetType() != typeof(soccer.setting)) ThrowUnexpectedSubtype(typeof(soccer.setting), value.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
-    }
-    private static soccer.setting Read(soccer.setting instance, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            if (instance == null) { instance = new soccer.setting(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            source.AppendExtensionData(instance);
-        }
-        if (instance == null) { instance = new soccer.setting(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-        return instance;
-    }
-    private static void Write(soccer.user_timed_bag value, ProtoBuf.ProtoWriter dest) {
-        if (value.GetType() != typeof(soccer.user_timed_bag)) ThrowUnexpectedSubtype(typeof(soccer.user_timed_bag), value.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
-    }
-    private static soccer.user_timed_bag Read(soccer.user_timed_bag instance, ProtoBuf.ProtoReader source) {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0) {
-            if (instance == null) { instance = new soccer.user_timed_bag(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-            source.AppendExtensionData(instance);
-        }
-        if (instance == null) { instance = new soccer.user_timed_bag(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
-        return instance;
-    }
+    private static void Write(soccer.abtest_registration value, ProtoBuf.ProtoWriter dest) { WriteExtensionDataOnly(value, dest); }
+    private static soccer.abtest_registration Read(soccer.abtest_registration instance, ProtoBuf.ProtoReader source) { return ReadExtensionDataOnly(instance, source); }
+    private static void Write(soccer.setting value, ProtoBuf.ProtoWriter dest) { WriteExtensionDataOnly(value, dest); }
+    private static soccer.setting Read(soccer.setting instance, ProtoBuf.ProtoReader source) { return ReadExtensionDataOnly(instance, source); }
+    private static void Write(soccer.user_timed_bag value, ProtoBuf.ProtoWriter dest) { WriteExtensionDataOnly(value, dest); }
+    private static soccer.user_timed_bag Read(soccer.user_timed_bag instance, ProtoBuf.ProtoReader source) { return ReadExtensionDataOnly(instance, source); }
     /// <summary>
     /// Writes a seasonal_leaderboard_registration, the mirror of its Read in GameDTO.11.cs: the
     /// leaderboard id as field 1 and the country code as field 2, each only when not null.

@@ -1125,25 +1125,32 @@ public sealed partial class GameDTO : TypeModel
         return instance;
     }
 
-    private static void Write(soccer.envelope instance, ProtoBuf.ProtoWriter dest)
+    /// <summary>
+    /// Write and Read of the messages that have no member this model reads or writes: every field
+    /// they carry is kept as extension data and written back unchanged. Write accepts only the exact
+    /// type; Read creates the instance on its first field (or at the end, if there is none).
+    /// </summary>
+    private static void WriteExtensionDataOnly<T>(T instance, ProtoBuf.ProtoWriter dest) where T : class, ProtoBuf.IExtensible
     {
-        if (instance.GetType() != typeof(soccer.envelope)) ThrowUnexpectedSubtype(typeof(soccer.envelope), instance.GetType());
+        if (instance.GetType() != typeof(T)) ThrowUnexpectedSubtype(typeof(T), instance.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
 
-    private static soccer.envelope Read(soccer.envelope instance, ProtoBuf.ProtoReader source)
+    private static T ReadExtensionDataOnly<T>(T instance, ProtoBuf.ProtoReader source) where T : class, ProtoBuf.IExtensible, new()
     {
         int field;
-        // No member of envelope is read or written by this model, so every field is kept as extension
-        // data and written back unchanged.
         while ((field = source.ReadFieldHeader()) > 0)
         {
-            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new soccer.envelope(), source);
+            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new T(), source);
             source.AppendExtensionData(instance);
         }
-        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new soccer.envelope(), source);
+        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new T(), source);
         return instance;
     }
+
+    private static void Write(soccer.envelope instance, ProtoBuf.ProtoWriter dest) { WriteExtensionDataOnly(instance, dest); }
+
+    private static soccer.envelope Read(soccer.envelope instance, ProtoBuf.ProtoReader source) { return ReadExtensionDataOnly(instance, source); }
 
     /// <summary>
     /// A req.type_enum value is its wire number. The numbers accepted are those that Read(req)
@@ -1173,23 +1180,7 @@ public sealed partial class GameDTO : TypeModel
         return (soccer.req.type_enum)typeValue;
     }
 
-    private static void Write(soccer.create_session instance, ProtoBuf.ProtoWriter dest)
-    {
-        if (instance.GetType() != typeof(soccer.create_session)) ThrowUnexpectedSubtype(typeof(soccer.create_session), instance.GetType());
-        ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
-    }
+    private static void Write(soccer.create_session instance, ProtoBuf.ProtoWriter dest) { WriteExtensionDataOnly(instance, dest); }
 
-    private static soccer.create_session Read(soccer.create_session instance, ProtoBuf.ProtoReader source)
-    {
-        int field;
-        // No member of create_session is read or written by this model, so every field is kept as extension
-        // data and written back unchanged.
-        while ((field = source.ReadFieldHeader()) > 0)
-        {
-            if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new soccer.create_session(), source);
-            source.AppendExtensionData(instance);
-        }
-        if (instance == null) ProtoBuf.ProtoReader.NoteObject(instance = new soccer.create_session(), source);
-        return instance;
-    }
+    private static soccer.create_session Read(soccer.create_session instance, ProtoBuf.ProtoReader source) { return ReadExtensionDataOnly(instance, source); }
 }

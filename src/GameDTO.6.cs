@@ -998,1213 +998,160 @@ public sealed partial class GameDTO : TypeModel
 	}
 
 	// The messages from here to shot_setup have no member that this model reads or writes: every
-	// field they carry is kept as extension data and written back unchanged.
-	private static void Write(disconnect message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(disconnect))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(disconnect), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static disconnect Read(disconnect message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				disconnect created = new disconnect();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			disconnect created = new disconnect();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(shot_taken message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(shot_taken))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(shot_taken), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static shot_taken Read(shot_taken message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				shot_taken created = new shot_taken();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			shot_taken created = new shot_taken();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(shot_outcome message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(shot_outcome))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(shot_outcome), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static shot_outcome Read(shot_outcome message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				shot_outcome created = new shot_outcome();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			shot_outcome created = new shot_outcome();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(ping message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(ping))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ping), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static ping Read(ping message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				ping created = new ping();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			ping created = new ping();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(pang message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(pang))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(pang), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static pang Read(pang message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				pang created = new pang();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			pang created = new pang();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(user_info_result message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(user_info_result))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(user_info_result), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static user_info_result Read(user_info_result message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				user_info_result created = new user_info_result();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			user_info_result created = new user_info_result();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(configuration_changed message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(configuration_changed))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(configuration_changed), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static configuration_changed Read(configuration_changed message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				configuration_changed created = new configuration_changed();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			configuration_changed created = new configuration_changed();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(enter_game_queue_result message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(enter_game_queue_result))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(enter_game_queue_result), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static enter_game_queue_result Read(enter_game_queue_result message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				enter_game_queue_result created = new enter_game_queue_result();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			enter_game_queue_result created = new enter_game_queue_result();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(tournament_state message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(tournament_state))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(tournament_state), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static tournament_state Read(tournament_state message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				tournament_state created = new tournament_state();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			tournament_state created = new tournament_state();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(request_match message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(request_match))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(request_match), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static request_match Read(request_match message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				request_match created = new request_match();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			request_match created = new request_match();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(match_request message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(match_request))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(match_request), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static match_request Read(match_request message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				match_request created = new match_request();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			match_request created = new match_request();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(friend_info message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(friend_info))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(friend_info), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static friend_info Read(friend_info message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				friend_info created = new friend_info();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			friend_info created = new friend_info();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(chat_message message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(chat_message))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(chat_message), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static chat_message Read(chat_message message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				chat_message created = new chat_message();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			chat_message created = new chat_message();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(chat_message_notification message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(chat_message_notification))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(chat_message_notification), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static chat_message_notification Read(chat_message_notification message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				chat_message_notification created = new chat_message_notification();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			chat_message_notification created = new chat_message_notification();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(user_info_update message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(user_info_update))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(user_info_update), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static user_info_update Read(user_info_update message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				user_info_update created = new user_info_update();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			user_info_update created = new user_info_update();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(collect_free_coins_result message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(collect_free_coins_result))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(collect_free_coins_result), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static collect_free_coins_result Read(collect_free_coins_result message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				collect_free_coins_result created = new collect_free_coins_result();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			collect_free_coins_result created = new collect_free_coins_result();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(validate_transaction message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(validate_transaction))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(validate_transaction), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static validate_transaction Read(validate_transaction message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				validate_transaction created = new validate_transaction();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			validate_transaction created = new validate_transaction();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(validate_transaction_result message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(validate_transaction_result))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(validate_transaction_result), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static validate_transaction_result Read(validate_transaction_result message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				validate_transaction_result created = new validate_transaction_result();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			validate_transaction_result created = new validate_transaction_result();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(purchase_product message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(purchase_product))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(purchase_product), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static purchase_product Read(purchase_product message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				purchase_product created = new purchase_product();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			purchase_product created = new purchase_product();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(purchase_product_result message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(purchase_product_result))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(purchase_product_result), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static purchase_product_result Read(purchase_product_result message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				purchase_product_result created = new purchase_product_result();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			purchase_product_result created = new purchase_product_result();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(upgrade_guest message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(upgrade_guest))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(upgrade_guest), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static upgrade_guest Read(upgrade_guest message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				upgrade_guest created = new upgrade_guest();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			upgrade_guest created = new upgrade_guest();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(upgrade_guest_result message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(upgrade_guest_result))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(upgrade_guest_result), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static upgrade_guest_result Read(upgrade_guest_result message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				upgrade_guest_result created = new upgrade_guest_result();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			upgrade_guest_result created = new upgrade_guest_result();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(match_request_declined message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(match_request_declined))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(match_request_declined), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static match_request_declined Read(match_request_declined message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				match_request_declined created = new match_request_declined();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			match_request_declined created = new match_request_declined();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(decline_match_request message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(decline_match_request))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(decline_match_request), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static decline_match_request Read(decline_match_request message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				decline_match_request created = new decline_match_request();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			decline_match_request created = new decline_match_request();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(searched_user_info message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(searched_user_info))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(searched_user_info), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static searched_user_info Read(searched_user_info message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				searched_user_info created = new searched_user_info();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			searched_user_info created = new searched_user_info();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(spin_result message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(spin_result))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(spin_result), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static spin_result Read(spin_result message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				spin_result created = new spin_result();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			spin_result created = new spin_result();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(offline_game_report message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(offline_game_report))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(offline_game_report), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static offline_game_report Read(offline_game_report message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				offline_game_report created = new offline_game_report();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			offline_game_report created = new offline_game_report();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(referee_request message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(referee_request))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(referee_request), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static referee_request Read(referee_request message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				referee_request created = new referee_request();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			referee_request created = new referee_request();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(referee_response message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(referee_response))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(referee_response), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static referee_response Read(referee_response message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				referee_response created = new referee_response();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			referee_response created = new referee_response();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(referee_field_ready_request message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(referee_field_ready_request))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(referee_field_ready_request), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static referee_field_ready_request Read(referee_field_ready_request message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				referee_field_ready_request created = new referee_field_ready_request();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			referee_field_ready_request created = new referee_field_ready_request();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(game_started message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(game_started))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(game_started), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static game_started Read(game_started message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				game_started created = new game_started();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			game_started created = new game_started();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(tournament_event message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(tournament_event))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(tournament_event), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static tournament_event Read(tournament_event message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				tournament_event created = new tournament_event();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			tournament_event created = new tournament_event();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(tournament_queue_progress message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(tournament_queue_progress))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(tournament_queue_progress), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static tournament_queue_progress Read(tournament_queue_progress message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				tournament_queue_progress created = new tournament_queue_progress();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			tournament_queue_progress created = new tournament_queue_progress();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(mission_progress_request message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(mission_progress_request))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(mission_progress_request), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static mission_progress_request Read(mission_progress_request message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				mission_progress_request created = new mission_progress_request();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			mission_progress_request created = new mission_progress_request();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(mission_progress message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(mission_progress))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(mission_progress), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static mission_progress Read(mission_progress message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				mission_progress created = new mission_progress();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			mission_progress created = new mission_progress();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(ab_test_info message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(ab_test_info))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ab_test_info), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static ab_test_info Read(ab_test_info message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				ab_test_info created = new ab_test_info();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			ab_test_info created = new ab_test_info();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(gift_action message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(gift_action))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(gift_action), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static gift_action Read(gift_action message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				gift_action created = new gift_action();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			gift_action created = new gift_action();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(gift_action_result message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(gift_action_result))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(gift_action_result), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static gift_action_result Read(gift_action_result message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				gift_action_result created = new gift_action_result();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			gift_action_result created = new gift_action_result();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
-
-	private static void Write(shot_setup message, ProtoWriter writer)
-	{
-		if (message.GetType() != typeof(shot_setup))
-		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(shot_setup), message.GetType());
-		}
-		ProtoWriter.AppendExtensionData((IExtensible)message, writer);
-	}
-
-	private static shot_setup Read(shot_setup message, ProtoReader reader)
-	{
-		int field;
-		while ((field = reader.ReadFieldHeader()) > 0)
-		{
-			if (message == null)
-			{
-				shot_setup created = new shot_setup();
-				ProtoReader.NoteObject(created, reader);
-				message = created;
-			}
-			reader.AppendExtensionData((IExtensible)message);
-		}
-		if (message == null)
-		{
-			shot_setup created = new shot_setup();
-			ProtoReader.NoteObject(created, reader);
-			message = created;
-		}
-		return message;
-	}
+	// field they carry is kept as extension data (WriteExtensionDataOnly, in GameDTO.3.cs).
+	private static void Write(disconnect message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static disconnect Read(disconnect message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(shot_taken message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static shot_taken Read(shot_taken message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(shot_outcome message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static shot_outcome Read(shot_outcome message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(ping message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static ping Read(ping message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(pang message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static pang Read(pang message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(user_info_result message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static user_info_result Read(user_info_result message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(configuration_changed message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static configuration_changed Read(configuration_changed message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(enter_game_queue_result message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static enter_game_queue_result Read(enter_game_queue_result message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(tournament_state message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static tournament_state Read(tournament_state message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(request_match message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static request_match Read(request_match message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(match_request message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static match_request Read(match_request message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(friend_info message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static friend_info Read(friend_info message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(chat_message message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static chat_message Read(chat_message message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(chat_message_notification message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static chat_message_notification Read(chat_message_notification message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(user_info_update message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static user_info_update Read(user_info_update message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(collect_free_coins_result message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static collect_free_coins_result Read(collect_free_coins_result message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(validate_transaction message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static validate_transaction Read(validate_transaction message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(validate_transaction_result message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static validate_transaction_result Read(validate_transaction_result message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(purchase_product message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static purchase_product Read(purchase_product message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(purchase_product_result message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static purchase_product_result Read(purchase_product_result message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(upgrade_guest message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static upgrade_guest Read(upgrade_guest message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(upgrade_guest_result message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static upgrade_guest_result Read(upgrade_guest_result message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(match_request_declined message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static match_request_declined Read(match_request_declined message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(decline_match_request message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static decline_match_request Read(decline_match_request message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(searched_user_info message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static searched_user_info Read(searched_user_info message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(spin_result message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static spin_result Read(spin_result message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(offline_game_report message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static offline_game_report Read(offline_game_report message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(referee_request message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static referee_request Read(referee_request message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(referee_response message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static referee_response Read(referee_response message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(referee_field_ready_request message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static referee_field_ready_request Read(referee_field_ready_request message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(game_started message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static game_started Read(game_started message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(tournament_event message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static tournament_event Read(tournament_event message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(tournament_queue_progress message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static tournament_queue_progress Read(tournament_queue_progress message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(mission_progress_request message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static mission_progress_request Read(mission_progress_request message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(mission_progress message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static mission_progress Read(mission_progress message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(ab_test_info message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static ab_test_info Read(ab_test_info message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(gift_action message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static gift_action Read(gift_action message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(gift_action_result message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static gift_action_result Read(gift_action_result message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
+
+	private static void Write(shot_setup message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
+
+	private static shot_setup Read(shot_setup message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }
 }

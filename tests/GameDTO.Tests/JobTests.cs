@@ -8,14 +8,7 @@ using Xunit;
 // every member set, goes through new GameDTO() and comes back with every value.
 public class JobTests
 {
-    static object RoundTripAlone(object value)
-    {
-        var model = new GameDTO();
-        var stream = new MemoryStream();
-        model.Serialize(stream, value);
-        stream.Position = 0;
-        return model.Deserialize(stream, null, value.GetType());
-    }
+    static object RoundTripAlone(object value) => Messages.Read(Messages.Bytes(value), value.GetType());
 
     [Fact]
     public void J2SessionsAndLogin()
