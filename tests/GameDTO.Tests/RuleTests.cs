@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using ProtoBuf;
 using soccer;
@@ -54,6 +55,12 @@ public class RuleTests
         var wallPacked = (wall_configuration)Messages.Read(new byte[] { 0x12, 0x03, 0x05, 0x96, 0x01 }, typeof(wall_configuration));
         Assert.Equal(new[] { 5, 150 }, wallUnpacked.configuration);
         Assert.Equal(wallUnpacked.configuration, wallPacked.configuration);
+        // Read into a message that already holds values: both encodings add to its own lists.
+        var cup = new cup_event_status_data();
+        cup.allowed_tier_ids.Add(1);
+        new GameDTO().Deserialize(new MemoryStream(new byte[] { 0x6A, 0x01, 0x05, 0x90, 0x01, 0x07 }), cup, typeof(cup_event_status_data));
+        Assert.Equal(new[] { 1, 5 }, cup.allowed_tier_ids);
+        Assert.Equal(new[] { 7 }, cup.winnings_count);
     }
 
     [Fact]
