@@ -1042,7 +1042,7 @@ public sealed partial class GameDTO : TypeModel
 
     // The messages from here to achievement_reward_response have no member that this model reads
     // or writes: every field they carry is kept as extension data (WriteExtensionDataOnly, in
-    // GameDTO.3.cs).
+    // GameDTO.ReadReqToCreateSession.cs).
     private static void Write(soccer.leaderboard_result_info_list instance, ProtoWriter dest) { WriteExtensionDataOnly(instance, dest); }
     private static soccer.leaderboard_result_info_list Read(soccer.leaderboard_result_info_list instance, ProtoReader source) { return ReadExtensionDataOnly(instance, source); }
     private static void Write(soccer.bot_timer_start instance, ProtoWriter dest) { WriteExtensionDataOnly(instance, dest); }

@@ -998,7 +998,8 @@ public sealed partial class GameDTO : TypeModel
 	}
 
 	// The messages from here to shot_setup have no member that this model reads or writes: every
-	// field they carry is kept as extension data (WriteExtensionDataOnly, in GameDTO.3.cs).
+	// field they carry is kept as extension data (WriteExtensionDataOnly, in
+	// GameDTO.ReadReqToCreateSession.cs).
 	private static void Write(disconnect message, ProtoWriter writer) { WriteExtensionDataOnly(message, writer); }
 
 	private static disconnect Read(disconnect message, ProtoReader reader) { return ReadExtensionDataOnly(message, reader); }

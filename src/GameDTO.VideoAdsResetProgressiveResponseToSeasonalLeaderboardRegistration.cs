@@ -540,7 +540,7 @@ public sealed partial class GameDTO : TypeModel {
     }
     // Apart from daily_bonus_enum, the types from here to user_timed_bag have no member that this
     // model reads or writes: every field they carry is kept as extension data
-    // (WriteExtensionDataOnly, in GameDTO.3.cs).
+    // (WriteExtensionDataOnly, in GameDTO.ReadReqToCreateSession.cs).
     private static void Write(soccer.ongoing_game value, ProtoBuf.ProtoWriter dest) { WriteExtensionDataOnly(value, dest); }
     private static soccer.ongoing_game Read(soccer.ongoing_game instance, ProtoBuf.ProtoReader source) { return ReadExtensionDataOnly(instance, source); }
     private static void Write(soccer.gifting_exchange value, ProtoBuf.ProtoWriter dest) { WriteExtensionDataOnly(value, dest); }
@@ -573,8 +573,9 @@ public sealed partial class GameDTO : TypeModel {
     private static void Write(soccer.user_timed_bag value, ProtoBuf.ProtoWriter dest) { WriteExtensionDataOnly(value, dest); }
     private static soccer.user_timed_bag Read(soccer.user_timed_bag instance, ProtoBuf.ProtoReader source) { return ReadExtensionDataOnly(instance, source); }
     /// <summary>
-    /// Writes a seasonal_leaderboard_registration, the mirror of its Read in GameDTO.11.cs: the
-    /// leaderboard id as field 1 and the country code as field 2, each only when not null.
+    /// Writes a seasonal_leaderboard_registration, the mirror of its Read in
+    /// GameDTO.SeasonalLeaderboardRegistrationToEngagementBonus.cs: the leaderboard id as field 1 and
+    /// the country code as field 2, each only when not null.
     /// </summary>
     private static void Write(soccer.seasonal_leaderboard_registration value, ProtoBuf.ProtoWriter dest) {
         if (value.GetType() != typeof(soccer.seasonal_leaderboard_registration)) ThrowUnexpectedSubtype(typeof(soccer.seasonal_leaderboard_registration), value.GetType());
