@@ -83,11 +83,11 @@ public sealed partial class GameDTO : TypeModel {
 		if(tmp201 != null) { ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
 		ProtoWriter.WriteString(tmp201, dest);}
 		
-		string tmp211 = obj.latest_achievements;
+		string latest_achievements = obj.latest_achievements;
 		// An empty latest_achievements is skipped just like null. A reader then keeps the object's
 		// default for field 20, so "" and null do not round-trip distinctly.
-		if(tmp211 != null && tmp211 != "") { ProtoWriter.WriteFieldHeader(20, WireType.String, dest);
-		ProtoWriter.WriteString(tmp211, dest);}
+		if(latest_achievements != null && latest_achievements != "") { ProtoWriter.WriteFieldHeader(20, WireType.String, dest);
+		ProtoWriter.WriteString(latest_achievements, dest);}
 		
 		List<int> tmp221 = obj.achievements_data;
 		if(tmp221 != null) {
@@ -95,7 +95,7 @@ public sealed partial class GameDTO : TypeModel {
 			ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
 			// StartSubItem reserves the length prefix and EndSubItem fills it in. A null list
 			// writes nothing, while an empty list still writes a zero-length field 21.
-			SubItemToken token17 = ProtoWriter.StartSubItem(list, dest);
+			SubItemToken token = ProtoWriter.StartSubItem(list, dest);
 			// From here the headers for field 21 go out without tags. Only the varint values are
 			// written inside the single length prefix. For example, [1, 300] becomes tag 170
 			// (21<<3|2, two bytes), length 3, then 01 and AC 02.
@@ -109,7 +109,7 @@ public sealed partial class GameDTO : TypeModel {
 					ProtoWriter.WriteInt32(item, dest);
 				}
 			}
-			ProtoWriter.EndSubItem(token17, dest);
+			ProtoWriter.EndSubItem(token, dest);
 		}
 		int tmp151v = obj.career_stage;
 		ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
@@ -142,9 +142,9 @@ public sealed partial class GameDTO : TypeModel {
 				while(iter.MoveNext()) { 
 					soccer.product_info item = iter.Current;
 					ProtoWriter.WriteFieldHeader(28, WireType.String, dest);
-					SubItemToken token18 = ProtoWriter.StartSubItem(item, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 					Write(item, dest);
-					ProtoWriter.EndSubItem(token18, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
@@ -155,9 +155,9 @@ public sealed partial class GameDTO : TypeModel {
 				while(iter.MoveNext()) { 
 					soccer.customization_info item = iter.Current;
 					ProtoWriter.WriteFieldHeader(29, WireType.String, dest);
-					SubItemToken token19 = ProtoWriter.StartSubItem(item, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 					Write(item, dest);
-					ProtoWriter.EndSubItem(token19, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
@@ -205,68 +205,68 @@ public sealed partial class GameDTO : TypeModel {
 																														source.AppendExtensionData(obj);
 																													} else {
 																														if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																														List<soccer.customization_info> tmp291 = obj.equipped_items;
-																														if(tmp291 == null) tmp291 = new List<soccer.customization_info>();
-																														int num29 = source.FieldNumber;
+																														List<soccer.customization_info> equipped_items = obj.equipped_items;
+																														if(equipped_items == null) equipped_items = new List<soccer.customization_info>();
+																														int field = source.FieldNumber;
 																														// Consecutive entries with the same field number are
 																														// read in this one loop. An entry that appears
 																														// later, after other fields, comes back through the
 																														// outer loop and is appended as well.
 																														do {
-																															List<soccer.customization_info> list = tmp291; 
-																															SubItemToken token19 = ProtoReader.StartSubItem(source);
-																															soccer.customization_info newItem19 = Read((soccer.customization_info)null, source);
-																															ProtoReader.EndSubItem(token19, source);
-																															list.Add(newItem19);
-																														} while(source.TryReadFieldHeader(num29));
+																															List<soccer.customization_info> list = equipped_items; 
+																															SubItemToken token = ProtoReader.StartSubItem(source);
+																															soccer.customization_info item = Read((soccer.customization_info)null, source);
+																															ProtoReader.EndSubItem(token, source);
+																															list.Add(item);
+																														} while(source.TryReadFieldHeader(field));
 																													}
 																												} else {
 																													if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																													List<soccer.product_info> tmp281 = obj.cups;
-																													if(tmp281 == null) tmp281 = new List<soccer.product_info>();
-																													int num28 = source.FieldNumber;
+																													List<soccer.product_info> cups = obj.cups;
+																													if(cups == null) cups = new List<soccer.product_info>();
+																													int field = source.FieldNumber;
 																													do {
-																														List<soccer.product_info> list = tmp281; 
-																														SubItemToken token18 = ProtoReader.StartSubItem(source);
-																														soccer.product_info newItem18 = Read((soccer.product_info)null, source);
-																														ProtoReader.EndSubItem(token18, source);
-																														list.Add(newItem18);
-																													} while(source.TryReadFieldHeader(num28));
+																														List<soccer.product_info> list = cups; 
+																														SubItemToken token = ProtoReader.StartSubItem(source);
+																														soccer.product_info item = Read((soccer.product_info)null, source);
+																														ProtoReader.EndSubItem(token, source);
+																														list.Add(item);
+																													} while(source.TryReadFieldHeader(field));
 																												}
 																											} else {
 																												if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																												int tmp47 = source.ReadInt32();
-																												obj.career_stars = tmp47;
+																												int career_stars = source.ReadInt32();
+																												obj.career_stars = career_stars;
 																											}
 																										} else {
 																											if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																											int tmp46 = source.ReadInt32();
-																											obj.best_rank_country = tmp46;
+																											int best_rank_country = source.ReadInt32();
+																											obj.best_rank_country = best_rank_country;
 																										}
 																									} else {
 																										if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																										int tmp45 = source.ReadInt32();
-																										obj.best_rank_global = tmp45;
+																										int best_rank_global = source.ReadInt32();
+																										obj.best_rank_global = best_rank_global;
 																									}
 																								} else {
 																									if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																									int tmp18 = source.ReadInt32();
-																									obj.equipped_ball_level = tmp18;
+																									int equipped_ball_level = source.ReadInt32();
+																									obj.equipped_ball_level = equipped_ball_level;
 																								}
 																							} else {
 																								if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																								string tmp16 = source.ReadString();
-																								if(tmp16 != null) obj.equipped_ball = tmp16;
+																								string equipped_ball = source.ReadString();
+																								if(equipped_ball != null) obj.equipped_ball = equipped_ball;
 																							}
 																						} else {
 																							if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																							int tmp15 = source.ReadInt32();
-																							obj.career_stage = tmp15;
+																							int career_stage = source.ReadInt32();
+																							obj.career_stage = career_stage;
 																						}
 																					} else {
 																						if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																						List<int> tmp22 = obj.achievements_data;
-																						if(tmp22 == null) tmp22 = new List<int>();
+																						List<int> achievements_data = obj.achievements_data;
+																						if(achievements_data == null) achievements_data = new List<int>();
 																						// Field 21 is accepted in both encodings. A
 																						// length-delimited header means a packed block, read
 																						// until the sub-item runs out. A varint header means
@@ -274,104 +274,104 @@ public sealed partial class GameDTO : TypeModel {
 																						// are appended to what is already in the list, so
 																						// several blocks in one message add up.
 																						if(source.WireType != WireType.String) {
-																							int num16 = source.FieldNumber;
-																							do tmp22.Add(source.ReadInt32());
-																							while(source.TryReadFieldHeader(num16));
+																							int field = source.FieldNumber;
+																							do achievements_data.Add(source.ReadInt32());
+																							while(source.TryReadFieldHeader(field));
 																						} else {
-																							SubItemToken token21 = ProtoReader.StartSubItem(source);
-																							while(ProtoReader.HasSubValue(WireType.Variant, source)) tmp22.Add(source.ReadInt32());
-																							ProtoReader.EndSubItem(token21, source);
+																							SubItemToken token = ProtoReader.StartSubItem(source);
+																							while(ProtoReader.HasSubValue(WireType.Variant, source)) achievements_data.Add(source.ReadInt32());
+																							ProtoReader.EndSubItem(token, source);
 																						}
 																					}
 																				} else {
 																					if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																					string tmp20 = source.ReadString();
-																					if(tmp20 != null) obj.latest_achievements = tmp20;
+																					string latest_achievements = source.ReadString();
+																					if(latest_achievements != null) obj.latest_achievements = latest_achievements;
 																				}
 																			} else {
 																				if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																				string tmp19 = source.ReadString();
-																				if(tmp19 != null) obj.best_shots = tmp19;
+																				string best_shots = source.ReadString();
+																				if(best_shots != null) obj.best_shots = best_shots;
 																			}
 																		} else {
 																			if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																			string tmp18 = source.ReadString();
-																			if(tmp18 != null) obj.best_ad = tmp18;
+																			string best_ad = source.ReadString();
+																			if(best_ad != null) obj.best_ad = best_ad;
 																		}
 																	} else {
 																		if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																		int tmp17 = source.ReadInt32();
-																		obj.best_win_streak = tmp17;
+																		int best_win_streak = source.ReadInt32();
+																		obj.best_win_streak = best_win_streak;
 																	}
 																} else {
 																	if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																	uint tmp16 = source.ReadUInt32();
-																	obj.league = tmp16;
+																	uint league = source.ReadUInt32();
+																	obj.league = league;
 																}
 															} else {
 																if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																int tmp15 = source.ReadInt32();
-																obj.xp = tmp15;
+																int xp = source.ReadInt32();
+																obj.xp = xp;
 															}
 														} else {
 															if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-															int tmp14 = source.ReadInt32();
-															obj.loss_streak = tmp14;
+															int loss_streak = source.ReadInt32();
+															obj.loss_streak = loss_streak;
 														}
 													} else {
 														if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-														int tmp13 = source.ReadInt32();
-														obj.win_streak = tmp13;
+														int win_streak = source.ReadInt32();
+														obj.win_streak = win_streak;
 													}
 												} else {
 													if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-													int tmp12 = source.ReadInt32();
-													obj.goals_scored = tmp12;
+													int goals_scored = source.ReadInt32();
+													obj.goals_scored = goals_scored;
 												}
 											} else {
 												if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-												ulong tmp11 = source.ReadUInt64();
-												obj.total_winnings = tmp11;
+												ulong total_winnings = source.ReadUInt64();
+												obj.total_winnings = total_winnings;
 											}
 										} else {
 											if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-											string tmp10 = source.ReadString();
-											if(tmp10 != null) obj.country_code = tmp10;
+											string country_code = source.ReadString();
+											if(country_code != null) obj.country_code = country_code;
 										}
 									} else {
 										if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-										int tmp9 = source.ReadInt32();
-										obj.tournaments_won = tmp9;
+										int tournaments_won = source.ReadInt32();
+										obj.tournaments_won = tournaments_won;
 									}
 								} else {
 									if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-									int tmp8 = source.ReadInt32();
-									obj.tournaments_played = tmp8;
+									int tournaments_played = source.ReadInt32();
+									obj.tournaments_played = tournaments_played;
 								}
 							} else {
 								if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-								int tmp7 = source.ReadInt32();
-								obj.games_won = tmp7;
+								int games_won = source.ReadInt32();
+								obj.games_won = games_won;
 							}
 						} else {
 							if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-							int tmp6 = source.ReadInt32();
-							obj.games_played = tmp6;
+							int games_played = source.ReadInt32();
+							obj.games_played = games_played;
 						}
 					} else {
 						if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-						int tmp5 = source.ReadInt32();
-						obj.level = tmp5;
+						int level = source.ReadInt32();
+						obj.level = level;
 					}
 				} else {
 					if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-					string tmp4 = source.ReadString();
-					if(tmp4 != null) obj.display_name = tmp4;
+					string display_name = source.ReadString();
+					if(display_name != null) obj.display_name = display_name;
 				}
 			} else {
 				if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-				string tmp3 = source.ReadString();
-				if(tmp3 != null) obj.user_id = tmp3;
+				string user_id = source.ReadString();
+				if(user_id != null) obj.user_id = user_id;
 			}
 		}
 		// A message with no fields at all still yields a fresh instance rather than null.
@@ -390,11 +390,11 @@ public sealed partial class GameDTO : TypeModel {
 		if(tmp41 != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 		ProtoWriter.WriteString(tmp41, dest);}
 		
-		string tmp51 = obj.ab_test_name;
+		string ab_test_name = obj.ab_test_name;
 		// An empty ab_test_name is treated like null and omitted. key and value, by contrast, are
 		// written even when empty.
-		if(tmp51 != null && tmp51 != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-		ProtoWriter.WriteString(tmp51, dest);}
+		if(ab_test_name != null && ab_test_name != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
+		ProtoWriter.WriteString(ab_test_name, dest);}
 		
 		List<soccer.ab_test_group_value> tmp61 = obj.ab_test_group_values;
 		if(tmp61 != null) {
@@ -405,9 +405,9 @@ public sealed partial class GameDTO : TypeModel {
 					// Each group value is its own length-delimited field 4 entry, repeated and not
 					// packed. Order on the wire follows list order.
 					ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-					SubItemToken token6 = ProtoWriter.StartSubItem(item, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(item, dest);
 					Write(item, dest);
-					ProtoWriter.EndSubItem(token6, dest);
+					ProtoWriter.EndSubItem(token, dest);
 				}
 			}
 		}
@@ -427,32 +427,32 @@ public sealed partial class GameDTO : TypeModel {
 							// A config change can carry several field 4 entries, and all of them
 							// are collected in arrival order.
 							if(obj == null) { obj = new soccer.configuration_change(); ProtoReader.NoteObject(obj, source); }
-							List<soccer.ab_test_group_value> tmp61 = obj.ab_test_group_values;
-							if(tmp61 == null) tmp61 = new List<soccer.ab_test_group_value>();
-							int num4 = source.FieldNumber;
+							List<soccer.ab_test_group_value> ab_test_group_values = obj.ab_test_group_values;
+							if(ab_test_group_values == null) ab_test_group_values = new List<soccer.ab_test_group_value>();
+							int field = source.FieldNumber;
 							do {
-								List<soccer.ab_test_group_value> list = tmp61; 
-								SubItemToken token7 = ProtoReader.StartSubItem(source);
-								soccer.ab_test_group_value newItem7 = Read((soccer.ab_test_group_value)null, source);
-								ProtoReader.EndSubItem(token7, source);
-								list.Add(newItem7);
-							} while(source.TryReadFieldHeader(num4));
+								List<soccer.ab_test_group_value> list = ab_test_group_values; 
+								SubItemToken token = ProtoReader.StartSubItem(source);
+								soccer.ab_test_group_value item = Read((soccer.ab_test_group_value)null, source);
+								ProtoReader.EndSubItem(token, source);
+								list.Add(item);
+							} while(source.TryReadFieldHeader(field));
 						}
 					} else {
 						if(obj == null) { obj = new soccer.configuration_change(); ProtoReader.NoteObject(obj, source); }
-						string tmp5 = source.ReadString();
-						if(tmp5 != null) obj.ab_test_name = tmp5;
+						string ab_test_name = source.ReadString();
+						if(ab_test_name != null) obj.ab_test_name = ab_test_name;
 					}
 				} else {
 					if(obj == null) { obj = new soccer.configuration_change(); ProtoReader.NoteObject(obj, source); }
-					string tmp4 = source.ReadString();
-					if(tmp4 != null) obj.value = tmp4;
+					string value = source.ReadString();
+					if(value != null) obj.value = value;
 				}
 			}
 			else {
 				if(obj == null) { obj = new soccer.configuration_change(); ProtoReader.NoteObject(obj, source); }
-				string tmp3 = source.ReadString();
-				if(tmp3 != null) obj.key = tmp3;
+				string key = source.ReadString();
+				if(key != null) obj.key = key;
 			} }
 		if(obj == null) { obj = new soccer.configuration_change(); ProtoReader.NoteObject(obj, source); }
 		return obj;
@@ -470,17 +470,17 @@ public sealed partial class GameDTO : TypeModel {
 	}
 
 	private static soccer.enter_game_queue_result.result_enum Read(soccer.enter_game_queue_result.result_enum obj, ProtoReader source) {
-		// tmp1 is only returned unchanged if ThrowEnumException does not throw.
-		soccer.enter_game_queue_result.result_enum tmp1 = default(soccer.enter_game_queue_result.result_enum);
+		// result is only returned unchanged if ThrowEnumException does not throw.
+		soccer.enter_game_queue_result.result_enum result = default(soccer.enter_game_queue_result.result_enum);
 		int num = source.ReadInt32();
 		switch(num) {
 			// Only wire values 1 and 2 map to a member. Everything else, including 0, throws, so a
 			// new code needs a case here and in the writer.
 			default: source.ThrowEnumException(typeof(soccer.enter_game_queue_result.result_enum), num); break;
-			case 1: tmp1 = soccer.enter_game_queue_result.result_enum.success; break;
-			case 2: tmp1 = soccer.enter_game_queue_result.result_enum.failure; break;
+			case 1: result = soccer.enter_game_queue_result.result_enum.success; break;
+			case 2: result = soccer.enter_game_queue_result.result_enum.failure; break;
 		}
-		return tmp1;
+		return result;
 	}
 
 	private static void Write(soccer.match_data obj, ProtoWriter dest){ 
@@ -507,36 +507,36 @@ public sealed partial class GameDTO : TypeModel {
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp31, dest);
 		
-		string tmp41 = obj.player1_id;
+		string player1_id = obj.player1_id;
 		// For match data, empty player and winner strings are not sent. A reader gets the object's
 		// defaults for them.
-		if(tmp41 != null && tmp41 != "") { ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-		ProtoWriter.WriteString(tmp41, dest);}
+		if(player1_id != null && player1_id != "") { ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+		ProtoWriter.WriteString(player1_id, dest);}
 		
-		string tmp51 = obj.player1_display_name;
-		if(tmp51 != null && tmp51 != "") { ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-		ProtoWriter.WriteString(tmp51, dest);}
+		string player1_display_name = obj.player1_display_name;
+		if(player1_display_name != null && player1_display_name != "") { ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+		ProtoWriter.WriteString(player1_display_name, dest);}
 		
 		int tmp61 = obj.player1_level;
 		// A level of 0 is treated as absent and not sent.
 		if(tmp61 != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp61, dest);}
 		
-		string tmp71 = obj.player2_id;
-		if(tmp71 != null && tmp71 != "") { ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-		ProtoWriter.WriteString(tmp71, dest);}
+		string player2_id = obj.player2_id;
+		if(player2_id != null && player2_id != "") { ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+		ProtoWriter.WriteString(player2_id, dest);}
 		
-		string tmp81 = obj.player2_display_name;
-		if(tmp81 != null && tmp81 != "") { ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-		ProtoWriter.WriteString(tmp81, dest);}
+		string player2_display_name = obj.player2_display_name;
+		if(player2_display_name != null && player2_display_name != "") { ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+		ProtoWriter.WriteString(player2_display_name, dest);}
 		
 		int tmp91 = obj.player2_level;
 		if(tmp91 != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(tmp91, dest);}
 		
-		string tmp101 = obj.winner_id;
-		if(tmp101 != null && tmp101 != "") { ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-		ProtoWriter.WriteString(tmp101, dest);}
+		string winner_id = obj.winner_id;
+		if(winner_id != null && winner_id != "") { ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+		ProtoWriter.WriteString(winner_id, dest);}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
 }
