@@ -10,78 +10,61 @@ public sealed partial class GameDTO : TypeModel {
 		// extra members. The same rule applies to the other message writers.
 		if(obj.GetType() != typeof(soccer.user_data)) TypeModel.ThrowUnexpectedSubtype(typeof(soccer.user_data), obj.GetType());
 		
-		string tmp41 = obj.user_id;
 		// Strings are written as UTF-8 with a length prefix. A null string is left out entirely.
-		if(tmp41 != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-		ProtoWriter.WriteString(tmp41, dest);}
+		if(obj.user_id != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+		ProtoWriter.WriteString(obj.user_id, dest);}
 		
-		string tmp51 = obj.display_name;
-		if(tmp51 != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-		ProtoWriter.WriteString(tmp51, dest);}
+		if(obj.display_name != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+		ProtoWriter.WriteString(obj.display_name, dest);}
 		
-		int tmp61 = obj.level;
 		// Fields 3 to 7 and 12 to 17 are written even when zero. Each costs at least two bytes,
 		// and a negative int32 takes ten bytes as a varint.
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp61, dest);
+		ProtoWriter.WriteInt32(obj.level, dest);
 		
-		int tmp71 = obj.games_played;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp71, dest);
+		ProtoWriter.WriteInt32(obj.games_played, dest);
 		
-		int tmp81 = obj.games_won;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp81, dest);
+		ProtoWriter.WriteInt32(obj.games_won, dest);
 		
-		int tmp91 = obj.tournaments_played;
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp91, dest);
+		ProtoWriter.WriteInt32(obj.tournaments_played, dest);
 		
-		int tmp101 = obj.tournaments_won;
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp101, dest);
+		ProtoWriter.WriteInt32(obj.tournaments_won, dest);
 		
-		string tmp111 = obj.country_code;
-		if(tmp111 != null) { ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-		ProtoWriter.WriteString(tmp111, dest);}
+		if(obj.country_code != null) { ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+		ProtoWriter.WriteString(obj.country_code, dest);}
 		
 		// total_winnings is an unsigned 64-bit varint, from one byte for values under 128 up to
 		// ten bytes near the maximum.
-		ulong tmp121 = obj.total_winnings;
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-		ProtoWriter.WriteUInt64(tmp121, dest);
+		ProtoWriter.WriteUInt64(obj.total_winnings, dest);
 		
-		int tmp131 = obj.goals_scored;
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp131, dest);
+		ProtoWriter.WriteInt32(obj.goals_scored, dest);
 		
-		int tmp141 = obj.win_streak;
 		ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp141, dest);
+		ProtoWriter.WriteInt32(obj.win_streak, dest);
 		
-		int tmp151 = obj.loss_streak;
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp151, dest);
+		ProtoWriter.WriteInt32(obj.loss_streak, dest);
 		
-		int tmp161 = obj.xp;
 		ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp161, dest);
+		ProtoWriter.WriteInt32(obj.xp, dest);
 		
-		uint tmp171 = obj.league;
 		ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
-		ProtoWriter.WriteUInt32(tmp171, dest);
+		ProtoWriter.WriteUInt32(obj.league, dest);
 		
-		int tmp181 = obj.best_win_streak;
 		ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp181, dest);
+		ProtoWriter.WriteInt32(obj.best_win_streak, dest);
 		
-		string tmp191 = obj.best_ad;
-		if(tmp191 != null) { ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
-		ProtoWriter.WriteString(tmp191, dest);}
+		if(obj.best_ad != null) { ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
+		ProtoWriter.WriteString(obj.best_ad, dest);}
 		
-		string tmp201 = obj.best_shots;
-		if(tmp201 != null) { ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
-		ProtoWriter.WriteString(tmp201, dest);}
+		if(obj.best_shots != null) { ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
+		ProtoWriter.WriteString(obj.best_shots, dest);}
 		
 		string latest_achievements = obj.latest_achievements;
 		// An empty latest_achievements is skipped just like null. A reader then keeps the object's
@@ -89,9 +72,8 @@ public sealed partial class GameDTO : TypeModel {
 		if(latest_achievements != null && latest_achievements != "") { ProtoWriter.WriteFieldHeader(20, WireType.String, dest);
 		ProtoWriter.WriteString(latest_achievements, dest);}
 		
-		List<int> tmp221 = obj.achievements_data;
-		if(tmp221 != null) {
-			List<int> list = tmp221; 
+		if(obj.achievements_data != null) {
+			List<int> list = obj.achievements_data; 
 			ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
 			// StartSubItem reserves the length prefix and EndSubItem fills it in. A null list
 			// writes nothing, while an empty list still writes a zero-length field 21.
@@ -111,33 +93,26 @@ public sealed partial class GameDTO : TypeModel {
 			}
 			ProtoWriter.EndSubItem(token, dest);
 		}
-		int tmp151v = obj.career_stage;
 		ProtoWriter.WriteFieldHeader(22, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp151v, dest);
-		string tmp161v = obj.equipped_ball;
-		if(tmp161v != null) { ProtoWriter.WriteFieldHeader(23, WireType.String, dest);
-		ProtoWriter.WriteString(tmp161v, dest);}
-		int tmp181v = obj.equipped_ball_level;
+		ProtoWriter.WriteInt32(obj.career_stage, dest);
+		if(obj.equipped_ball != null) { ProtoWriter.WriteFieldHeader(23, WireType.String, dest);
+		ProtoWriter.WriteString(obj.equipped_ball, dest);}
 		ProtoWriter.WriteFieldHeader(24, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp181v, dest);
+		ProtoWriter.WriteInt32(obj.equipped_ball_level, dest);
 		
-		int tmp451v = obj.best_rank_global;
 		// Zero is not written for fields 25 to 27. A reader leaves the field at its default, which
 		// is only the same as 0 when the default is 0.
-		if(tmp451v != 0) { ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp451v, dest);}
+		if(obj.best_rank_global != 0) { ProtoWriter.WriteFieldHeader(25, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.best_rank_global, dest);}
 		
-		int tmp461v = obj.best_rank_country;
-		if(tmp461v != 0) { ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp461v, dest);}
+		if(obj.best_rank_country != 0) { ProtoWriter.WriteFieldHeader(26, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.best_rank_country, dest);}
 		
-		int tmp471v = obj.career_stars;
-		if(tmp471v != 0) { ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp471v, dest);}
+		if(obj.career_stars != 0) { ProtoWriter.WriteFieldHeader(27, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.career_stars, dest);}
 		
-		List<soccer.product_info> tmp281 = obj.cups;
-		if(tmp281 != null) {
-			List<soccer.product_info> list = tmp281;
+		if(obj.cups != null) {
+			List<soccer.product_info> list = obj.cups;
 			using(List<soccer.product_info>.Enumerator iter = list.GetEnumerator()) {
 				while(iter.MoveNext()) { 
 					soccer.product_info item = iter.Current;
@@ -148,9 +123,8 @@ public sealed partial class GameDTO : TypeModel {
 				}
 			}
 		}
-		List<soccer.customization_info> tmp291 = obj.equipped_items;
-		if(tmp291 != null) {
-			List<soccer.customization_info> list = tmp291;
+		if(obj.equipped_items != null) {
+			List<soccer.customization_info> list = obj.equipped_items;
 			using(List<soccer.customization_info>.Enumerator iter = list.GetEnumerator()) {
 				while(iter.MoveNext()) { 
 					soccer.customization_info item = iter.Current;
@@ -382,13 +356,11 @@ public sealed partial class GameDTO : TypeModel {
 	private static void Write(soccer.configuration_change obj, ProtoWriter dest){ 
 		if(obj.GetType() != typeof(soccer.configuration_change)) TypeModel.ThrowUnexpectedSubtype(typeof(soccer.configuration_change), obj.GetType());
 		
-		string tmp31 = obj.key;
-		if(tmp31 != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-		ProtoWriter.WriteString(tmp31, dest);}
+		if(obj.key != null) { ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+		ProtoWriter.WriteString(obj.key, dest);}
 		
-		string tmp41 = obj.value;
-		if(tmp41 != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-		ProtoWriter.WriteString(tmp41, dest);}
+		if(obj.value != null) { ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+		ProtoWriter.WriteString(obj.value, dest);}
 		
 		string ab_test_name = obj.ab_test_name;
 		// An empty ab_test_name is treated like null and omitted. key and value, by contrast, are
@@ -396,9 +368,8 @@ public sealed partial class GameDTO : TypeModel {
 		if(ab_test_name != null && ab_test_name != "") { ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
 		ProtoWriter.WriteString(ab_test_name, dest);}
 		
-		List<soccer.ab_test_group_value> tmp61 = obj.ab_test_group_values;
-		if(tmp61 != null) {
-			List<soccer.ab_test_group_value> list = tmp61;
+		if(obj.ab_test_group_values != null) {
+			List<soccer.ab_test_group_value> list = obj.ab_test_group_values;
 			using(List<soccer.ab_test_group_value>.Enumerator iter = list.GetEnumerator()) {
 				while(iter.MoveNext()) { 
 					soccer.ab_test_group_value item = iter.Current;
@@ -486,12 +457,11 @@ public sealed partial class GameDTO : TypeModel {
 	private static void Write(soccer.match_data obj, ProtoWriter dest){ 
 		if(obj.GetType() != typeof(soccer.match_data)) TypeModel.ThrowUnexpectedSubtype(typeof(soccer.match_data), obj.GetType());
 		
-		soccer.match_data.state_enum tmp11 = obj.state;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// state is always written, and its wire codes run 1 to 4. A value outside those four
 		// members throws before anything further is written for this message.
-		switch(tmp11) {
-			default: ProtoWriter.ThrowEnumException(dest, tmp11); break;
+		switch(obj.state) {
+			default: ProtoWriter.ThrowEnumException(dest, obj.state); break;
 			case soccer.match_data.state_enum.BEFORE_FIRST_HALF: ProtoWriter.WriteInt32(1, dest); break;
 			case soccer.match_data.state_enum.ON_FIRST_HALF: ProtoWriter.WriteInt32(2, dest); break;
 			case soccer.match_data.state_enum.BEFORE_SECOND_HALF: ProtoWriter.WriteInt32(3, dest); break;
@@ -499,13 +469,11 @@ public sealed partial class GameDTO : TypeModel {
 		}
 		
 		// row and column are written even when zero, unlike the player fields below.
-		int tmp21 = obj.row;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp21, dest);
+		ProtoWriter.WriteInt32(obj.row, dest);
 		
-		int tmp31 = obj.column;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp31, dest);
+		ProtoWriter.WriteInt32(obj.column, dest);
 		
 		string player1_id = obj.player1_id;
 		// For match data, empty player and winner strings are not sent. A reader gets the object's
@@ -517,10 +485,9 @@ public sealed partial class GameDTO : TypeModel {
 		if(player1_display_name != null && player1_display_name != "") { ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
 		ProtoWriter.WriteString(player1_display_name, dest);}
 		
-		int tmp61 = obj.player1_level;
 		// A level of 0 is treated as absent and not sent.
-		if(tmp61 != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp61, dest);}
+		if(obj.player1_level != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.player1_level, dest);}
 		
 		string player2_id = obj.player2_id;
 		if(player2_id != null && player2_id != "") { ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
@@ -530,9 +497,8 @@ public sealed partial class GameDTO : TypeModel {
 		if(player2_display_name != null && player2_display_name != "") { ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
 		ProtoWriter.WriteString(player2_display_name, dest);}
 		
-		int tmp91 = obj.player2_level;
-		if(tmp91 != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-		ProtoWriter.WriteInt32(tmp91, dest);}
+		if(obj.player2_level != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(obj.player2_level, dest);}
 		
 		string winner_id = obj.winner_id;
 		if(winner_id != null && winner_id != "") { ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
