@@ -106,19 +106,15 @@ using ProtoBuf.Meta;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance = new global::soccer.turn_start();
             // Registers the new object with the reader before it is filled, as protobuf-net
             // expects for reference tracking.
-            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
-            ___instance = __instance;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           bool val0 = source.ReadBoolean();
           ___instance.swap_roles = val0;
           break;
           case 2:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance0 = new global::soccer.turn_start();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance0, source);
-            ___instance = __instance0;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int num0;
           // Wire values 2 and 3 are the only valid roles. For example, 1 throws instead of
@@ -131,49 +127,37 @@ using ProtoBuf.Meta;
           ___instance.role = val1;
           break;
           case 3:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance1 = new global::soccer.turn_start();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance1, source);
-            ___instance = __instance1;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int val2 = source.ReadInt32();
           ___instance.turn_timeout = val2;
           break;
           case 4:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance2 = new global::soccer.turn_start();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance2, source);
-            ___instance = __instance2;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int val3 = source.ReadInt32();
           ___instance.opponent_lateralIndex = val3;
           break;
           case 5:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance3 = new global::soccer.turn_start();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance3, source);
-            ___instance = __instance3;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int val4 = source.ReadInt32();
           ___instance.opponent_distance = val4;
           break;
           case 6:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance4 = new global::soccer.turn_start();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance4, source);
-            ___instance = __instance4;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           bool val5 = source.ReadBoolean();
           ___instance.fireball_active = val5;
           break;
           case 7:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance5 = new global::soccer.turn_start();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance5, source);
-            ___instance = __instance5;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int val6 = source.ReadInt32();
           ___instance.fireball_percentage = val6;
           break;
           case 8:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance6 = new global::soccer.turn_start();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance6, source);
-            ___instance = __instance6;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           // Merges into any existing walls object. It replaces only when the nested read returns
           // non-null.
@@ -186,25 +170,19 @@ using ProtoBuf.Meta;
           }
           break;
           case 9:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance7 = new global::soccer.turn_start();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance7, source);
-            ___instance = __instance7;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int val9 = source.ReadInt32();
           ___instance.player_points = val9;
           break;
           case 10:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance8 = new global::soccer.turn_start();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance8, source);
-            ___instance = __instance8;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int val10 = source.ReadInt32();
           ___instance.opponent_points = val10;
           break;
           case 11:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance9 = new global::soccer.turn_start();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance9, source);
-            ___instance = __instance9;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           // Appends to the existing list rather than replacing it, so repeated fields across
           // several chunks concatenate.
@@ -232,9 +210,7 @@ using ProtoBuf.Meta;
           }
           break;
           case 12:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance10 = new global::soccer.turn_start();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance10, source);
-            ___instance = __instance10;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           global::System.Collections.Generic.List<int> list0 = ___instance.opponent_shots_list;
           if (list0 == null) {
@@ -258,9 +234,7 @@ using ProtoBuf.Meta;
           }
           break;
           case 13:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance11 = new global::soccer.turn_start();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance11, source);
-            ___instance = __instance11;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           global::soccer.position val15 = ___instance.delta;
           global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
@@ -273,9 +247,7 @@ using ProtoBuf.Meta;
           // Unknown field numbers are kept as extension data instead of being dropped or causing a
           // failure.
           default:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_start __instance12 = new global::soccer.turn_start();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance12, source);
-            ___instance = __instance12;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           source.AppendExtensionData(___instance);
           break;
@@ -283,9 +255,7 @@ using ProtoBuf.Meta;
       }
       // An input with no fields still returns an instance, never null.
       if (((object)___instance == (object)null)) {
-        global::soccer.turn_start __instance13 = new global::soccer.turn_start();
-        global::ProtoBuf.ProtoReader.NoteObject(__instance13, source);
-        ___instance = __instance13;
+        global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
       }
       return ___instance;
     }
@@ -330,9 +300,7 @@ using ProtoBuf.Meta;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_end __instance = new global::soccer.turn_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
-            ___instance = __instance;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
           int num0;
           switch (num0 = source.ReadInt32()) {
@@ -345,42 +313,32 @@ using ProtoBuf.Meta;
           ___instance.type = val0;
           break;
           case 2:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_end __instance0 = new global::soccer.turn_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance0, source);
-            ___instance = __instance0;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
           int val1 = source.ReadInt32();
           ___instance.lateralIndex = val1;
           break;
           case 3:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_end __instance1 = new global::soccer.turn_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance1, source);
-            ___instance = __instance1;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
           int val2 = source.ReadInt32();
           ___instance.distance = val2;
           break;
           case 4:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_end __instance2 = new global::soccer.turn_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance2, source);
-            ___instance = __instance2;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
           bool val3 = source.ReadBoolean();
           ___instance.is_goal = val3;
           break;
           default:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_end __instance3 = new global::soccer.turn_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance3, source);
-            ___instance = __instance3;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
           source.AppendExtensionData(___instance);
           break;
         }
       }
       if (((object)___instance == (object)null)) {
-        global::soccer.turn_end __instance4 = new global::soccer.turn_end();
-        global::ProtoBuf.ProtoReader.NoteObject(__instance4, source);
-        ___instance = __instance4;
+        global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
       }
       return ___instance;
     }
@@ -404,9 +362,7 @@ using ProtoBuf.Meta;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_timeout __instance = new global::soccer.turn_timeout();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
-            ___instance = __instance;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_timeout(), source);
           }
           // A non-null string overwrites the current value. This allows merging into an existing
           // instance.
@@ -416,18 +372,14 @@ using ProtoBuf.Meta;
           }
           break;
           default:    if (((object)___instance == (object)null)) {
-            global::soccer.turn_timeout __instance0 = new global::soccer.turn_timeout();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance0, source);
-            ___instance = __instance0;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_timeout(), source);
           }
           source.AppendExtensionData(___instance);
           break;
         }
       }
       if (((object)___instance == (object)null)) {
-        global::soccer.turn_timeout __instance1 = new global::soccer.turn_timeout();
-        global::ProtoBuf.ProtoReader.NoteObject(__instance1, source);
-        ___instance = __instance1;
+        global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_timeout(), source);
       }
       return ___instance;
     }
@@ -449,26 +401,20 @@ using ProtoBuf.Meta;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:    if (((object)___instance == (object)null)) {
-            global::soccer.extra_time __instance = new global::soccer.extra_time();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
-            ___instance = __instance;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.extra_time(), source);
           }
           int val = source.ReadInt32();
           ___instance.time_extra = val;
           break;
           default:    if (((object)___instance == (object)null)) {
-            global::soccer.extra_time __instance0 = new global::soccer.extra_time();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance0, source);
-            ___instance = __instance0;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.extra_time(), source);
           }
           source.AppendExtensionData(___instance);
           break;
         }
       }
       if (((object)___instance == (object)null)) {
-        global::soccer.extra_time __instance1 = new global::soccer.extra_time();
-        global::ProtoBuf.ProtoReader.NoteObject(__instance1, source);
-        ___instance = __instance1;
+        global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.extra_time(), source);
       }
       return ___instance;
     }
@@ -493,9 +439,7 @@ using ProtoBuf.Meta;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_reward __instance = new global::soccer.bot_match_reward();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
-            ___instance = __instance;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_reward(), source);
           }
           // Passes the existing nested object so the read merges into it instead of discarding
           // earlier data.
@@ -508,18 +452,14 @@ using ProtoBuf.Meta;
           }
           break;
           default:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_reward __instance0 = new global::soccer.bot_match_reward();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance0, source);
-            ___instance = __instance0;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_reward(), source);
           }
           source.AppendExtensionData(___instance);
           break;
         }
       }
       if (((object)___instance == (object)null)) {
-        global::soccer.bot_match_reward __instance1 = new global::soccer.bot_match_reward();
-        global::ProtoBuf.ProtoReader.NoteObject(__instance1, source);
-        ___instance = __instance1;
+        global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_reward(), source);
       }
       return ___instance;
     }
@@ -576,89 +516,67 @@ using ProtoBuf.Meta;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_end __instance = new global::soccer.bot_match_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance, source);
-            ___instance = __instance;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int val0 = source.ReadInt32();
           ___instance.player_wins = val0;
           break;
           case 2:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_end __instance0 = new global::soccer.bot_match_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance0, source);
-            ___instance = __instance0;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int val1 = source.ReadInt32();
           ___instance.player_points = val1;
           break;
           case 3:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_end __instance1 = new global::soccer.bot_match_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance1, source);
-            ___instance = __instance1;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int val2 = source.ReadInt32();
           ___instance.opponent_points = val2;
           break;
           case 4:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_end __instance2 = new global::soccer.bot_match_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance2, source);
-            ___instance = __instance2;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int val3 = source.ReadInt32();
           ___instance.pot = val3;
           break;
           case 5:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_end __instance3 = new global::soccer.bot_match_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance3, source);
-            ___instance = __instance3;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           bool val4 = source.ReadBoolean();
           ___instance.quit_requested = val4;
           break;
           case 6:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_end __instance4 = new global::soccer.bot_match_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance4, source);
-            ___instance = __instance4;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int val5 = source.ReadInt32();
           ___instance.player_shots = val5;
           break;
           case 8:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_end __instance5 = new global::soccer.bot_match_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance5, source);
-            ___instance = __instance5;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int val6 = source.ReadInt32();
           ___instance.player_points_for_best = val6;
           break;
           case 9:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_end __instance6 = new global::soccer.bot_match_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance6, source);
-            ___instance = __instance6;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int val7 = source.ReadInt32();
           ___instance.opponent_points_for_best = val7;
           break;
           case 10:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_end __instance7 = new global::soccer.bot_match_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance7, source);
-            ___instance = __instance7;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int val8 = source.ReadInt32();
           ___instance.career_stage = val8;
           break;
           case 11:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_end __instance8 = new global::soccer.bot_match_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance8, source);
-            ___instance = __instance8;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int val9 = source.ReadInt32();
           ___instance.tier_id = val9;
           break;
           case 12:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_end __instance9 = new global::soccer.bot_match_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance9, source);
-            ___instance = __instance9;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           string val10 = source.ReadString();
           if (((object)val10 != (object)null)) {
@@ -666,18 +584,14 @@ using ProtoBuf.Meta;
           }
           break;
           default:    if (((object)___instance == (object)null)) {
-            global::soccer.bot_match_end __instance10 = new global::soccer.bot_match_end();
-            global::ProtoBuf.ProtoReader.NoteObject(__instance10, source);
-            ___instance = __instance10;
+            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           source.AppendExtensionData(___instance);
           break;
         }
       }
       if (((object)___instance == (object)null)) {
-        global::soccer.bot_match_end __instance11 = new global::soccer.bot_match_end();
-        global::ProtoBuf.ProtoReader.NoteObject(__instance11, source);
-        ___instance = __instance11;
+        global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
       }
       return ___instance;
     }
