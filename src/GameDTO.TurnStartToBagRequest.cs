@@ -14,59 +14,49 @@ using ProtoBuf.Meta;
       if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.turn_start)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_start), ___instance.GetType());
       }
-      bool val = ___instance.swap_roles;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(val, dest);
-      global::soccer.turn_start.role_type val0 = ___instance.role;
+      global::ProtoBuf.ProtoWriter.WriteBoolean(___instance.swap_roles, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       // Enum values map to explicit wire numbers, defender to 2 and attacker to 3. Any other value
       // throws rather than writing a number the reader would reject.
-      switch (val0) {
+      switch (___instance.role) {
         case global::soccer.turn_start.role_type.defender:    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
         case global::soccer.turn_start.role_type.attacker:    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val0); break;
+        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ___instance.role); break;
       }
-      int val1 = ___instance.turn_timeout;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.turn_timeout, dest);
       if (((int)___instance.opponent_lateralIndex != (int)0)) {
-        int val2 = ___instance.opponent_lateralIndex;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.opponent_lateralIndex, dest);
       }
       if (((int)___instance.opponent_distance != (int)0)) {
-        int val3 = ___instance.opponent_distance;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.opponent_distance, dest);
       }
       if (___instance.fireball_active) {
-        bool val4 = ___instance.fireball_active;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(val4, dest);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(___instance.fireball_active, dest);
       }
       if (((int)___instance.fireball_percentage != (int)0)) {
-        int val5 = ___instance.fireball_percentage;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.fireball_percentage, dest);
       }
       // A nested message goes out as a length-prefixed sub-item. StartSubItem and EndSubItem must
       // pair so the length prefix is filled in.
       if (((object)___instance.walls != (object)null)) {
-        global::soccer.wall_configuration val6 = ___instance.walls;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val6, dest);
-        GameDTO.Write(val6, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.walls, dest);
+        GameDTO.Write(___instance.walls, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       if (((int)___instance.player_points != (int)0)) {
-        int val7 = ___instance.player_points;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.player_points, dest);
       }
       if (((int)___instance.opponent_points != (int)0)) {
-        int val8 = ___instance.opponent_points;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.opponent_points, dest);
       }
       // Repeated ints are written unpacked, one header per element. An empty or null list writes
       // nothing.
@@ -83,10 +73,9 @@ using ProtoBuf.Meta;
         }
       }
       if (((object)___instance.delta != (object)null)) {
-        global::soccer.position val11 = ___instance.delta;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(val11, dest);
-        GameDTO.Write(val11, dest);
+        global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.delta, dest);
+        GameDTO.Write(___instance.delta, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
       }
       // Re-emits any unknown fields captured on read, so data from a newer peer survives a round
@@ -161,9 +150,8 @@ using ProtoBuf.Meta;
           }
           // Merges into any existing walls object. It replaces only when the nested read returns
           // non-null.
-          global::soccer.wall_configuration val7 = ___instance.walls;
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::soccer.wall_configuration val8 = GameDTO.Read(val7, source);
+          global::soccer.wall_configuration val8 = GameDTO.Read(___instance.walls, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           if (((object)val8 != (object)null)) {
             ___instance.walls = val8;
@@ -236,9 +224,8 @@ using ProtoBuf.Meta;
           case 13:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
-          global::soccer.position val15 = ___instance.delta;
           global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::soccer.position val16 = GameDTO.Read(val15, source);
+          global::soccer.position val16 = GameDTO.Read(___instance.delta, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
           if (((object)val16 != (object)null)) {
             ___instance.delta = val16;
@@ -267,29 +254,25 @@ using ProtoBuf.Meta;
       if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.turn_end)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_end), ___instance.GetType());
       }
-      global::soccer.turn_end.turn_end_type val1 = ___instance.type;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      switch (val1) {
+      switch (___instance.type) {
         case global::soccer.turn_end.turn_end_type.off_target:    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
         case global::soccer.turn_end.turn_end_type.off_target_crosshair:    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
         case global::soccer.turn_end.turn_end_type.hit_defender:    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
         case global::soccer.turn_end.turn_end_type.goalie_caught:    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val1); break;
+        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ___instance.type); break;
       }
       if (((int)___instance.lateralIndex != (int)0)) {
-        int val = ___instance.lateralIndex;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.lateralIndex, dest);
       }
       if (((int)___instance.distance != (int)0)) {
-        int val2 = ___instance.distance;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.distance, dest);
       }
       if (___instance.is_goal) {
-        bool val3 = ___instance.is_goal;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(___instance.is_goal, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
     }
@@ -351,9 +334,8 @@ using ProtoBuf.Meta;
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_timeout), ___instance.GetType());
       }
       if (((object)___instance.player != (object)null)) {
-        string val = ___instance.player;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.ProtoWriter.WriteString(val, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(___instance.player, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
     }
@@ -391,9 +373,8 @@ using ProtoBuf.Meta;
       if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.extra_time)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.extra_time), ___instance.GetType());
       }
-      int val = ___instance.time_extra;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.time_extra, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
     }
     private static global::soccer.extra_time Read(global::soccer.extra_time ___instance, global::ProtoBuf.ProtoReader source) {
@@ -426,10 +407,9 @@ using ProtoBuf.Meta;
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bot_match_reward), ___instance.GetType());
       }
       if (((object)___instance.timed_bag_info != (object)null)) {
-        global::soccer.timed_bag_info val = ___instance.timed_bag_info;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, dest);
-        GameDTO.Write(val, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.timed_bag_info, dest);
+        GameDTO.Write(___instance.timed_bag_info, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
@@ -443,9 +423,8 @@ using ProtoBuf.Meta;
           }
           // Passes the existing nested object so the read merges into it instead of discarding
           // earlier data.
-          global::soccer.timed_bag_info val = ___instance.timed_bag_info;
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::soccer.timed_bag_info val0 = GameDTO.Read(val, source);
+          global::soccer.timed_bag_info val0 = GameDTO.Read(___instance.timed_bag_info, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           if (((object)val0 != (object)null)) {
             ___instance.timed_bag_info = val0;
@@ -471,40 +450,29 @@ using ProtoBuf.Meta;
       if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.bot_match_end)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bot_match_end), ___instance.GetType());
       }
-      int val = ___instance.player_wins;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-      int val0 = ___instance.player_points;
+      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.player_wins, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-      int val1 = ___instance.opponent_points;
+      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.player_points, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
-      int val2 = ___instance.pot;
+      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.opponent_points, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-      bool val3 = ___instance.quit_requested;
+      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.pot, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(val3, dest);
-      int val4 = ___instance.player_shots;
+      global::ProtoBuf.ProtoWriter.WriteBoolean(___instance.quit_requested, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
-      int val5 = ___instance.player_points_for_best;
+      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.player_shots, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
-      int val6 = ___instance.opponent_points_for_best;
+      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.player_points_for_best, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
-      int val7 = ___instance.career_stage;
+      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.opponent_points_for_best, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val7, dest);
-      int val8 = ___instance.tier_id;
+      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.career_stage, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(val8, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.tier_id, dest);
       if (((object)___instance.match_id != (object)null)) {
-        string val9 = ___instance.match_id;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.ProtoWriter.WriteString(val9, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(___instance.match_id, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
     }
@@ -602,24 +570,22 @@ using ProtoBuf.Meta;
       if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.bag_request)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bag_request), ___instance.GetType());
       }
-      global::soccer.bag_request.bag_type val0 = ___instance.type;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      switch (val0) {
+      switch (___instance.type) {
         case global::soccer.bag_request.bag_type.matches:    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
         case global::soccer.bag_request.bag_type.ads:    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
         case global::soccer.bag_request.bag_type.refill:    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val0); break;
+        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ___instance.type); break;
       }
       // page is written only when it is not 0. The none case, which maps to 0, is therefore never
       // reached inside this branch, and an absent page reads back as 0.
       if (((global::soccer.bag_request.page_type)___instance.page != (global::soccer.bag_request.page_type)0)) {
-        global::soccer.bag_request.page_type val1 = ___instance.page;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        switch (val1) {
+        switch (___instance.page) {
           case global::soccer.bag_request.page_type.none:    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
           case global::soccer.bag_request.page_type.ingame:    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
           case global::soccer.bag_request.page_type.gameover:    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-          default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val1); break;
+          default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ___instance.page); break;
         }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
