@@ -61,22 +61,22 @@ using ProtoBuf.Meta;
       // Repeated ints are written unpacked, one header per element. An empty or null list writes
       // nothing.
       if (___instance.player_shots_list != null) {
-        foreach (int val9 in ___instance.player_shots_list) {
+        foreach (int item in ___instance.player_shots_list) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val9, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
         }
       }
       if (___instance.opponent_shots_list != null) {
-        foreach (int val10 in ___instance.opponent_shots_list) {
+        foreach (int item in ___instance.opponent_shots_list) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteInt32(val10, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
         }
       }
       if (((object)___instance.delta != (object)null)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.delta, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.delta, dest);
         GameDTO.Write(___instance.delta, dest);
-        global::ProtoBuf.ProtoWriter.EndSubItem(token0, dest);
+        global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       // Re-emits any unknown fields captured on read, so data from a newer peer survives a round
       // trip.
@@ -90,7 +90,7 @@ using ProtoBuf.Meta;
     private static global::soccer.turn_start Read(global::soccer.turn_start ___instance, global::ProtoBuf.ProtoReader source) {
       // Declared outside the loop. An unknown wire number throws before this is assigned, so a bad
       // role never reaches the instance.
-      global::soccer.turn_start.role_type val1 = default(global::soccer.turn_start.role_type);
+      global::soccer.turn_start.role_type role = default(global::soccer.turn_start.role_type);
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
@@ -99,51 +99,51 @@ using ProtoBuf.Meta;
             // expects for reference tracking.
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
-          bool val0 = source.ReadBoolean();
-          ___instance.swap_roles = val0;
+          bool swap_roles = source.ReadBoolean();
+          ___instance.swap_roles = swap_roles;
           break;
           case 2:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
-          int num0;
+          int raw;
           // Wire values 2 and 3 are the only valid roles. For example, 1 throws instead of
           // defaulting.
-          switch (num0 = source.ReadInt32()) {
-            case 2:    val1 = global::soccer.turn_start.role_type.defender; break;
-            case 3:    val1 = global::soccer.turn_start.role_type.attacker; break;
-            default:    source.ThrowEnumException(typeof(global::soccer.turn_start.role_type), num0); break;
+          switch (raw = source.ReadInt32()) {
+            case 2:    role = global::soccer.turn_start.role_type.defender; break;
+            case 3:    role = global::soccer.turn_start.role_type.attacker; break;
+            default:    source.ThrowEnumException(typeof(global::soccer.turn_start.role_type), raw); break;
           }
-          ___instance.role = val1;
+          ___instance.role = role;
           break;
           case 3:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
-          int val2 = source.ReadInt32();
-          ___instance.turn_timeout = val2;
+          int turn_timeout = source.ReadInt32();
+          ___instance.turn_timeout = turn_timeout;
           break;
           case 4:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
-          int val3 = source.ReadInt32();
-          ___instance.opponent_lateralIndex = val3;
+          int opponent_lateralIndex = source.ReadInt32();
+          ___instance.opponent_lateralIndex = opponent_lateralIndex;
           break;
           case 5:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
-          int val4 = source.ReadInt32();
-          ___instance.opponent_distance = val4;
+          int opponent_distance = source.ReadInt32();
+          ___instance.opponent_distance = opponent_distance;
           break;
           case 6:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
-          bool val5 = source.ReadBoolean();
-          ___instance.fireball_active = val5;
+          bool fireball_active = source.ReadBoolean();
+          ___instance.fireball_active = fireball_active;
           break;
           case 7:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
-          int val6 = source.ReadInt32();
-          ___instance.fireball_percentage = val6;
+          int fireball_percentage = source.ReadInt32();
+          ___instance.fireball_percentage = fireball_percentage;
           break;
           case 8:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
@@ -151,23 +151,23 @@ using ProtoBuf.Meta;
           // Merges into any existing walls object. It replaces only when the nested read returns
           // non-null.
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::soccer.wall_configuration val8 = GameDTO.Read(___instance.walls, source);
+          global::soccer.wall_configuration walls = GameDTO.Read(___instance.walls, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          if (((object)val8 != (object)null)) {
-            ___instance.walls = val8;
+          if (((object)walls != (object)null)) {
+            ___instance.walls = walls;
           }
           break;
           case 9:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
-          int val9 = source.ReadInt32();
-          ___instance.player_points = val9;
+          int player_points = source.ReadInt32();
+          ___instance.player_points = player_points;
           break;
           case 10:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
-          int val10 = source.ReadInt32();
-          ___instance.opponent_points = val10;
+          int opponent_points = source.ReadInt32();
+          ___instance.opponent_points = opponent_points;
           break;
           case 11:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
@@ -181,54 +181,54 @@ using ProtoBuf.Meta;
           // Accepts both encodings. An unpacked value has a varint header and reads consecutive
           // same-number fields. A packed value is one length-delimited block of varints.
           if (source.WireType != global::ProtoBuf.WireType.String) {
-            int num1 = source.FieldNumber;
+            int field = source.FieldNumber;
             do {
-              int val11 = source.ReadInt32();
-              list.Add(val11);
+              int item = source.ReadInt32();
+              list.Add(item);
             }
-            while (source.TryReadFieldHeader(num1));
+            while (source.TryReadFieldHeader(field));
           }
           else {
-            global::ProtoBuf.SubItemToken token0 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            global::ProtoBuf.SubItemToken packedToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
-              int val12 = source.ReadInt32();
-              list.Add(val12);
+              int item = source.ReadInt32();
+              list.Add(item);
             }
-            global::ProtoBuf.ProtoReader.EndSubItem(token0, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
           }
           break;
           case 12:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
-          global::System.Collections.Generic.List<int> list0 = ___instance.opponent_shots_list;
-          if (list0 == null) {
-            list0 = new global::System.Collections.Generic.List<int>();
+          global::System.Collections.Generic.List<int> opponent_shots_list = ___instance.opponent_shots_list;
+          if (opponent_shots_list == null) {
+            opponent_shots_list = new global::System.Collections.Generic.List<int>();
           }
           if (source.WireType != global::ProtoBuf.WireType.String) {
-            int num2 = source.FieldNumber;
+            int field = source.FieldNumber;
             do {
-              int val13 = source.ReadInt32();
-              list0.Add(val13);
+              int item = source.ReadInt32();
+              opponent_shots_list.Add(item);
             }
-            while (source.TryReadFieldHeader(num2));
+            while (source.TryReadFieldHeader(field));
           }
           else {
-            global::ProtoBuf.SubItemToken token1 = global::ProtoBuf.ProtoReader.StartSubItem(source);
+            global::ProtoBuf.SubItemToken packedToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
             while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
-              int val14 = source.ReadInt32();
-              list0.Add(val14);
+              int item = source.ReadInt32();
+              opponent_shots_list.Add(item);
             }
-            global::ProtoBuf.ProtoReader.EndSubItem(token1, source);
+            global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
           }
           break;
           case 13:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
-          global::ProtoBuf.SubItemToken token2 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::soccer.position val16 = GameDTO.Read(___instance.delta, source);
-          global::ProtoBuf.ProtoReader.EndSubItem(token2, source);
-          if (((object)val16 != (object)null)) {
-            ___instance.delta = val16;
+          global::ProtoBuf.SubItemToken deltaToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
+          global::soccer.position delta = GameDTO.Read(___instance.delta, source);
+          global::ProtoBuf.ProtoReader.EndSubItem(deltaToken, source);
+          if (((object)delta != (object)null)) {
+            ___instance.delta = delta;
           }
           break;
           // Unknown field numbers are kept as extension data instead of being dropped or causing a
@@ -278,40 +278,40 @@ using ProtoBuf.Meta;
     }
     private static global::soccer.turn_end Read(global::soccer.turn_end ___instance, global::ProtoBuf.ProtoReader source) {
       // Keeps the last decoded type. An invalid number throws before assignment.
-      global::soccer.turn_end.turn_end_type val0 = default(global::soccer.turn_end.turn_end_type);
+      global::soccer.turn_end.turn_end_type type = default(global::soccer.turn_end.turn_end_type);
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
           case 1:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
-          int num0;
-          switch (num0 = source.ReadInt32()) {
-            case 1:    val0 = global::soccer.turn_end.turn_end_type.off_target; break;
-            case 2:    val0 = global::soccer.turn_end.turn_end_type.off_target_crosshair; break;
-            case 3:    val0 = global::soccer.turn_end.turn_end_type.hit_defender; break;
-            case 4:    val0 = global::soccer.turn_end.turn_end_type.goalie_caught; break;
-            default:    source.ThrowEnumException(typeof(global::soccer.turn_end.turn_end_type), num0); break;
+          int raw;
+          switch (raw = source.ReadInt32()) {
+            case 1:    type = global::soccer.turn_end.turn_end_type.off_target; break;
+            case 2:    type = global::soccer.turn_end.turn_end_type.off_target_crosshair; break;
+            case 3:    type = global::soccer.turn_end.turn_end_type.hit_defender; break;
+            case 4:    type = global::soccer.turn_end.turn_end_type.goalie_caught; break;
+            default:    source.ThrowEnumException(typeof(global::soccer.turn_end.turn_end_type), raw); break;
           }
-          ___instance.type = val0;
+          ___instance.type = type;
           break;
           case 2:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
-          int val1 = source.ReadInt32();
-          ___instance.lateralIndex = val1;
+          int lateralIndex = source.ReadInt32();
+          ___instance.lateralIndex = lateralIndex;
           break;
           case 3:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
-          int val2 = source.ReadInt32();
-          ___instance.distance = val2;
+          int distance = source.ReadInt32();
+          ___instance.distance = distance;
           break;
           case 4:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
-          bool val3 = source.ReadBoolean();
-          ___instance.is_goal = val3;
+          bool is_goal = source.ReadBoolean();
+          ___instance.is_goal = is_goal;
           break;
           default:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
@@ -348,9 +348,9 @@ using ProtoBuf.Meta;
           }
           // A non-null string overwrites the current value. This allows merging into an existing
           // instance.
-          string val = source.ReadString();
-          if (((object)val != (object)null)) {
-            ___instance.player = val;
+          string player = source.ReadString();
+          if (((object)player != (object)null)) {
+            ___instance.player = player;
           }
           break;
           default:    if (((object)___instance == (object)null)) {
@@ -384,8 +384,8 @@ using ProtoBuf.Meta;
           case 1:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.extra_time(), source);
           }
-          int val = source.ReadInt32();
-          ___instance.time_extra = val;
+          int time_extra = source.ReadInt32();
+          ___instance.time_extra = time_extra;
           break;
           default:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.extra_time(), source);
@@ -424,10 +424,10 @@ using ProtoBuf.Meta;
           // Passes the existing nested object so the read merges into it instead of discarding
           // earlier data.
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::soccer.timed_bag_info val0 = GameDTO.Read(___instance.timed_bag_info, source);
+          global::soccer.timed_bag_info timed_bag_info = GameDTO.Read(___instance.timed_bag_info, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          if (((object)val0 != (object)null)) {
-            ___instance.timed_bag_info = val0;
+          if (((object)timed_bag_info != (object)null)) {
+            ___instance.timed_bag_info = timed_bag_info;
           }
           break;
           default:    if (((object)___instance == (object)null)) {
@@ -486,69 +486,69 @@ using ProtoBuf.Meta;
           case 1:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
-          int val0 = source.ReadInt32();
-          ___instance.player_wins = val0;
+          int player_wins = source.ReadInt32();
+          ___instance.player_wins = player_wins;
           break;
           case 2:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
-          int val1 = source.ReadInt32();
-          ___instance.player_points = val1;
+          int player_points = source.ReadInt32();
+          ___instance.player_points = player_points;
           break;
           case 3:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
-          int val2 = source.ReadInt32();
-          ___instance.opponent_points = val2;
+          int opponent_points = source.ReadInt32();
+          ___instance.opponent_points = opponent_points;
           break;
           case 4:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
-          int val3 = source.ReadInt32();
-          ___instance.pot = val3;
+          int pot = source.ReadInt32();
+          ___instance.pot = pot;
           break;
           case 5:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
-          bool val4 = source.ReadBoolean();
-          ___instance.quit_requested = val4;
+          bool quit_requested = source.ReadBoolean();
+          ___instance.quit_requested = quit_requested;
           break;
           case 6:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
-          int val5 = source.ReadInt32();
-          ___instance.player_shots = val5;
+          int player_shots = source.ReadInt32();
+          ___instance.player_shots = player_shots;
           break;
           case 8:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
-          int val6 = source.ReadInt32();
-          ___instance.player_points_for_best = val6;
+          int player_points_for_best = source.ReadInt32();
+          ___instance.player_points_for_best = player_points_for_best;
           break;
           case 9:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
-          int val7 = source.ReadInt32();
-          ___instance.opponent_points_for_best = val7;
+          int opponent_points_for_best = source.ReadInt32();
+          ___instance.opponent_points_for_best = opponent_points_for_best;
           break;
           case 10:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
-          int val8 = source.ReadInt32();
-          ___instance.career_stage = val8;
+          int career_stage = source.ReadInt32();
+          ___instance.career_stage = career_stage;
           break;
           case 11:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
-          int val9 = source.ReadInt32();
-          ___instance.tier_id = val9;
+          int tier_id = source.ReadInt32();
+          ___instance.tier_id = tier_id;
           break;
           case 12:    if (((object)___instance == (object)null)) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
-          string val10 = source.ReadString();
-          if (((object)val10 != (object)null)) {
-            ___instance.match_id = val10;
+          string match_id = source.ReadString();
+          if (((object)match_id != (object)null)) {
+            ___instance.match_id = match_id;
           }
           break;
           default:    if (((object)___instance == (object)null)) {
