@@ -11,7 +11,7 @@ using ProtoBuf.Meta;
     private static void Write(global::soccer.turn_start ___instance, global::ProtoBuf.ProtoWriter dest) {
       // Only the exact type is accepted. A subclass would lose its extra state, so it throws
       // instead.
-      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.turn_start)) {
+      if (___instance.GetType() != typeof(global::soccer.turn_start)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_start), ___instance.GetType());
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -26,11 +26,11 @@ using ProtoBuf.Meta;
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(___instance.turn_timeout, dest);
-      if (((int)___instance.opponent_lateralIndex != (int)0)) {
+      if (___instance.opponent_lateralIndex != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(___instance.opponent_lateralIndex, dest);
       }
-      if (((int)___instance.opponent_distance != (int)0)) {
+      if (___instance.opponent_distance != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(___instance.opponent_distance, dest);
       }
@@ -38,23 +38,23 @@ using ProtoBuf.Meta;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteBoolean(___instance.fireball_active, dest);
       }
-      if (((int)___instance.fireball_percentage != (int)0)) {
+      if (___instance.fireball_percentage != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(___instance.fireball_percentage, dest);
       }
       // A nested message goes out as a length-prefixed sub-item. StartSubItem and EndSubItem must
       // pair so the length prefix is filled in.
-      if (((object)___instance.walls != (object)null)) {
+      if (___instance.walls != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.walls, dest);
         GameDTO.Write(___instance.walls, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
-      if (((int)___instance.player_points != (int)0)) {
+      if (___instance.player_points != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(___instance.player_points, dest);
       }
-      if (((int)___instance.opponent_points != (int)0)) {
+      if (___instance.opponent_points != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(___instance.opponent_points, dest);
       }
@@ -72,7 +72,7 @@ using ProtoBuf.Meta;
           global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
         }
       }
-      if (((object)___instance.delta != (object)null)) {
+      if (___instance.delta != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.delta, dest);
         GameDTO.Write(___instance.delta, dest);
@@ -94,7 +94,7 @@ using ProtoBuf.Meta;
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case 1:    if (((object)___instance == (object)null)) {
+          case 1:    if (___instance == null) {
             // Registers the new object with the reader before it is filled, as protobuf-net
             // expects for reference tracking.
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
@@ -102,7 +102,7 @@ using ProtoBuf.Meta;
           bool swap_roles = source.ReadBoolean();
           ___instance.swap_roles = swap_roles;
           break;
-          case 2:    if (((object)___instance == (object)null)) {
+          case 2:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int raw;
@@ -115,37 +115,37 @@ using ProtoBuf.Meta;
           }
           ___instance.role = role;
           break;
-          case 3:    if (((object)___instance == (object)null)) {
+          case 3:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int turn_timeout = source.ReadInt32();
           ___instance.turn_timeout = turn_timeout;
           break;
-          case 4:    if (((object)___instance == (object)null)) {
+          case 4:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int opponent_lateralIndex = source.ReadInt32();
           ___instance.opponent_lateralIndex = opponent_lateralIndex;
           break;
-          case 5:    if (((object)___instance == (object)null)) {
+          case 5:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int opponent_distance = source.ReadInt32();
           ___instance.opponent_distance = opponent_distance;
           break;
-          case 6:    if (((object)___instance == (object)null)) {
+          case 6:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           bool fireball_active = source.ReadBoolean();
           ___instance.fireball_active = fireball_active;
           break;
-          case 7:    if (((object)___instance == (object)null)) {
+          case 7:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int fireball_percentage = source.ReadInt32();
           ___instance.fireball_percentage = fireball_percentage;
           break;
-          case 8:    if (((object)___instance == (object)null)) {
+          case 8:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           // Merges into any existing walls object. It replaces only when the nested read returns
@@ -153,23 +153,23 @@ using ProtoBuf.Meta;
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           global::soccer.wall_configuration walls = GameDTO.Read(___instance.walls, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          if (((object)walls != (object)null)) {
+          if (walls != null) {
             ___instance.walls = walls;
           }
           break;
-          case 9:    if (((object)___instance == (object)null)) {
+          case 9:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int player_points = source.ReadInt32();
           ___instance.player_points = player_points;
           break;
-          case 10:    if (((object)___instance == (object)null)) {
+          case 10:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           int opponent_points = source.ReadInt32();
           ___instance.opponent_points = opponent_points;
           break;
-          case 11:    if (((object)___instance == (object)null)) {
+          case 11:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           // Appends to the existing list rather than replacing it, so repeated fields across
@@ -197,7 +197,7 @@ using ProtoBuf.Meta;
             global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
           }
           break;
-          case 12:    if (((object)___instance == (object)null)) {
+          case 12:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           global::System.Collections.Generic.List<int> opponent_shots_list = ___instance.opponent_shots_list;
@@ -221,19 +221,19 @@ using ProtoBuf.Meta;
             global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
           }
           break;
-          case 13:    if (((object)___instance == (object)null)) {
+          case 13:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           global::ProtoBuf.SubItemToken deltaToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
           global::soccer.position delta = GameDTO.Read(___instance.delta, source);
           global::ProtoBuf.ProtoReader.EndSubItem(deltaToken, source);
-          if (((object)delta != (object)null)) {
+          if (delta != null) {
             ___instance.delta = delta;
           }
           break;
           // Unknown field numbers are kept as extension data instead of being dropped or causing a
           // failure.
-          default:    if (((object)___instance == (object)null)) {
+          default:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
           }
           source.AppendExtensionData(___instance);
@@ -241,7 +241,7 @@ using ProtoBuf.Meta;
         }
       }
       // An input with no fields still returns an instance, never null.
-      if (((object)___instance == (object)null)) {
+      if (___instance == null) {
         global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
       }
       return ___instance;
@@ -251,7 +251,7 @@ using ProtoBuf.Meta;
     /// distance and is_goal are optional and are omitted at zero or false.
     /// </summary>
     private static void Write(global::soccer.turn_end ___instance, global::ProtoBuf.ProtoWriter dest) {
-      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.turn_end)) {
+      if (___instance.GetType() != typeof(global::soccer.turn_end)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_end), ___instance.GetType());
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -262,11 +262,11 @@ using ProtoBuf.Meta;
         case global::soccer.turn_end.turn_end_type.goalie_caught:    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
         default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ___instance.type); break;
       }
-      if (((int)___instance.lateralIndex != (int)0)) {
+      if (___instance.lateralIndex != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(___instance.lateralIndex, dest);
       }
-      if (((int)___instance.distance != (int)0)) {
+      if (___instance.distance != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(___instance.distance, dest);
       }
@@ -282,7 +282,7 @@ using ProtoBuf.Meta;
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case 1:    if (((object)___instance == (object)null)) {
+          case 1:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
           int raw;
@@ -295,32 +295,32 @@ using ProtoBuf.Meta;
           }
           ___instance.type = type;
           break;
-          case 2:    if (((object)___instance == (object)null)) {
+          case 2:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
           int lateralIndex = source.ReadInt32();
           ___instance.lateralIndex = lateralIndex;
           break;
-          case 3:    if (((object)___instance == (object)null)) {
+          case 3:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
           int distance = source.ReadInt32();
           ___instance.distance = distance;
           break;
-          case 4:    if (((object)___instance == (object)null)) {
+          case 4:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
           bool is_goal = source.ReadBoolean();
           ___instance.is_goal = is_goal;
           break;
-          default:    if (((object)___instance == (object)null)) {
+          default:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
           }
           source.AppendExtensionData(___instance);
           break;
         }
       }
-      if (((object)___instance == (object)null)) {
+      if (___instance == null) {
         global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
       }
       return ___instance;
@@ -330,10 +330,10 @@ using ProtoBuf.Meta;
     /// required field.
     /// </summary>
     private static void Write(global::soccer.turn_timeout ___instance, global::ProtoBuf.ProtoWriter dest) {
-      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.turn_timeout)) {
+      if (___instance.GetType() != typeof(global::soccer.turn_timeout)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_timeout), ___instance.GetType());
       }
-      if (((object)___instance.player != (object)null)) {
+      if (___instance.player != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(___instance.player, dest);
       }
@@ -343,24 +343,24 @@ using ProtoBuf.Meta;
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case 1:    if (((object)___instance == (object)null)) {
+          case 1:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_timeout(), source);
           }
           // A non-null string overwrites the current value. This allows merging into an existing
           // instance.
           string player = source.ReadString();
-          if (((object)player != (object)null)) {
+          if (player != null) {
             ___instance.player = player;
           }
           break;
-          default:    if (((object)___instance == (object)null)) {
+          default:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_timeout(), source);
           }
           source.AppendExtensionData(___instance);
           break;
         }
       }
-      if (((object)___instance == (object)null)) {
+      if (___instance == null) {
         global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_timeout(), source);
       }
       return ___instance;
@@ -370,7 +370,7 @@ using ProtoBuf.Meta;
     /// negative as a ten-byte varint.
     /// </summary>
     private static void Write(global::soccer.extra_time ___instance, global::ProtoBuf.ProtoWriter dest) {
-      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.extra_time)) {
+      if (___instance.GetType() != typeof(global::soccer.extra_time)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.extra_time), ___instance.GetType());
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -381,20 +381,20 @@ using ProtoBuf.Meta;
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case 1:    if (((object)___instance == (object)null)) {
+          case 1:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.extra_time(), source);
           }
           int time_extra = source.ReadInt32();
           ___instance.time_extra = time_extra;
           break;
-          default:    if (((object)___instance == (object)null)) {
+          default:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.extra_time(), source);
           }
           source.AppendExtensionData(___instance);
           break;
         }
       }
-      if (((object)___instance == (object)null)) {
+      if (___instance == null) {
         global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.extra_time(), source);
       }
       return ___instance;
@@ -403,10 +403,10 @@ using ProtoBuf.Meta;
     /// Writes the optional nested bag info as a length-prefixed sub-message only when present.
     /// </summary>
     private static void Write(global::soccer.bot_match_reward ___instance, global::ProtoBuf.ProtoWriter dest) {
-      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.bot_match_reward)) {
+      if (___instance.GetType() != typeof(global::soccer.bot_match_reward)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bot_match_reward), ___instance.GetType());
       }
-      if (((object)___instance.timed_bag_info != (object)null)) {
+      if (___instance.timed_bag_info != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.timed_bag_info, dest);
         GameDTO.Write(___instance.timed_bag_info, dest);
@@ -418,7 +418,7 @@ using ProtoBuf.Meta;
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case 1:    if (((object)___instance == (object)null)) {
+          case 1:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_reward(), source);
           }
           // Passes the existing nested object so the read merges into it instead of discarding
@@ -426,18 +426,18 @@ using ProtoBuf.Meta;
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
           global::soccer.timed_bag_info timed_bag_info = GameDTO.Read(___instance.timed_bag_info, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-          if (((object)timed_bag_info != (object)null)) {
+          if (timed_bag_info != null) {
             ___instance.timed_bag_info = timed_bag_info;
           }
           break;
-          default:    if (((object)___instance == (object)null)) {
+          default:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_reward(), source);
           }
           source.AppendExtensionData(___instance);
           break;
         }
       }
-      if (((object)___instance == (object)null)) {
+      if (___instance == null) {
         global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_reward(), source);
       }
       return ___instance;
@@ -447,7 +447,7 @@ using ProtoBuf.Meta;
     /// used, so the numbering jumps from 6 to 8. match_id alone is skipped when null.
     /// </summary>
     private static void Write(global::soccer.bot_match_end ___instance, global::ProtoBuf.ProtoWriter dest) {
-      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.bot_match_end)) {
+      if (___instance.GetType() != typeof(global::soccer.bot_match_end)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bot_match_end), ___instance.GetType());
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -470,7 +470,7 @@ using ProtoBuf.Meta;
       global::ProtoBuf.ProtoWriter.WriteInt32(___instance.career_stage, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(___instance.tier_id, dest);
-      if (((object)___instance.match_id != (object)null)) {
+      if (___instance.match_id != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
         global::ProtoBuf.ProtoWriter.WriteString(___instance.match_id, dest);
       }
@@ -483,82 +483,82 @@ using ProtoBuf.Meta;
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case 1:    if (((object)___instance == (object)null)) {
+          case 1:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int player_wins = source.ReadInt32();
           ___instance.player_wins = player_wins;
           break;
-          case 2:    if (((object)___instance == (object)null)) {
+          case 2:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int player_points = source.ReadInt32();
           ___instance.player_points = player_points;
           break;
-          case 3:    if (((object)___instance == (object)null)) {
+          case 3:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int opponent_points = source.ReadInt32();
           ___instance.opponent_points = opponent_points;
           break;
-          case 4:    if (((object)___instance == (object)null)) {
+          case 4:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int pot = source.ReadInt32();
           ___instance.pot = pot;
           break;
-          case 5:    if (((object)___instance == (object)null)) {
+          case 5:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           bool quit_requested = source.ReadBoolean();
           ___instance.quit_requested = quit_requested;
           break;
-          case 6:    if (((object)___instance == (object)null)) {
+          case 6:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int player_shots = source.ReadInt32();
           ___instance.player_shots = player_shots;
           break;
-          case 8:    if (((object)___instance == (object)null)) {
+          case 8:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int player_points_for_best = source.ReadInt32();
           ___instance.player_points_for_best = player_points_for_best;
           break;
-          case 9:    if (((object)___instance == (object)null)) {
+          case 9:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int opponent_points_for_best = source.ReadInt32();
           ___instance.opponent_points_for_best = opponent_points_for_best;
           break;
-          case 10:    if (((object)___instance == (object)null)) {
+          case 10:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int career_stage = source.ReadInt32();
           ___instance.career_stage = career_stage;
           break;
-          case 11:    if (((object)___instance == (object)null)) {
+          case 11:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           int tier_id = source.ReadInt32();
           ___instance.tier_id = tier_id;
           break;
-          case 12:    if (((object)___instance == (object)null)) {
+          case 12:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           string match_id = source.ReadString();
-          if (((object)match_id != (object)null)) {
+          if (match_id != null) {
             ___instance.match_id = match_id;
           }
           break;
-          default:    if (((object)___instance == (object)null)) {
+          default:    if (___instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
           }
           source.AppendExtensionData(___instance);
           break;
         }
       }
-      if (((object)___instance == (object)null)) {
+      if (___instance == null) {
         global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
       }
       return ___instance;
@@ -567,7 +567,7 @@ using ProtoBuf.Meta;
     /// Serializes a bag request. type is always written, with matches on the wire as 0.
     /// </summary>
     private static void Write(global::soccer.bag_request ___instance, global::ProtoBuf.ProtoWriter dest) {
-      if ((global::System.Object)___instance.GetType() != (global::System.Object)typeof(global::soccer.bag_request)) {
+      if (___instance.GetType() != typeof(global::soccer.bag_request)) {
         global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bag_request), ___instance.GetType());
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
