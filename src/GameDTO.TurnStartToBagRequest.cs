@@ -8,102 +8,102 @@ using ProtoBuf.Meta;
     /// skipped when they hold their default of zero or false, so a reader sees an absent field and
     /// a zero value the same way.
     /// </summary>
-    private static void Write(global::soccer.turn_start ___instance, global::ProtoBuf.ProtoWriter dest) {
+    private static void Write(global::soccer.turn_start instance, global::ProtoBuf.ProtoWriter dest) {
       // Only the exact type is accepted. A subclass would lose its extra state, so it throws
       // instead.
-      if (___instance.GetType() != typeof(global::soccer.turn_start)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_start), ___instance.GetType());
+      if (instance.GetType() != typeof(global::soccer.turn_start)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_start), instance.GetType());
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(___instance.swap_roles, dest);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(instance.swap_roles, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       // Enum values map to explicit wire numbers, defender to 2 and attacker to 3. Any other value
       // throws rather than writing a number the reader would reject.
-      switch (___instance.role) {
+      switch (instance.role) {
         case global::soccer.turn_start.role_type.defender:    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
         case global::soccer.turn_start.role_type.attacker:    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ___instance.role); break;
+        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.role); break;
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.turn_timeout, dest);
-      if (___instance.opponent_lateralIndex != 0) {
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.turn_timeout, dest);
+      if (instance.opponent_lateralIndex != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.opponent_lateralIndex, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.opponent_lateralIndex, dest);
       }
-      if (___instance.opponent_distance != 0) {
+      if (instance.opponent_distance != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.opponent_distance, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.opponent_distance, dest);
       }
-      if (___instance.fireball_active) {
+      if (instance.fireball_active) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(___instance.fireball_active, dest);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(instance.fireball_active, dest);
       }
-      if (___instance.fireball_percentage != 0) {
+      if (instance.fireball_percentage != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.fireball_percentage, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.fireball_percentage, dest);
       }
       // A nested message goes out as a length-prefixed sub-item. StartSubItem and EndSubItem must
       // pair so the length prefix is filled in.
-      if (___instance.walls != null) {
+      if (instance.walls != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.walls, dest);
-        GameDTO.Write(___instance.walls, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.walls, dest);
+        GameDTO.Write(instance.walls, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
-      if (___instance.player_points != 0) {
+      if (instance.player_points != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.player_points, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.player_points, dest);
       }
-      if (___instance.opponent_points != 0) {
+      if (instance.opponent_points != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.opponent_points, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.opponent_points, dest);
       }
       // Repeated ints are written unpacked, one header per element. An empty or null list writes
       // nothing.
-      if (___instance.player_shots_list != null) {
-        foreach (int item in ___instance.player_shots_list) {
+      if (instance.player_shots_list != null) {
+        foreach (int item in instance.player_shots_list) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
         }
       }
-      if (___instance.opponent_shots_list != null) {
-        foreach (int item in ___instance.opponent_shots_list) {
+      if (instance.opponent_shots_list != null) {
+        foreach (int item in instance.opponent_shots_list) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(item, dest);
         }
       }
-      if (___instance.delta != null) {
+      if (instance.delta != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.delta, dest);
-        GameDTO.Write(___instance.delta, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.delta, dest);
+        GameDTO.Write(instance.delta, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
       // Re-emits any unknown fields captured on read, so data from a newer peer survives a round
       // trip.
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Deserializes into an existing instance or a new one. Fields merge in wire order, and a
     /// repeated scalar field means the last value wins. The instance is created lazily on the first
     /// field, so an empty message still yields a fresh object.
     /// </summary>
-    private static global::soccer.turn_start Read(global::soccer.turn_start ___instance, global::ProtoBuf.ProtoReader source) {
+    private static global::soccer.turn_start Read(global::soccer.turn_start instance, global::ProtoBuf.ProtoReader source) {
       // Declared outside the loop. An unknown wire number throws before this is assigned, so a bad
       // role never reaches the instance.
       global::soccer.turn_start.role_type role = default(global::soccer.turn_start.role_type);
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case 1:    if (___instance == null) {
+          case 1:    if (instance == null) {
             // Registers the new object with the reader before it is filled, as protobuf-net
             // expects for reference tracking.
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
           bool swap_roles = source.ReadBoolean();
-          ___instance.swap_roles = swap_roles;
+          instance.swap_roles = swap_roles;
           break;
-          case 2:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+          case 2:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
           int raw;
           // Wire values 2 and 3 are the only valid roles. For example, 1 throws instead of
@@ -113,68 +113,68 @@ using ProtoBuf.Meta;
             case 3:    role = global::soccer.turn_start.role_type.attacker; break;
             default:    source.ThrowEnumException(typeof(global::soccer.turn_start.role_type), raw); break;
           }
-          ___instance.role = role;
+          instance.role = role;
           break;
-          case 3:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+          case 3:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
           int turn_timeout = source.ReadInt32();
-          ___instance.turn_timeout = turn_timeout;
+          instance.turn_timeout = turn_timeout;
           break;
-          case 4:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+          case 4:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
           int opponent_lateralIndex = source.ReadInt32();
-          ___instance.opponent_lateralIndex = opponent_lateralIndex;
+          instance.opponent_lateralIndex = opponent_lateralIndex;
           break;
-          case 5:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+          case 5:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
           int opponent_distance = source.ReadInt32();
-          ___instance.opponent_distance = opponent_distance;
+          instance.opponent_distance = opponent_distance;
           break;
-          case 6:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+          case 6:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
           bool fireball_active = source.ReadBoolean();
-          ___instance.fireball_active = fireball_active;
+          instance.fireball_active = fireball_active;
           break;
-          case 7:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+          case 7:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
           int fireball_percentage = source.ReadInt32();
-          ___instance.fireball_percentage = fireball_percentage;
+          instance.fireball_percentage = fireball_percentage;
           break;
-          case 8:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+          case 8:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
           // Merges into any existing walls object. It replaces only when the nested read returns
           // non-null.
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::soccer.wall_configuration walls = GameDTO.Read(___instance.walls, source);
+          global::soccer.wall_configuration walls = GameDTO.Read(instance.walls, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           if (walls != null) {
-            ___instance.walls = walls;
+            instance.walls = walls;
           }
           break;
-          case 9:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+          case 9:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
           int player_points = source.ReadInt32();
-          ___instance.player_points = player_points;
+          instance.player_points = player_points;
           break;
-          case 10:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+          case 10:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
           int opponent_points = source.ReadInt32();
-          ___instance.opponent_points = opponent_points;
+          instance.opponent_points = opponent_points;
           break;
-          case 11:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+          case 11:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
           // Appends to the existing list rather than replacing it, so repeated fields across
           // several chunks concatenate.
-          global::System.Collections.Generic.List<int> list = ___instance.player_shots_list;
+          global::System.Collections.Generic.List<int> list = instance.player_shots_list;
           if (list == null) {
             list = new global::System.Collections.Generic.List<int>();
           }
@@ -197,10 +197,10 @@ using ProtoBuf.Meta;
             global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
           }
           break;
-          case 12:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+          case 12:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
-          global::System.Collections.Generic.List<int> opponent_shots_list = ___instance.opponent_shots_list;
+          global::System.Collections.Generic.List<int> opponent_shots_list = instance.opponent_shots_list;
           if (opponent_shots_list == null) {
             opponent_shots_list = new global::System.Collections.Generic.List<int>();
           }
@@ -221,69 +221,69 @@ using ProtoBuf.Meta;
             global::ProtoBuf.ProtoReader.EndSubItem(packedToken, source);
           }
           break;
-          case 13:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+          case 13:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
           global::ProtoBuf.SubItemToken deltaToken = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::soccer.position delta = GameDTO.Read(___instance.delta, source);
+          global::soccer.position delta = GameDTO.Read(instance.delta, source);
           global::ProtoBuf.ProtoReader.EndSubItem(deltaToken, source);
           if (delta != null) {
-            ___instance.delta = delta;
+            instance.delta = delta;
           }
           break;
           // Unknown field numbers are kept as extension data instead of being dropped or causing a
           // failure.
-          default:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+          default:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
-          source.AppendExtensionData(___instance);
+          source.AppendExtensionData(instance);
           break;
         }
       }
       // An input with no fields still returns an instance, never null.
-      if (___instance == null) {
-        global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_start(), source);
+      if (instance == null) {
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
       }
-      return ___instance;
+      return instance;
     }
     /// <summary>
     /// Serializes a turn end. The type enum is required, with wire values 1 to 4. lateralIndex,
     /// distance and is_goal are optional and are omitted at zero or false.
     /// </summary>
-    private static void Write(global::soccer.turn_end ___instance, global::ProtoBuf.ProtoWriter dest) {
-      if (___instance.GetType() != typeof(global::soccer.turn_end)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_end), ___instance.GetType());
+    private static void Write(global::soccer.turn_end instance, global::ProtoBuf.ProtoWriter dest) {
+      if (instance.GetType() != typeof(global::soccer.turn_end)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_end), instance.GetType());
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      switch (___instance.type) {
+      switch (instance.type) {
         case global::soccer.turn_end.turn_end_type.off_target:    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
         case global::soccer.turn_end.turn_end_type.off_target_crosshair:    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
         case global::soccer.turn_end.turn_end_type.hit_defender:    global::ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
         case global::soccer.turn_end.turn_end_type.goalie_caught:    global::ProtoBuf.ProtoWriter.WriteInt32(4, dest); break;
-        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ___instance.type); break;
+        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.type); break;
       }
-      if (___instance.lateralIndex != 0) {
+      if (instance.lateralIndex != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.lateralIndex, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.lateralIndex, dest);
       }
-      if (___instance.distance != 0) {
+      if (instance.distance != 0) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(___instance.distance, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.distance, dest);
       }
-      if (___instance.is_goal) {
+      if (instance.is_goal) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteBoolean(___instance.is_goal, dest);
+        global::ProtoBuf.ProtoWriter.WriteBoolean(instance.is_goal, dest);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static global::soccer.turn_end Read(global::soccer.turn_end ___instance, global::ProtoBuf.ProtoReader source) {
+    private static global::soccer.turn_end Read(global::soccer.turn_end instance, global::ProtoBuf.ProtoReader source) {
       // Keeps the last decoded type. An invalid number throws before assignment.
       global::soccer.turn_end.turn_end_type type = default(global::soccer.turn_end.turn_end_type);
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case 1:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
+          case 1:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_end(), source);
           }
           int raw;
           switch (raw = source.ReadInt32()) {
@@ -293,302 +293,302 @@ using ProtoBuf.Meta;
             case 4:    type = global::soccer.turn_end.turn_end_type.goalie_caught; break;
             default:    source.ThrowEnumException(typeof(global::soccer.turn_end.turn_end_type), raw); break;
           }
-          ___instance.type = type;
+          instance.type = type;
           break;
-          case 2:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
+          case 2:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_end(), source);
           }
           int lateralIndex = source.ReadInt32();
-          ___instance.lateralIndex = lateralIndex;
+          instance.lateralIndex = lateralIndex;
           break;
-          case 3:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
+          case 3:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_end(), source);
           }
           int distance = source.ReadInt32();
-          ___instance.distance = distance;
+          instance.distance = distance;
           break;
-          case 4:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
+          case 4:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_end(), source);
           }
           bool is_goal = source.ReadBoolean();
-          ___instance.is_goal = is_goal;
+          instance.is_goal = is_goal;
           break;
-          default:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
+          default:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_end(), source);
           }
-          source.AppendExtensionData(___instance);
+          source.AppendExtensionData(instance);
           break;
         }
       }
-      if (___instance == null) {
-        global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_end(), source);
+      if (instance == null) {
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_end(), source);
       }
-      return ___instance;
+      return instance;
     }
     /// <summary>
     /// Writes the player only when non-null, so a null player produces a message without its
     /// required field.
     /// </summary>
-    private static void Write(global::soccer.turn_timeout ___instance, global::ProtoBuf.ProtoWriter dest) {
-      if (___instance.GetType() != typeof(global::soccer.turn_timeout)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_timeout), ___instance.GetType());
+    private static void Write(global::soccer.turn_timeout instance, global::ProtoBuf.ProtoWriter dest) {
+      if (instance.GetType() != typeof(global::soccer.turn_timeout)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.turn_timeout), instance.GetType());
       }
-      if (___instance.player != null) {
+      if (instance.player != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.ProtoWriter.WriteString(___instance.player, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(instance.player, dest);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static global::soccer.turn_timeout Read(global::soccer.turn_timeout ___instance, global::ProtoBuf.ProtoReader source) {
+    private static global::soccer.turn_timeout Read(global::soccer.turn_timeout instance, global::ProtoBuf.ProtoReader source) {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case 1:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_timeout(), source);
+          case 1:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_timeout(), source);
           }
           // A non-null string overwrites the current value. This allows merging into an existing
           // instance.
           string player = source.ReadString();
           if (player != null) {
-            ___instance.player = player;
+            instance.player = player;
           }
           break;
-          default:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_timeout(), source);
+          default:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_timeout(), source);
           }
-          source.AppendExtensionData(___instance);
+          source.AppendExtensionData(instance);
           break;
         }
       }
-      if (___instance == null) {
-        global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.turn_timeout(), source);
+      if (instance == null) {
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_timeout(), source);
       }
-      return ___instance;
+      return instance;
     }
     /// <summary>
     /// time_extra is always written, including zero and negative values. WriteInt32 encodes a
     /// negative as a ten-byte varint.
     /// </summary>
-    private static void Write(global::soccer.extra_time ___instance, global::ProtoBuf.ProtoWriter dest) {
-      if (___instance.GetType() != typeof(global::soccer.extra_time)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.extra_time), ___instance.GetType());
+    private static void Write(global::soccer.extra_time instance, global::ProtoBuf.ProtoWriter dest) {
+      if (instance.GetType() != typeof(global::soccer.extra_time)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.extra_time), instance.GetType());
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.time_extra, dest);
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.time_extra, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static global::soccer.extra_time Read(global::soccer.extra_time ___instance, global::ProtoBuf.ProtoReader source) {
+    private static global::soccer.extra_time Read(global::soccer.extra_time instance, global::ProtoBuf.ProtoReader source) {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case 1:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.extra_time(), source);
+          case 1:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.extra_time(), source);
           }
           int time_extra = source.ReadInt32();
-          ___instance.time_extra = time_extra;
+          instance.time_extra = time_extra;
           break;
-          default:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.extra_time(), source);
+          default:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.extra_time(), source);
           }
-          source.AppendExtensionData(___instance);
+          source.AppendExtensionData(instance);
           break;
         }
       }
-      if (___instance == null) {
-        global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.extra_time(), source);
+      if (instance == null) {
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.extra_time(), source);
       }
-      return ___instance;
+      return instance;
     }
     /// <summary>
     /// Writes the optional nested bag info as a length-prefixed sub-message only when present.
     /// </summary>
-    private static void Write(global::soccer.bot_match_reward ___instance, global::ProtoBuf.ProtoWriter dest) {
-      if (___instance.GetType() != typeof(global::soccer.bot_match_reward)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bot_match_reward), ___instance.GetType());
+    private static void Write(global::soccer.bot_match_reward instance, global::ProtoBuf.ProtoWriter dest) {
+      if (instance.GetType() != typeof(global::soccer.bot_match_reward)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bot_match_reward), instance.GetType());
       }
-      if (___instance.timed_bag_info != null) {
+      if (instance.timed_bag_info != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(___instance.timed_bag_info, dest);
-        GameDTO.Write(___instance.timed_bag_info, dest);
+        global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.timed_bag_info, dest);
+        GameDTO.Write(instance.timed_bag_info, dest);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
-    private static global::soccer.bot_match_reward Read(global::soccer.bot_match_reward ___instance, global::ProtoBuf.ProtoReader source) {
+    private static global::soccer.bot_match_reward Read(global::soccer.bot_match_reward instance, global::ProtoBuf.ProtoReader source) {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case 1:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_reward(), source);
+          case 1:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_reward(), source);
           }
           // Passes the existing nested object so the read merges into it instead of discarding
           // earlier data.
           global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-          global::soccer.timed_bag_info timed_bag_info = GameDTO.Read(___instance.timed_bag_info, source);
+          global::soccer.timed_bag_info timed_bag_info = GameDTO.Read(instance.timed_bag_info, source);
           global::ProtoBuf.ProtoReader.EndSubItem(token, source);
           if (timed_bag_info != null) {
-            ___instance.timed_bag_info = timed_bag_info;
+            instance.timed_bag_info = timed_bag_info;
           }
           break;
-          default:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_reward(), source);
+          default:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_reward(), source);
           }
-          source.AppendExtensionData(___instance);
+          source.AppendExtensionData(instance);
           break;
         }
       }
-      if (___instance == null) {
-        global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_reward(), source);
+      if (instance == null) {
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_reward(), source);
       }
-      return ___instance;
+      return instance;
     }
     /// <summary>
     /// Serializes a bot match end. Every int and bool is written unconditionally. Field 7 is never
     /// used, so the numbering jumps from 6 to 8. match_id alone is skipped when null.
     /// </summary>
-    private static void Write(global::soccer.bot_match_end ___instance, global::ProtoBuf.ProtoWriter dest) {
-      if (___instance.GetType() != typeof(global::soccer.bot_match_end)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bot_match_end), ___instance.GetType());
+    private static void Write(global::soccer.bot_match_end instance, global::ProtoBuf.ProtoWriter dest) {
+      if (instance.GetType() != typeof(global::soccer.bot_match_end)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bot_match_end), instance.GetType());
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.player_wins, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.player_wins, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.player_points, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.player_points, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.opponent_points, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.opponent_points, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.pot, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.pot, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteBoolean(___instance.quit_requested, dest);
+      global::ProtoBuf.ProtoWriter.WriteBoolean(instance.quit_requested, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.player_shots, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.player_shots, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.player_points_for_best, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.player_points_for_best, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.opponent_points_for_best, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.opponent_points_for_best, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.career_stage, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.career_stage, dest);
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(___instance.tier_id, dest);
-      if (___instance.match_id != null) {
+      global::ProtoBuf.ProtoWriter.WriteInt32(instance.tier_id, dest);
+      if (instance.match_id != null) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.ProtoWriter.WriteString(___instance.match_id, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(instance.match_id, dest);
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
     /// Field 7 on input falls into the default branch and is kept as extension data.
     /// </summary>
-    private static global::soccer.bot_match_end Read(global::soccer.bot_match_end ___instance, global::ProtoBuf.ProtoReader source) {
+    private static global::soccer.bot_match_end Read(global::soccer.bot_match_end instance, global::ProtoBuf.ProtoReader source) {
       int num;
       while ((num = source.ReadFieldHeader()) > 0) {
         switch (num) {
-          case 1:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
+          case 1:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
           int player_wins = source.ReadInt32();
-          ___instance.player_wins = player_wins;
+          instance.player_wins = player_wins;
           break;
-          case 2:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
+          case 2:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
           int player_points = source.ReadInt32();
-          ___instance.player_points = player_points;
+          instance.player_points = player_points;
           break;
-          case 3:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
+          case 3:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
           int opponent_points = source.ReadInt32();
-          ___instance.opponent_points = opponent_points;
+          instance.opponent_points = opponent_points;
           break;
-          case 4:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
+          case 4:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
           int pot = source.ReadInt32();
-          ___instance.pot = pot;
+          instance.pot = pot;
           break;
-          case 5:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
+          case 5:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
           bool quit_requested = source.ReadBoolean();
-          ___instance.quit_requested = quit_requested;
+          instance.quit_requested = quit_requested;
           break;
-          case 6:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
+          case 6:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
           int player_shots = source.ReadInt32();
-          ___instance.player_shots = player_shots;
+          instance.player_shots = player_shots;
           break;
-          case 8:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
+          case 8:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
           int player_points_for_best = source.ReadInt32();
-          ___instance.player_points_for_best = player_points_for_best;
+          instance.player_points_for_best = player_points_for_best;
           break;
-          case 9:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
+          case 9:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
           int opponent_points_for_best = source.ReadInt32();
-          ___instance.opponent_points_for_best = opponent_points_for_best;
+          instance.opponent_points_for_best = opponent_points_for_best;
           break;
-          case 10:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
+          case 10:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
           int career_stage = source.ReadInt32();
-          ___instance.career_stage = career_stage;
+          instance.career_stage = career_stage;
           break;
-          case 11:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
+          case 11:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
           int tier_id = source.ReadInt32();
-          ___instance.tier_id = tier_id;
+          instance.tier_id = tier_id;
           break;
-          case 12:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
+          case 12:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
           string match_id = source.ReadString();
           if (match_id != null) {
-            ___instance.match_id = match_id;
+            instance.match_id = match_id;
           }
           break;
-          default:    if (___instance == null) {
-            global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
+          default:    if (instance == null) {
+            global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
-          source.AppendExtensionData(___instance);
+          source.AppendExtensionData(instance);
           break;
         }
       }
-      if (___instance == null) {
-        global::ProtoBuf.ProtoReader.NoteObject(___instance = new global::soccer.bot_match_end(), source);
+      if (instance == null) {
+        global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
       }
-      return ___instance;
+      return instance;
     }
     /// <summary>
     /// Serializes a bag request. type is always written, with matches on the wire as 0.
     /// </summary>
-    private static void Write(global::soccer.bag_request ___instance, global::ProtoBuf.ProtoWriter dest) {
-      if (___instance.GetType() != typeof(global::soccer.bag_request)) {
-        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bag_request), ___instance.GetType());
+    private static void Write(global::soccer.bag_request instance, global::ProtoBuf.ProtoWriter dest) {
+      if (instance.GetType() != typeof(global::soccer.bag_request)) {
+        global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::soccer.bag_request), instance.GetType());
       }
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      switch (___instance.type) {
+      switch (instance.type) {
         case global::soccer.bag_request.bag_type.matches:    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
         case global::soccer.bag_request.bag_type.ads:    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
         case global::soccer.bag_request.bag_type.refill:    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ___instance.type); break;
+        default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.type); break;
       }
       // page is written only when it is not 0. The none case, which maps to 0, is therefore never
       // reached inside this branch, and an absent page reads back as 0.
-      if (((global::soccer.bag_request.page_type)___instance.page != (global::soccer.bag_request.page_type)0)) {
+      if (((global::soccer.bag_request.page_type)instance.page != (global::soccer.bag_request.page_type)0)) {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        switch (___instance.page) {
+        switch (instance.page) {
           case global::soccer.bag_request.page_type.none:    global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
           case global::soccer.bag_request.page_type.ingame:    global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
           case global::soccer.bag_request.page_type.gameover:    global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-          default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, ___instance.page); break;
+          default:    global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, instance.page); break;
         }
       }
-      global::ProtoBuf.ProtoWriter.AppendExtensionData(___instance, dest);
+      global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
   }
   
