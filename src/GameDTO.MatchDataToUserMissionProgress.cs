@@ -4,7 +4,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
     private static soccer.match_data Read(soccer.match_data obj, ProtoBuf.ProtoReader source) {
         // Holds the last state decoded; if field 1 never appears, obj.state keeps whatever value
         // it already had because the assignment below only runs inside case 1.
-        soccer.match_data.state_enum val1 = default;
+        soccer.match_data.state_enum state = default;
         int num;
         while ((num = source.ReadFieldHeader()) > 0) {
             switch (num) {
@@ -17,16 +17,16 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                     int stateValue = source.ReadInt32();
                     switch (stateValue) {
                         case 1:
-                            val1 = soccer.match_data.state_enum.BEFORE_FIRST_HALF;
+                            state = soccer.match_data.state_enum.BEFORE_FIRST_HALF;
                             break;
                         case 2:
-                            val1 = soccer.match_data.state_enum.ON_FIRST_HALF;
+                            state = soccer.match_data.state_enum.ON_FIRST_HALF;
                             break;
                         case 3:
-                            val1 = soccer.match_data.state_enum.BEFORE_SECOND_HALF;
+                            state = soccer.match_data.state_enum.BEFORE_SECOND_HALF;
                             break;
                         case 4:
-                            val1 = soccer.match_data.state_enum.ON_SECOND_HALF;
+                            state = soccer.match_data.state_enum.ON_SECOND_HALF;
                             break;
                         default:
                             // Any wire value outside 1..4 throws rather than being stored, so
@@ -34,19 +34,19 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                             source.ThrowEnumException(typeof(soccer.match_data.state_enum), stateValue);
                             break;
                     }
-                    obj.state = val1;
+                    obj.state = state;
                     continue;
                 case 2:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.match_data(), source);
-                    int val2 = source.ReadInt32();
-                    obj.row = val2;
+                    int row = source.ReadInt32();
+                    obj.row = row;
                     continue;
                 case 3:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.match_data(), source);
-                    int val3 = source.ReadInt32();
-                    obj.column = val3;
+                    int column = source.ReadInt32();
+                    obj.column = column;
                     continue;
                 case 4:
                     if (obj == null)
@@ -59,42 +59,42 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                 case 5:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.match_data(), source);
-                    string text2;
-                    if ((text2 = source.ReadString()) != null)
-                        obj.player1_display_name = text2;
+                    string player1_display_name;
+                    if ((player1_display_name = source.ReadString()) != null)
+                        obj.player1_display_name = player1_display_name;
                     continue;
                 case 6:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.match_data(), source);
-                    int val4 = source.ReadInt32();
-                    obj.player1_level = val4;
+                    int player1_level = source.ReadInt32();
+                    obj.player1_level = player1_level;
                     continue;
                 case 7:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.match_data(), source);
-                    string text3;
-                    if ((text3 = source.ReadString()) != null)
-                        obj.player2_id = text3;
+                    string player2_id;
+                    if ((player2_id = source.ReadString()) != null)
+                        obj.player2_id = player2_id;
                     continue;
                 case 8:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.match_data(), source);
-                    string text4;
-                    if ((text4 = source.ReadString()) != null)
-                        obj.player2_display_name = text4;
+                    string player2_display_name;
+                    if ((player2_display_name = source.ReadString()) != null)
+                        obj.player2_display_name = player2_display_name;
                     continue;
                 case 9:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.match_data(), source);
-                    int val5 = source.ReadInt32();
-                    obj.player2_level = val5;
+                    int player2_level = source.ReadInt32();
+                    obj.player2_level = player2_level;
                     continue;
                 case 10:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.match_data(), source);
-                    string text5;
-                    if ((text5 = source.ReadString()) != null)
-                        obj.winner_id = text5;
+                    string winner_id;
+                    if ((winner_id = source.ReadString()) != null)
+                        obj.winner_id = winner_id;
                     continue;
             }
             // Unrecognised fields are kept as extension data so they survive a read-then-write
@@ -420,14 +420,14 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                 case 1:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.item_won(), source);
-                    int val1 = source.ReadInt32();
-                    obj.items_id = val1;
+                    int items_id = source.ReadInt32();
+                    obj.items_id = items_id;
                     continue;
                 case 2:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.item_won(), source);
-                    int val2 = source.ReadInt32();
-                    obj.quantity = val2;
+                    int quantity = source.ReadInt32();
+                    obj.quantity = quantity;
                     continue;
             }
             if (obj == null)
@@ -589,8 +589,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                 case 1:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.wall_configuration(), source);
-                    int val1 = source.ReadInt32();
-                    obj.position = val1;
+                    int position = source.ReadInt32();
+                    obj.position = position;
                     continue;
                 case 2:
                     {
@@ -606,40 +606,40 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                         // one value per field header. Both forms must be accepted because a writer
                         // may send either, and readers see both on the same field.
                         if (source.WireType != ProtoBuf.WireType.String) {
-                            int num2 = source.FieldNumber;
+                            int field = source.FieldNumber;
                             // Consumes every consecutive repeat of field 2 in one pass;
                             // TryReadFieldHeader only advances when the next header carries the
                             // same field number, so the outer loop sees the following field
                             // untouched.
                             do
                                 list.Add(source.ReadInt32());
-                            while (source.TryReadFieldHeader(num2));
+                            while (source.TryReadFieldHeader(field));
                         } else {
-                            ProtoBuf.SubItemToken val2 = ProtoBuf.ProtoReader.StartSubItem(source);
+                            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                             while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
                                 list.Add(source.ReadInt32());
                             }
-                            ProtoBuf.ProtoReader.EndSubItem(val2, source);
+                            ProtoBuf.ProtoReader.EndSubItem(token, source);
                         }
                         continue;
                     }
                 case 3:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.wall_configuration(), source);
-                    double val3 = source.ReadDouble();
-                    obj.speed = val3;
+                    double speed = source.ReadDouble();
+                    obj.speed = speed;
                     continue;
                 case 4:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.wall_configuration(), source);
-                    int val4 = source.ReadInt32();
-                    obj.spawn_time = val4;
+                    int spawn_time = source.ReadInt32();
+                    obj.spawn_time = spawn_time;
                     continue;
                 case 5:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.wall_configuration(), source);
-                    double val5 = source.ReadDouble();
-                    obj.displacement = val5;
+                    double displacement = source.ReadDouble();
+                    obj.displacement = displacement;
                     continue;
             }
             if (obj == null)
@@ -675,8 +675,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                 case 1:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.game_event(), source);
-                    int val1 = source.ReadInt32();
-                    obj.event_id = val1;
+                    int event_id = source.ReadInt32();
+                    obj.event_id = event_id;
                     continue;
                 case 2:
                     {
@@ -690,10 +690,10 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                             list = new System.Collections.Generic.List<string>();
                         // Strings are never packed, so only the repeated-header form is handled;
                         // every consecutive field 2 is read in this one loop.
-                        int num2 = source.FieldNumber;
+                        int field = source.FieldNumber;
                         do
                             list.Add(source.ReadString());
-                        while (source.TryReadFieldHeader(num2));
+                        while (source.TryReadFieldHeader(field));
                         continue;
                     }
             }
@@ -735,8 +735,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.user_mission_progress(), source);
                     // Field 2 must arrive as Fixed64 to match the double written by the writer.
-                    double val1 = source.ReadDouble();
-                    obj.progress = val1;
+                    double progress = source.ReadDouble();
+                    obj.progress = progress;
                     continue;
             }
             if (obj == null)
