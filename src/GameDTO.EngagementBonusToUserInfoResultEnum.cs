@@ -33,9 +33,7 @@ public sealed partial class GameDTO : TypeModel
 			case 1:
 				if (instance == null)
 				{
-					engagement_bonus obj2 = new engagement_bonus();
-					ProtoReader.NoteObject(obj2, source);
-					instance = obj2;
+					ProtoReader.NoteObject(instance = new engagement_bonus(), source);
 				}
 				instance.loss_streak = source.ReadUInt32();
 				break;
@@ -43,9 +41,7 @@ public sealed partial class GameDTO : TypeModel
 				{
 					if (instance == null)
 					{
-						engagement_bonus obj3 = new engagement_bonus();
-						ProtoReader.NoteObject(obj3, source);
-						instance = obj3;
+						ProtoReader.NoteObject(instance = new engagement_bonus(), source);
 					}
 					// Repeated field 2 appends to any list the instance already holds; reading
 					// into a populated object adds to its bonuses rather than replacing them.
@@ -109,18 +105,14 @@ public sealed partial class GameDTO : TypeModel
 			case 1:
 				if (instance == null)
 				{
-					mission_progress_update obj2 = new mission_progress_update();
-					ProtoReader.NoteObject(obj2, source);
-					instance = obj2;
+					ProtoReader.NoteObject(instance = new mission_progress_update(), source);
 				}
 				instance.mission_id = source.ReadInt32();
 				break;
 			case 2:
 				if (instance == null)
 				{
-					mission_progress_update obj3 = new mission_progress_update();
-					ProtoReader.NoteObject(obj3, source);
-					instance = obj3;
+					ProtoReader.NoteObject(instance = new mission_progress_update(), source);
 				}
 				instance.reached_objective_id = source.ReadInt32();
 				break;
@@ -128,9 +120,7 @@ public sealed partial class GameDTO : TypeModel
 			{
 				if (instance == null)
 				{
-					mission_progress_update obj4 = new mission_progress_update();
-					ProtoReader.NoteObject(obj4, source);
-					instance = obj4;
+					ProtoReader.NoteObject(instance = new mission_progress_update(), source);
 				}
 				// The wire carries 1, 2 or 3 for the objective type; any other number, including
 				// 0, makes the reader throw instead of storing an unknown enum value.
@@ -158,9 +148,7 @@ public sealed partial class GameDTO : TypeModel
 			{
 				if (instance == null)
 				{
-					mission_progress_update obj5 = new mission_progress_update();
-					ProtoReader.NoteObject(obj5, source);
-					instance = obj5;
+					ProtoReader.NoteObject(instance = new mission_progress_update(), source);
 				}
 				// The award sub-message merges into the existing award object when there is one,
 				// so repeated field-4 entries combine rather than replace.
@@ -266,9 +254,7 @@ public sealed partial class GameDTO : TypeModel
 			{
 				if (instance == null)
 				{
-					player_passed obj2 = new player_passed();
-					ProtoReader.NoteObject(obj2, source);
-					instance = obj2;
+					ProtoReader.NoteObject(instance = new player_passed(), source);
 				}
 				// Leaderboard type maps 1 to 4 onto the enum; 0 or anything above 4 throws.
 				int value = source.ReadInt32();
@@ -298,9 +284,7 @@ public sealed partial class GameDTO : TypeModel
 			{
 				if (instance == null)
 				{
-					player_passed obj3 = new player_passed();
-					ProtoReader.NoteObject(obj3, source);
-					instance = obj3;
+					ProtoReader.NoteObject(instance = new player_passed(), source);
 				}
 				leaderboard_entry leaderboard_entry = instance.passed;
 				SubItemToken token = ProtoReader.StartSubItem(source);
@@ -318,18 +302,14 @@ public sealed partial class GameDTO : TypeModel
 			case 3:
 				if (instance == null)
 				{
-					player_passed obj4 = new player_passed();
-					ProtoReader.NoteObject(obj4, source);
-					instance = obj4;
+					ProtoReader.NoteObject(instance = new player_passed(), source);
 				}
 				instance.player_new_rank = source.ReadUInt32();
 				break;
 			case 4:
 				if (instance == null)
 				{
-					player_passed obj5 = new player_passed();
-					ProtoReader.NoteObject(obj5, source);
-					instance = obj5;
+					ProtoReader.NoteObject(instance = new player_passed(), source);
 				}
 				instance.player_new_winnings = source.ReadUInt64();
 				break;
@@ -415,9 +395,7 @@ public sealed partial class GameDTO : TypeModel
 			{
 				if (instance == null)
 				{
-					timed_bag_info obj2 = new timed_bag_info();
-					ProtoReader.NoteObject(obj2, source);
-					instance = obj2;
+					ProtoReader.NoteObject(instance = new timed_bag_info(), source);
 				}
 				user_timed_bag new_user_timed_bag = instance.new_user_timed_bag;
 				SubItemToken token = ProtoReader.StartSubItem(source);
@@ -433,9 +411,7 @@ public sealed partial class GameDTO : TypeModel
 			case 2:
 				if (instance == null)
 				{
-					timed_bag_info obj3 = new timed_bag_info();
-					ProtoReader.NoteObject(obj3, source);
-					instance = obj3;
+					ProtoReader.NoteObject(instance = new timed_bag_info(), source);
 				}
 				// The flag is stored as read, so an explicit false on the wire overwrites an
 				// earlier true.
@@ -584,27 +560,21 @@ public sealed partial class GameDTO : TypeModel
 			case 1:
 				if (instance == null)
 				{
-					vector obj2 = new vector();
-					ProtoReader.NoteObject(obj2, source);
-					instance = obj2;
+					ProtoReader.NoteObject(instance = new vector(), source);
 				}
 				instance.x = source.ReadDouble();
 				break;
 			case 2:
 				if (instance == null)
 				{
-					vector obj3 = new vector();
-					ProtoReader.NoteObject(obj3, source);
-					instance = obj3;
+					ProtoReader.NoteObject(instance = new vector(), source);
 				}
 				instance.y = source.ReadDouble();
 				break;
 			case 3:
 				if (instance == null)
 				{
-					vector obj4 = new vector();
-					ProtoReader.NoteObject(obj4, source);
-					instance = obj4;
+					ProtoReader.NoteObject(instance = new vector(), source);
 				}
 				instance.z = source.ReadDouble();
 				break;
