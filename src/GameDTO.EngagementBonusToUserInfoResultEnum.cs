@@ -54,13 +54,12 @@ public sealed partial class GameDTO : TypeModel
 					// consumes the next header only when it is again field 2.
 					do
 					{
-						List<user_info_update> obj4 = bonuses;
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Each bonus is read into a new user_info_update, never into an existing
 						// list element.
 						user_info_update value = Read((user_info_update)null, source);
 						ProtoReader.EndSubItem(token, source);
-						obj4.Add(value);
+						bonuses.Add(value);
 					}
 					while (source.TryReadFieldHeader(field));
 					break;
@@ -156,12 +155,11 @@ public sealed partial class GameDTO : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(source);
 				user_info_update user_info_update2 = Read(user_info_update, source);
 				ProtoReader.EndSubItem(token, source);
-				user_info_update user_info_update3 = user_info_update2;
 				// The reference is reassigned only when the nested read returns an object, so an
 				// existing award is never cleared here.
-				if (user_info_update3 != null)
+				if (user_info_update2 != null)
 				{
-					instance.reached_objective_award = user_info_update3;
+					instance.reached_objective_award = user_info_update2;
 				}
 				break;
 			}
@@ -292,10 +290,9 @@ public sealed partial class GameDTO : TypeModel
 				// in mission_progress_update.
 				leaderboard_entry leaderboard_entry2 = Read(leaderboard_entry, source);
 				ProtoReader.EndSubItem(token, source);
-				leaderboard_entry leaderboard_entry3 = leaderboard_entry2;
-				if (leaderboard_entry3 != null)
+				if (leaderboard_entry2 != null)
 				{
-					instance.passed = leaderboard_entry3;
+					instance.passed = leaderboard_entry2;
 				}
 				break;
 			}
@@ -401,10 +398,9 @@ public sealed partial class GameDTO : TypeModel
 				SubItemToken token = ProtoReader.StartSubItem(source);
 				user_timed_bag user_timed_bag = Read(new_user_timed_bag, source);
 				ProtoReader.EndSubItem(token, source);
-				user_timed_bag user_timed_bag2 = user_timed_bag;
-				if (user_timed_bag2 != null)
+				if (user_timed_bag != null)
 				{
-					instance.new_user_timed_bag = user_timed_bag2;
+					instance.new_user_timed_bag = user_timed_bag;
 				}
 				break;
 			}
