@@ -151,15 +151,15 @@ public sealed partial class GameDTO : TypeModel
 				}
 				// The award sub-message merges into the existing award object when there is one,
 				// so repeated field-4 entries combine rather than replace.
-				user_info_update user_info_update = instance.reached_objective_award;
+				user_info_update reached_objective_award = instance.reached_objective_award;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				user_info_update user_info_update2 = Read(user_info_update, source);
+				user_info_update merged = Read(reached_objective_award, source);
 				ProtoReader.EndSubItem(token, source);
 				// The reference is reassigned only when the nested read returns an object, so an
 				// existing award is never cleared here.
-				if (user_info_update2 != null)
+				if (merged != null)
 				{
-					instance.reached_objective_award = user_info_update2;
+					instance.reached_objective_award = merged;
 				}
 				break;
 			}
@@ -284,15 +284,15 @@ public sealed partial class GameDTO : TypeModel
 				{
 					ProtoReader.NoteObject(instance = new player_passed(), source);
 				}
-				leaderboard_entry leaderboard_entry = instance.passed;
+				leaderboard_entry passed = instance.passed;
 				SubItemToken token = ProtoReader.StartSubItem(source);
 				// Field 2 merges into the existing passed entry, the same way the award is merged
 				// in mission_progress_update.
-				leaderboard_entry leaderboard_entry2 = Read(leaderboard_entry, source);
+				leaderboard_entry merged = Read(passed, source);
 				ProtoReader.EndSubItem(token, source);
-				if (leaderboard_entry2 != null)
+				if (merged != null)
 				{
-					instance.passed = leaderboard_entry2;
+					instance.passed = merged;
 				}
 				break;
 			}
@@ -396,11 +396,11 @@ public sealed partial class GameDTO : TypeModel
 				}
 				user_timed_bag new_user_timed_bag = instance.new_user_timed_bag;
 				SubItemToken token = ProtoReader.StartSubItem(source);
-				user_timed_bag user_timed_bag = Read(new_user_timed_bag, source);
+				user_timed_bag merged = Read(new_user_timed_bag, source);
 				ProtoReader.EndSubItem(token, source);
-				if (user_timed_bag != null)
+				if (merged != null)
 				{
-					instance.new_user_timed_bag = user_timed_bag;
+					instance.new_user_timed_bag = merged;
 				}
 				break;
 			}
