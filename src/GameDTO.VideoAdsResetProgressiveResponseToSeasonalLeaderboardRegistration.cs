@@ -123,37 +123,37 @@ public sealed partial class GameDTO : TypeModel {
         // so it is rejected before anything is written.
         if (value.GetType() != typeof(soccer.login_context)) ThrowUnexpectedSubtype(typeof(soccer.login_context), value.GetType());
         {
-            soccer.login_context.type_entry test = value.entry;
+            soccer.login_context.type_entry entry = value.entry;
             // Field 1 is always written, even for a default value, since the valid wire values
             // here are 1 and 2 and a zero enum value would throw rather than be skipped.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            switch (test) {
+            switch (entry) {
                 case soccer.login_context.type_entry.LC_ANON: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 case soccer.login_context.type_entry.LC_FACEBOOK: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, test); break;
+                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, entry); break;
             }
         }
         {
-            string test = value.entry_point;
+            string entry_point = value.entry_point;
             // Both null and the empty string are omitted, so a reader sees an absent field 2 and
             // keeps whatever entry_point the target instance already had.
-            if (test != null && test != "") {
+            if (entry_point != null && entry_point != "") {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(test, dest);
+                ProtoBuf.ProtoWriter.WriteString(entry_point, dest);
             }
         }
         {
-            soccer.login_context.notification_type test = value.type;
+            soccer.login_context.notification_type type = value.type;
             // A zero notification type is not written at all; because NORMAL_LOGIN maps to wire
             // value 0, the WriteInt32(0) case is only reached if NORMAL_LOGIN is not the zero
             // member.
-            if (test != 0) {
+            if (type != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-                switch (test) {
+                switch (type) {
                     case soccer.login_context.notification_type.NORMAL_LOGIN: ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
                     case soccer.login_context.notification_type.RECONNECT: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                     case soccer.login_context.notification_type.TOKEN_EXPIRED: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
-                    default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, test); break;
+                    default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, type); break;
                 }
             }
         }
@@ -355,19 +355,19 @@ public sealed partial class GameDTO : TypeModel {
     private static void Write(soccer.referral_reward_info value, ProtoBuf.ProtoWriter dest) {
         if (value.GetType() != typeof(soccer.referral_reward_info)) ThrowUnexpectedSubtype(typeof(soccer.referral_reward_info), value.GetType());
         {
-            string test = value.referred_user_id;
+            string referred_user_id = value.referred_user_id;
             // Only null is skipped here; an empty string is still written as a zero-length field
             // 2, unlike entry_point in login_context.
-            if (test != null) {
+            if (referred_user_id != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(test, dest);
+                ProtoBuf.ProtoWriter.WriteString(referred_user_id, dest);
             }
         }
         {
-            string test = value.referred_display_name;
-            if (test != null) {
+            string referred_display_name = value.referred_display_name;
+            if (referred_display_name != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(test, dest);
+                ProtoBuf.ProtoWriter.WriteString(referred_display_name, dest);
             }
         }
         {
@@ -452,25 +452,25 @@ public sealed partial class GameDTO : TypeModel {
     private static void Write(soccer.bonus_info value, ProtoBuf.ProtoWriter dest) {
         if (value.GetType() != typeof(soccer.bonus_info)) ThrowUnexpectedSubtype(typeof(soccer.bonus_info), value.GetType());
         {
-            soccer.bonus_info.origin_enum test = value.origin;
+            soccer.bonus_info.origin_enum origin = value.origin;
             // origin is always written and only VIDEO_ADS_FROM_BONUS, wire value 1, is accepted; any
             // other member throws.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            switch (test) {
+            switch (origin) {
                 case soccer.bonus_info.origin_enum.VIDEO_ADS_FROM_BONUS: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
-                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, test); break;
+                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, origin); break;
             }
         }
         {
-            soccer.bonus_info.type_enum test = value.type;
+            soccer.bonus_info.type_enum type = value.type;
             // Bonus types map MISSION_UI_ITEM to 1, DAILY_TIMED_BAG to 2 and DAILY_SPIN to 3; there is
             // no wire value 0.
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            switch (test) {
+            switch (type) {
                 case soccer.bonus_info.type_enum.MISSION_UI_ITEM: ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
                 case soccer.bonus_info.type_enum.DAILY_TIMED_BAG: ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 case soccer.bonus_info.type_enum.DAILY_SPIN: ProtoBuf.ProtoWriter.WriteInt32(3, dest); break;
-                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, test); break;
+                default: ProtoBuf.ProtoWriter.ThrowEnumException(dest, type); break;
             }
         }
         {
@@ -480,13 +480,12 @@ public sealed partial class GameDTO : TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(test, dest);
         }
         {
-            int test;
-            test = value.product_id;
+            int product_id = value.product_id;
             // product_id is written only when non-zero, so zero means no product and a reader
             // leaves the target's product_id unchanged when field 4 is absent.
-            if (test != (int)0) {
+            if (product_id != (int)0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-                ProtoBuf.ProtoWriter.WriteInt32(test, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(product_id, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -580,17 +579,17 @@ public sealed partial class GameDTO : TypeModel {
     private static void Write(soccer.seasonal_leaderboard_registration value, ProtoBuf.ProtoWriter dest) {
         if (value.GetType() != typeof(soccer.seasonal_leaderboard_registration)) ThrowUnexpectedSubtype(typeof(soccer.seasonal_leaderboard_registration), value.GetType());
         {
-            string test = value.seasonal_leaderboard_id;
-            if (test != null) {
+            string seasonal_leaderboard_id = value.seasonal_leaderboard_id;
+            if (seasonal_leaderboard_id != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(test, dest);
+                ProtoBuf.ProtoWriter.WriteString(seasonal_leaderboard_id, dest);
             }
         }
         {
-            string test = value.country_code;
-            if (test != null) {
+            string country_code = value.country_code;
+            if (country_code != null) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                ProtoBuf.ProtoWriter.WriteString(test, dest);
+                ProtoBuf.ProtoWriter.WriteString(country_code, dest);
             }
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
