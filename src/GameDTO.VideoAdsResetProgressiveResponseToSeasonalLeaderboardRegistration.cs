@@ -240,17 +240,13 @@ public sealed partial class GameDTO : TypeModel {
     /// </summary>
     private static void Write(soccer.free_coins_bonus value, ProtoBuf.ProtoWriter dest) {
         if (value.GetType() != typeof(soccer.free_coins_bonus)) ThrowUnexpectedSubtype(typeof(soccer.free_coins_bonus), value.GetType());
-        int test;
         // Negative ints are written as varints and take ten bytes each on the wire.
-        test = value.secs_since_last;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(test, dest);
-        test = value.interval_in_secs;
+        ProtoBuf.ProtoWriter.WriteInt32(value.secs_since_last, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(test, dest);
-        test = value.delta_amount;
+        ProtoBuf.ProtoWriter.WriteInt32(value.interval_in_secs, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(test, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(value.delta_amount, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     /// <summary>
@@ -287,13 +283,10 @@ public sealed partial class GameDTO : TypeModel {
     /// </summary>
     private static void Write(soccer.product_info value, ProtoBuf.ProtoWriter dest) {
         if (value.GetType() != typeof(soccer.product_info)) ThrowUnexpectedSubtype(typeof(soccer.product_info), value.GetType());
-        int test;
-        test = value.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(test, dest);
-        test = value.quantity;
+        ProtoBuf.ProtoWriter.WriteInt32(value.id, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(test, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(value.quantity, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static soccer.product_info Read(soccer.product_info instance, ProtoBuf.ProtoReader source) {
@@ -322,13 +315,10 @@ public sealed partial class GameDTO : TypeModel {
     /// </summary>
     private static void Write(soccer.tier_info value, ProtoBuf.ProtoWriter dest) {
         if (value.GetType() != typeof(soccer.tier_info)) ThrowUnexpectedSubtype(typeof(soccer.tier_info), value.GetType());
-        int test;
-        test = value.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(test, dest);
-        test = value.population;
+        ProtoBuf.ProtoWriter.WriteInt32(value.id, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(test, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(value.population, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static soccer.tier_info Read(soccer.tier_info instance, ProtoBuf.ProtoReader source) {
@@ -371,11 +361,9 @@ public sealed partial class GameDTO : TypeModel {
             }
         }
         {
-            int test;
             // coins is always written, even when zero.
-            test = value.coins;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(test, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(value.coins, dest);
         }
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
@@ -412,16 +400,12 @@ public sealed partial class GameDTO : TypeModel {
     /// </summary>
     private static void Write(soccer.mission_timings value, ProtoBuf.ProtoWriter dest) {
         if (value.GetType() != typeof(soccer.mission_timings)) ThrowUnexpectedSubtype(typeof(soccer.mission_timings), value.GetType());
-        int test;
-        test = value.mission_id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(test, dest);
-        test = value.starts_in_s;
+        ProtoBuf.ProtoWriter.WriteInt32(value.mission_id, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(test, dest);
-        test = value.ends_in_s;
+        ProtoBuf.ProtoWriter.WriteInt32(value.starts_in_s, dest);
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-        ProtoBuf.ProtoWriter.WriteInt32(test, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(value.ends_in_s, dest);
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static soccer.mission_timings Read(soccer.mission_timings instance, ProtoBuf.ProtoReader source) {
@@ -474,10 +458,8 @@ public sealed partial class GameDTO : TypeModel {
             }
         }
         {
-            int test;
-            test = value.delta_amount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(test, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(value.delta_amount, dest);
         }
         {
             int product_id = value.product_id;
