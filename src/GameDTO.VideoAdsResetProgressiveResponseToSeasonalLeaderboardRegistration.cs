@@ -465,7 +465,7 @@ public sealed partial class GameDTO : TypeModel {
             int product_id = value.product_id;
             // product_id is written only when non-zero, so zero means no product and a reader
             // leaves the target's product_id unchanged when field 4 is absent.
-            if (product_id != (int)0) {
+            if (product_id != 0) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(product_id, dest);
             }
