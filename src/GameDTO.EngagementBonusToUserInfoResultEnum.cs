@@ -20,11 +20,9 @@ public sealed partial class GameDTO : TypeModel
 			default:
 				if (instance == null)
 				{
-					engagement_bonus obj = new engagement_bonus();
 					// The new object is registered with the reader before any field is stored, so
 					// reference tracking sees it as soon as it exists.
-					ProtoReader.NoteObject(obj, source);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new engagement_bonus(), source);
 				}
 				// An unrecognised field is buffered on the instance rather than skipped, so a
 				// newer sender's fields are written back unchanged.
@@ -95,9 +93,7 @@ public sealed partial class GameDTO : TypeModel
 			default:
 				if (instance == null)
 				{
-					mission_progress_update obj = new mission_progress_update();
-					ProtoReader.NoteObject(obj, source);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new mission_progress_update(), source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -242,9 +238,7 @@ public sealed partial class GameDTO : TypeModel
 			default:
 				if (instance == null)
 				{
-					player_passed obj = new player_passed();
-					ProtoReader.NoteObject(obj, source);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new player_passed(), source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -382,9 +376,7 @@ public sealed partial class GameDTO : TypeModel
 			default:
 				if (instance == null)
 				{
-					timed_bag_info obj = new timed_bag_info();
-					ProtoReader.NoteObject(obj, source);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new timed_bag_info(), source);
 				}
 				source.AppendExtensionData(instance);
 				break;
@@ -547,9 +539,7 @@ public sealed partial class GameDTO : TypeModel
 			default:
 				if (instance == null)
 				{
-					vector obj = new vector();
-					ProtoReader.NoteObject(obj, source);
-					instance = obj;
+					ProtoReader.NoteObject(instance = new vector(), source);
 				}
 				source.AppendExtensionData(instance);
 				break;
