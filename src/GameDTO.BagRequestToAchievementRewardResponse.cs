@@ -138,14 +138,14 @@ public sealed partial class GameDTO : TypeModel
         List<soccer.product_info> products = instance.products;
         if (products != null)
         {
-            using (List<soccer.product_info>.Enumerator enumerator2 = products.GetEnumerator())
+            using (List<soccer.product_info>.Enumerator enumerator = products.GetEnumerator())
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    soccer.product_info current2 = enumerator2.Current;
+                    soccer.product_info current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(current2, dest);
-                    Write(current2, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -200,20 +200,20 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.bag_response();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    List<soccer.product_info> list2 = instance.products;
-                    if (list2 == null)
+                    List<soccer.product_info> products = instance.products;
+                    if (products == null)
                     {
-                        list2 = new List<soccer.product_info>();
+                        products = new List<soccer.product_info>();
                     }
-                    int fieldNumber2 = source.FieldNumber;
+                    int products_field = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         soccer.product_info item = Read((soccer.product_info)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list2.Add(item);
+                        products.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber2));
+                    while (source.TryReadFieldHeader(products_field));
                     break;
 
                 default:
@@ -246,11 +246,11 @@ public sealed partial class GameDTO : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(soccer.bot_match_start), type);
         }
-        string type2 = instance.type;
-        if (type2 != null)
+        string match_type = instance.type;
+        if (match_type != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            ProtoWriter.WriteString(type2, dest);
+            ProtoWriter.WriteString(match_type, dest);
         }
         string motivation = instance.motivation;
         if (motivation != null)
@@ -320,10 +320,10 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.bot_match_start();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    string value2 = source.ReadString();
-                    if (value2 != null)
+                    string motivation = source.ReadString();
+                    if (motivation != null)
                     {
-                        instance.motivation = value2;
+                        instance.motivation = motivation;
                     }
                     break;
 
@@ -336,8 +336,8 @@ public sealed partial class GameDTO : TypeModel
                         }
                         // A negative int32 is written as a 10-byte varint and reads back unchanged
                         // here.
-                        int num2 = source.ReadInt32();
-                        instance.career_stage = num2;
+                        int career_stage = source.ReadInt32();
+                        instance.career_stage = career_stage;
                         break;
                     }
 
@@ -347,10 +347,10 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.bot_match_start();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    string value3 = source.ReadString();
-                    if (value3 != null)
+                    string match_id = source.ReadString();
+                    if (match_id != null)
                     {
-                        instance.match_id = value3;
+                        instance.match_id = match_id;
                     }
                     break;
 
@@ -360,10 +360,10 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.bot_match_start();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    string value4 = source.ReadString();
-                    if (value4 != null)
+                    string weather_condition = source.ReadString();
+                    if (weather_condition != null)
                     {
-                        instance.weather_condition = value4;
+                        instance.weather_condition = weather_condition;
                     }
                     break;
 
@@ -374,8 +374,8 @@ public sealed partial class GameDTO : TypeModel
                             instance = new soccer.bot_match_start();
                             ProtoReader.NoteObject((object)instance, source);
                         }
-                        int num2 = source.ReadInt32();
-                        instance.position_pattern = num2;
+                        int position_pattern = source.ReadInt32();
+                        instance.position_pattern = position_pattern;
                         break;
                     }
 
@@ -503,8 +503,8 @@ public sealed partial class GameDTO : TypeModel
                             instance = new soccer.tutorial_shown();
                             ProtoReader.NoteObject((object)instance, source);
                         }
-                        int num2 = source.ReadInt32();
-                        instance.index = num2;
+                        int index = source.ReadInt32();
+                        instance.index = index;
                         break;
                     }
 
@@ -595,14 +595,14 @@ public sealed partial class GameDTO : TypeModel
         List<soccer.leaderboard_entry> user_friends_leaderboard = instance.user_friends_leaderboard;
         if (user_friends_leaderboard != null)
         {
-            using (List<soccer.leaderboard_entry>.Enumerator enumerator2 = user_friends_leaderboard.GetEnumerator())
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator = user_friends_leaderboard.GetEnumerator())
             {
-                while (enumerator2.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    soccer.leaderboard_entry current2 = enumerator2.Current;
+                    soccer.leaderboard_entry current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(current2, dest);
-                    Write(current2, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -610,14 +610,14 @@ public sealed partial class GameDTO : TypeModel
         List<soccer.leaderboard_entry> top_country_leaderboard = instance.top_country_leaderboard;
         if (top_country_leaderboard != null)
         {
-            using (List<soccer.leaderboard_entry>.Enumerator enumerator3 = top_country_leaderboard.GetEnumerator())
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator = top_country_leaderboard.GetEnumerator())
             {
-                while (enumerator3.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    soccer.leaderboard_entry current3 = enumerator3.Current;
+                    soccer.leaderboard_entry current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(3, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(current3, dest);
-                    Write(current3, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -625,14 +625,14 @@ public sealed partial class GameDTO : TypeModel
         List<soccer.leaderboard_entry> user_country_leaderboard = instance.user_country_leaderboard;
         if (user_country_leaderboard != null)
         {
-            using (List<soccer.leaderboard_entry>.Enumerator enumerator4 = user_country_leaderboard.GetEnumerator())
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator = user_country_leaderboard.GetEnumerator())
             {
-                while (enumerator4.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    soccer.leaderboard_entry current4 = enumerator4.Current;
+                    soccer.leaderboard_entry current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(current4, dest);
-                    Write(current4, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -640,14 +640,14 @@ public sealed partial class GameDTO : TypeModel
         List<soccer.leaderboard_entry> top_world_leaderboard = instance.top_world_leaderboard;
         if (top_world_leaderboard != null)
         {
-            using (List<soccer.leaderboard_entry>.Enumerator enumerator5 = top_world_leaderboard.GetEnumerator())
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator = top_world_leaderboard.GetEnumerator())
             {
-                while (enumerator5.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    soccer.leaderboard_entry current5 = enumerator5.Current;
+                    soccer.leaderboard_entry current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(current5, dest);
-                    Write(current5, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -655,14 +655,14 @@ public sealed partial class GameDTO : TypeModel
         List<soccer.leaderboard_entry> user_world_leaderboard = instance.user_world_leaderboard;
         if (user_world_leaderboard != null)
         {
-            using (List<soccer.leaderboard_entry>.Enumerator enumerator6 = user_world_leaderboard.GetEnumerator())
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator = user_world_leaderboard.GetEnumerator())
             {
-                while (enumerator6.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    soccer.leaderboard_entry current6 = enumerator6.Current;
+                    soccer.leaderboard_entry current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(current6, dest);
-                    Write(current6, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -670,14 +670,14 @@ public sealed partial class GameDTO : TypeModel
         List<soccer.leaderboard_entry> top_league_leaderboard = instance.top_league_leaderboard;
         if (top_league_leaderboard != null)
         {
-            using (List<soccer.leaderboard_entry>.Enumerator enumerator7 = top_league_leaderboard.GetEnumerator())
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator = top_league_leaderboard.GetEnumerator())
             {
-                while (enumerator7.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    soccer.leaderboard_entry current7 = enumerator7.Current;
+                    soccer.leaderboard_entry current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(current7, dest);
-                    Write(current7, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -685,14 +685,14 @@ public sealed partial class GameDTO : TypeModel
         List<soccer.leaderboard_entry> user_league_leaderboard = instance.user_league_leaderboard;
         if (user_league_leaderboard != null)
         {
-            using (List<soccer.leaderboard_entry>.Enumerator enumerator8 = user_league_leaderboard.GetEnumerator())
+            using (List<soccer.leaderboard_entry>.Enumerator enumerator = user_league_leaderboard.GetEnumerator())
             {
-                while (enumerator8.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    soccer.leaderboard_entry current8 = enumerator8.Current;
+                    soccer.leaderboard_entry current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(current8, dest);
-                    Write(current8, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -700,14 +700,14 @@ public sealed partial class GameDTO : TypeModel
         List<soccer.leaderboard_award> friends_award = instance.friends_award;
         if (friends_award != null)
         {
-            using (List<soccer.leaderboard_award>.Enumerator enumerator9 = friends_award.GetEnumerator())
+            using (List<soccer.leaderboard_award>.Enumerator enumerator = friends_award.GetEnumerator())
             {
-                while (enumerator9.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    soccer.leaderboard_award current9 = enumerator9.Current;
+                    soccer.leaderboard_award current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(current9, dest);
-                    Write(current9, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -715,14 +715,14 @@ public sealed partial class GameDTO : TypeModel
         List<soccer.leaderboard_award> country_award = instance.country_award;
         if (country_award != null)
         {
-            using (List<soccer.leaderboard_award>.Enumerator enumerator10 = country_award.GetEnumerator())
+            using (List<soccer.leaderboard_award>.Enumerator enumerator = country_award.GetEnumerator())
             {
-                while (enumerator10.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    soccer.leaderboard_award current10 = enumerator10.Current;
+                    soccer.leaderboard_award current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(current10, dest);
-                    Write(current10, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -730,14 +730,14 @@ public sealed partial class GameDTO : TypeModel
         List<soccer.leaderboard_award> world_award = instance.world_award;
         if (world_award != null)
         {
-            using (List<soccer.leaderboard_award>.Enumerator enumerator11 = world_award.GetEnumerator())
+            using (List<soccer.leaderboard_award>.Enumerator enumerator = world_award.GetEnumerator())
             {
-                while (enumerator11.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    soccer.leaderboard_award current11 = enumerator11.Current;
+                    soccer.leaderboard_award current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(current11, dest);
-                    Write(current11, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -745,14 +745,14 @@ public sealed partial class GameDTO : TypeModel
         List<soccer.leaderboard_award> league_award = instance.league_award;
         if (league_award != null)
         {
-            using (List<soccer.leaderboard_award>.Enumerator enumerator12 = league_award.GetEnumerator())
+            using (List<soccer.leaderboard_award>.Enumerator enumerator = league_award.GetEnumerator())
             {
-                while (enumerator12.MoveNext())
+                while (enumerator.MoveNext())
                 {
-                    soccer.leaderboard_award current12 = enumerator12.Current;
+                    soccer.leaderboard_award current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
-                    SubItemToken token = ProtoWriter.StartSubItem(current12, dest);
-                    Write(current12, dest);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, dest);
+                    Write(current, dest);
                     ProtoWriter.EndSubItem(token, dest);
                 }
             }
@@ -790,16 +790,16 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.leaderboard();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    List<soccer.leaderboard_entry> list1 = instance.top_friends_leaderboard;
-                    int fieldNumber1 = source.FieldNumber;
+                    List<soccer.leaderboard_entry> top_friends_leaderboard = instance.top_friends_leaderboard;
+                    int top_friends_leaderboard_field = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list1.Add(item);
+                        top_friends_leaderboard.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber1));
+                    while (source.TryReadFieldHeader(top_friends_leaderboard_field));
                     break;
 
                 case 2:
@@ -808,16 +808,16 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.leaderboard();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    List<soccer.leaderboard_entry> list2 = instance.user_friends_leaderboard;
-                    int fieldNumber2 = source.FieldNumber;
+                    List<soccer.leaderboard_entry> user_friends_leaderboard = instance.user_friends_leaderboard;
+                    int user_friends_leaderboard_field = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list2.Add(item);
+                        user_friends_leaderboard.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber2));
+                    while (source.TryReadFieldHeader(user_friends_leaderboard_field));
                     break;
 
                 case 3:
@@ -826,16 +826,16 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.leaderboard();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    List<soccer.leaderboard_entry> list3 = instance.top_country_leaderboard;
-                    int fieldNumber3 = source.FieldNumber;
+                    List<soccer.leaderboard_entry> top_country_leaderboard = instance.top_country_leaderboard;
+                    int top_country_leaderboard_field = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list3.Add(item);
+                        top_country_leaderboard.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber3));
+                    while (source.TryReadFieldHeader(top_country_leaderboard_field));
                     break;
 
                 case 4:
@@ -844,16 +844,16 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.leaderboard();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    List<soccer.leaderboard_entry> list4 = instance.user_country_leaderboard;
-                    int fieldNumber4 = source.FieldNumber;
+                    List<soccer.leaderboard_entry> user_country_leaderboard = instance.user_country_leaderboard;
+                    int user_country_leaderboard_field = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list4.Add(item);
+                        user_country_leaderboard.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber4));
+                    while (source.TryReadFieldHeader(user_country_leaderboard_field));
                     break;
 
                 case 5:
@@ -862,16 +862,16 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.leaderboard();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    List<soccer.leaderboard_entry> list5 = instance.top_world_leaderboard;
-                    int fieldNumber5 = source.FieldNumber;
+                    List<soccer.leaderboard_entry> top_world_leaderboard = instance.top_world_leaderboard;
+                    int top_world_leaderboard_field = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list5.Add(item);
+                        top_world_leaderboard.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber5));
+                    while (source.TryReadFieldHeader(top_world_leaderboard_field));
                     break;
 
                 case 6:
@@ -880,16 +880,16 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.leaderboard();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    List<soccer.leaderboard_entry> list6 = instance.user_world_leaderboard;
-                    int fieldNumber6 = source.FieldNumber;
+                    List<soccer.leaderboard_entry> user_world_leaderboard = instance.user_world_leaderboard;
+                    int user_world_leaderboard_field = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list6.Add(item);
+                        user_world_leaderboard.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber6));
+                    while (source.TryReadFieldHeader(user_world_leaderboard_field));
                     break;
 
                 case 7:
@@ -898,16 +898,16 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.leaderboard();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    List<soccer.leaderboard_entry> list7 = instance.top_league_leaderboard;
-                    int fieldNumber7 = source.FieldNumber;
+                    List<soccer.leaderboard_entry> top_league_leaderboard = instance.top_league_leaderboard;
+                    int top_league_leaderboard_field = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list7.Add(item);
+                        top_league_leaderboard.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber7));
+                    while (source.TryReadFieldHeader(top_league_leaderboard_field));
                     break;
 
                 case 8:
@@ -916,16 +916,16 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.leaderboard();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    List<soccer.leaderboard_entry> list8 = instance.user_league_leaderboard;
-                    int fieldNumber8 = source.FieldNumber;
+                    List<soccer.leaderboard_entry> user_league_leaderboard = instance.user_league_leaderboard;
+                    int user_league_leaderboard_field = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         soccer.leaderboard_entry item = Read((soccer.leaderboard_entry)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list8.Add(item);
+                        user_league_leaderboard.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber8));
+                    while (source.TryReadFieldHeader(user_league_leaderboard_field));
                     break;
 
                 case 9:
@@ -934,16 +934,16 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.leaderboard();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    List<soccer.leaderboard_award> list9 = instance.friends_award;
-                    int fieldNumber9 = source.FieldNumber;
+                    List<soccer.leaderboard_award> friends_award = instance.friends_award;
+                    int friends_award_field = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         soccer.leaderboard_award item = Read((soccer.leaderboard_award)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list9.Add(item);
+                        friends_award.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber9));
+                    while (source.TryReadFieldHeader(friends_award_field));
                     break;
 
                 case 10:
@@ -952,16 +952,16 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.leaderboard();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    List<soccer.leaderboard_award> list10 = instance.country_award;
-                    int fieldNumber10 = source.FieldNumber;
+                    List<soccer.leaderboard_award> country_award = instance.country_award;
+                    int country_award_field = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         soccer.leaderboard_award item = Read((soccer.leaderboard_award)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list10.Add(item);
+                        country_award.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber10));
+                    while (source.TryReadFieldHeader(country_award_field));
                     break;
 
                 case 11:
@@ -970,16 +970,16 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.leaderboard();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    List<soccer.leaderboard_award> list11 = instance.world_award;
-                    int fieldNumber11 = source.FieldNumber;
+                    List<soccer.leaderboard_award> world_award = instance.world_award;
+                    int world_award_field = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         soccer.leaderboard_award item = Read((soccer.leaderboard_award)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list11.Add(item);
+                        world_award.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber11));
+                    while (source.TryReadFieldHeader(world_award_field));
                     break;
 
                 case 12:
@@ -988,16 +988,16 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.leaderboard();
                         ProtoReader.NoteObject((object)instance, source);
                     }
-                    List<soccer.leaderboard_award> list12 = instance.league_award;
-                    int fieldNumber12 = source.FieldNumber;
+                    List<soccer.leaderboard_award> league_award = instance.league_award;
+                    int league_award_field = source.FieldNumber;
                     do
                     {
                         SubItemToken token = ProtoReader.StartSubItem(source);
                         soccer.leaderboard_award item = Read((soccer.leaderboard_award)null, source);
                         ProtoReader.EndSubItem(token, source);
-                        list12.Add(item);
+                        league_award.Add(item);
                     }
-                    while (source.TryReadFieldHeader(fieldNumber12));
+                    while (source.TryReadFieldHeader(league_award_field));
                     break;
 
                 case 13:
