@@ -57,10 +57,10 @@ public sealed partial class GameDTO : TypeModel
 					ProtoReader.NoteObject(instance, reader);
 					obj = instance;
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string text = reader.ReadString();
+				if (text != null)
 				{
-					obj.seasonal_leaderboard_id = text2;
+					obj.seasonal_leaderboard_id = text;
 				}
 			}
 		}
@@ -222,14 +222,14 @@ public sealed partial class GameDTO : TypeModel
 					ProtoReader.NoteObject(instance, reader);
 					obj = instance;
 				}
-				int num2 = reader.ReadInt32();
+				int raw = reader.ReadInt32();
 				subsystem_auth_token.subsystem_type subsystem_type;
 				// Only wire value 1 is accepted. Anything else throws instead of being kept as an
 				// unknown enum value, so adding a subsystem type needs matching changes in both
 				// Write and Read.
-				if (num2 != 1)
+				if (raw != 1)
 				{
-					reader.ThrowEnumException(typeof(subsystem_auth_token.subsystem_type), num2);
+					reader.ThrowEnumException(typeof(subsystem_auth_token.subsystem_type), raw);
 					subsystem_type = default(subsystem_auth_token.subsystem_type);
 				}
 				else
@@ -609,23 +609,23 @@ public sealed partial class GameDTO : TypeModel
 				}
 				// The mapping starts at 1 to mirror Write: 1=ARCADE_GAME, 2=TIMED_ACTION_GAME,
 				// 3=TOURNAMENT_GAME. A 0 or any other value throws.
-				int num2 = reader.ReadInt32();
+				int raw = reader.ReadInt32();
 				game_metadata.game_type_enum game_type_enum;
-				if (num2 == 1)
+				if (raw == 1)
 				{
 					game_type_enum = game_metadata.game_type_enum.ARCADE_GAME;
 				}
-				else if (num2 == 2)
+				else if (raw == 2)
 				{
 					game_type_enum = game_metadata.game_type_enum.TIMED_ACTION_GAME;
 				}
-				else if (num2 == 3)
+				else if (raw == 3)
 				{
 					game_type_enum = game_metadata.game_type_enum.TOURNAMENT_GAME;
 				}
 				else
 				{
-					reader.ThrowEnumException(typeof(game_metadata.game_type_enum), num2);
+					reader.ThrowEnumException(typeof(game_metadata.game_type_enum), raw);
 					game_type_enum = default(game_metadata.game_type_enum);
 				}
 				obj.game_type = game_type_enum;
@@ -926,23 +926,23 @@ public sealed partial class GameDTO : TypeModel
 						}
 						// Progress uses the same mapping as the writer: 1=INITIAL_COMMAND_SENT,
 						// 2=ROUND_COMMAND_SENT, 3=COMMAND_FOR_SKIP_SENT.
-						int num3 = reader.ReadInt32();
+						int raw = reader.ReadInt32();
 						game_metadata.tournament_progress_enum tournament_progress;
-						if (num3 == 1)
+						if (raw == 1)
 						{
 							tournament_progress = game_metadata.tournament_progress_enum.INITIAL_COMMAND_SENT;
 						}
-						else if (num3 == 2)
+						else if (raw == 2)
 						{
 							tournament_progress = game_metadata.tournament_progress_enum.ROUND_COMMAND_SENT;
 						}
-						else if (num3 == 3)
+						else if (raw == 3)
 						{
 							tournament_progress = game_metadata.tournament_progress_enum.COMMAND_FOR_SKIP_SENT;
 						}
 						else
 						{
-							reader.ThrowEnumException(typeof(game_metadata.tournament_progress_enum), num3);
+							reader.ThrowEnumException(typeof(game_metadata.tournament_progress_enum), raw);
 							tournament_progress = default(game_metadata.tournament_progress_enum);
 						}
 						obj.tournament_progress = tournament_progress;
