@@ -380,13 +380,12 @@ public sealed partial class GameDTO : TypeModel
 				int fieldNumber = reader.FieldNumber;
 				do
 				{
-					List<customization_info> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(reader);
 					// Each element is read into a fresh instance, default(customization_info), so
 					// no state carries over between list entries.
 					customization_info item = GameDTO.Read(default(customization_info), reader);
 					ProtoReader.EndSubItem(token, reader);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (reader.TryReadFieldHeader(fieldNumber));
 			}
