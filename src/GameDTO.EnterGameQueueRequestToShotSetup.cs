@@ -77,9 +77,9 @@ public sealed partial class GameDTO : TypeModel
 		if (player_back_writing != null)
 		{
 			ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(player_back_writing, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(player_back_writing, writer);
 			Write(player_back_writing, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		bool disable_bot_logics = message.disable_bot_logics;
 		ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);
@@ -358,17 +358,17 @@ public sealed partial class GameDTO : TypeModel
 		if (opponent_customization != null)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(opponent_customization, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(opponent_customization, writer);
 			Write(opponent_customization, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		player_customization opponent_back_writing = message.opponent_back_writing;
 		if (opponent_back_writing != null)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-			SubItemToken token3 = ProtoWriter.StartSubItem(opponent_back_writing, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(opponent_back_writing, writer);
 			Write(opponent_back_writing, writer);
-			ProtoWriter.EndSubItem(token3, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		// Being unsigned, values above int.MaxValue fit in at most five varint bytes, with no
 		// ten-byte sign extension.
@@ -723,9 +723,9 @@ public sealed partial class GameDTO : TypeModel
 		if (engagement_bonus != null)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-			SubItemToken token2 = ProtoWriter.StartSubItem(engagement_bonus, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(engagement_bonus, writer);
 			Write(engagement_bonus, writer);
-			ProtoWriter.EndSubItem(token2, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		bool is_all_in = message.is_all_in;
 		if (is_all_in)
@@ -739,9 +739,9 @@ public sealed partial class GameDTO : TypeModel
 			foreach (mission_progress_update progress in updated_mission_progress_list)
 			{
 				ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-				SubItemToken token3 = ProtoWriter.StartSubItem(progress, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(progress, writer);
 				Write(progress, writer);
-				ProtoWriter.EndSubItem(token3, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		// This is written even when zero, unlike league_rank and seasonal_leaderboard_contribution
@@ -755,9 +755,9 @@ public sealed partial class GameDTO : TypeModel
 			foreach (player_passed passed in player_passed_data)
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
-				SubItemToken token4 = ProtoWriter.StartSubItem(passed, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(passed, writer);
 				Write(passed, writer);
-				ProtoWriter.EndSubItem(token4, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 		uint league_rank = message.league_rank;
@@ -770,9 +770,9 @@ public sealed partial class GameDTO : TypeModel
 		if (timed_bag_info != null)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-			SubItemToken token5 = ProtoWriter.StartSubItem(timed_bag_info, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(timed_bag_info, writer);
 			Write(timed_bag_info, writer);
-			ProtoWriter.EndSubItem(token5, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		ulong seasonal_leaderboard_contribution = message.seasonal_leaderboard_contribution;
 		if (seasonal_leaderboard_contribution != 0L)
