@@ -24,10 +24,10 @@ public sealed partial class GameDTO : TypeModel
                         // The instance is created lazily at the first field, so a caller-supplied
                         // object is filled in place. NoteObject registers the new object with the
                         // reader before its fields are set.
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new soccer.bag_request();
-                            ProtoReader.NoteObject((object)instance, source);
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int value = source.ReadInt32();
                         switch (value)
@@ -54,10 +54,10 @@ public sealed partial class GameDTO : TypeModel
 
                 case 2:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new soccer.bag_request();
-                            ProtoReader.NoteObject((object)instance, source);
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int value = source.ReadInt32();
                         switch (value)
@@ -85,10 +85,10 @@ public sealed partial class GameDTO : TypeModel
                 // object, and AppendExtensionData writes them back out on the next Write, so a
                 // round trip keeps fields this code does not know.
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.bag_request();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData((IExtensible)instance);
                     break;
@@ -96,10 +96,10 @@ public sealed partial class GameDTO : TypeModel
         }
         // An empty message (no field headers at all) still yields a fresh object with default
         // values, never null.
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new soccer.bag_request();
-            ProtoReader.NoteObject((object)instance, source);
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -167,10 +167,10 @@ public sealed partial class GameDTO : TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.bag_response();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.item_won> list = instance.items_won;
                     if (list == null)
@@ -195,10 +195,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.bag_response();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.product_info> products = instance.products;
                     if (products == null)
@@ -217,19 +217,19 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.bag_response();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData((IExtensible)instance);
                     break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new soccer.bag_response();
-            ProtoReader.NoteObject((object)instance, source);
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -302,10 +302,10 @@ public sealed partial class GameDTO : TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.bot_match_start();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     string value = source.ReadString();
                     if (value != null)
@@ -315,10 +315,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.bot_match_start();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     string motivation = source.ReadString();
                     if (motivation != null)
@@ -329,10 +329,10 @@ public sealed partial class GameDTO : TypeModel
 
                 case 3:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new soccer.bot_match_start();
-                            ProtoReader.NoteObject((object)instance, source);
+                            ProtoReader.NoteObject(instance, source);
                         }
                         // A negative int32 is written as a 10-byte varint and reads back unchanged
                         // here.
@@ -342,10 +342,10 @@ public sealed partial class GameDTO : TypeModel
                     }
 
                 case 4:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.bot_match_start();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     string match_id = source.ReadString();
                     if (match_id != null)
@@ -355,10 +355,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 5:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.bot_match_start();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     string weather_condition = source.ReadString();
                     if (weather_condition != null)
@@ -369,10 +369,10 @@ public sealed partial class GameDTO : TypeModel
 
                 case 6:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new soccer.bot_match_start();
-                            ProtoReader.NoteObject((object)instance, source);
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int position_pattern = source.ReadInt32();
                         instance.position_pattern = position_pattern;
@@ -380,19 +380,19 @@ public sealed partial class GameDTO : TypeModel
                     }
 
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.bot_match_start();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData((IExtensible)instance);
                     break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new soccer.bot_match_start();
-            ProtoReader.NoteObject((object)instance, source);
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -427,10 +427,10 @@ public sealed partial class GameDTO : TypeModel
             {
                 case 1:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new soccer.minimize_game();
-                            ProtoReader.NoteObject((object)instance, source);
+                            ProtoReader.NoteObject(instance, source);
                         }
                         bool flag = source.ReadBoolean();
                         instance.pause = flag;
@@ -438,19 +438,19 @@ public sealed partial class GameDTO : TypeModel
                     }
 
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.minimize_game();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData((IExtensible)instance);
                     break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new soccer.minimize_game();
-            ProtoReader.NoteObject((object)instance, source);
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -498,10 +498,10 @@ public sealed partial class GameDTO : TypeModel
             {
                 case 1:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new soccer.tutorial_shown();
-                            ProtoReader.NoteObject((object)instance, source);
+                            ProtoReader.NoteObject(instance, source);
                         }
                         int index = source.ReadInt32();
                         instance.index = index;
@@ -510,10 +510,10 @@ public sealed partial class GameDTO : TypeModel
 
                 case 2:
                     {
-                        if ((object)instance == null)
+                        if (instance == null)
                         {
                             instance = new soccer.tutorial_shown();
-                            ProtoReader.NoteObject((object)instance, source);
+                            ProtoReader.NoteObject(instance, source);
                         }
                         List<int> list = instance.completed_states;
                         if (list == null)
@@ -548,19 +548,19 @@ public sealed partial class GameDTO : TypeModel
                     }
 
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.tutorial_shown();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData((IExtensible)instance);
                     break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new soccer.tutorial_shown();
-            ProtoReader.NoteObject((object)instance, source);
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -785,10 +785,10 @@ public sealed partial class GameDTO : TypeModel
             switch (num)
             {
                 case 1:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.leaderboard_entry> top_friends_leaderboard = instance.top_friends_leaderboard;
                     int top_friends_leaderboard_field = source.FieldNumber;
@@ -803,10 +803,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 2:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.leaderboard_entry> user_friends_leaderboard = instance.user_friends_leaderboard;
                     int user_friends_leaderboard_field = source.FieldNumber;
@@ -821,10 +821,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 3:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.leaderboard_entry> top_country_leaderboard = instance.top_country_leaderboard;
                     int top_country_leaderboard_field = source.FieldNumber;
@@ -839,10 +839,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 4:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.leaderboard_entry> user_country_leaderboard = instance.user_country_leaderboard;
                     int user_country_leaderboard_field = source.FieldNumber;
@@ -857,10 +857,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 5:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.leaderboard_entry> top_world_leaderboard = instance.top_world_leaderboard;
                     int top_world_leaderboard_field = source.FieldNumber;
@@ -875,10 +875,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 6:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.leaderboard_entry> user_world_leaderboard = instance.user_world_leaderboard;
                     int user_world_leaderboard_field = source.FieldNumber;
@@ -893,10 +893,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 7:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.leaderboard_entry> top_league_leaderboard = instance.top_league_leaderboard;
                     int top_league_leaderboard_field = source.FieldNumber;
@@ -911,10 +911,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 8:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.leaderboard_entry> user_league_leaderboard = instance.user_league_leaderboard;
                     int user_league_leaderboard_field = source.FieldNumber;
@@ -929,10 +929,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 9:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.leaderboard_award> friends_award = instance.friends_award;
                     int friends_award_field = source.FieldNumber;
@@ -947,10 +947,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 10:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.leaderboard_award> country_award = instance.country_award;
                     int country_award_field = source.FieldNumber;
@@ -965,10 +965,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 11:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.leaderboard_award> world_award = instance.world_award;
                     int world_award_field = source.FieldNumber;
@@ -983,10 +983,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 12:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     List<soccer.leaderboard_award> league_award = instance.league_award;
                     int league_award_field = source.FieldNumber;
@@ -1001,10 +1001,10 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 13:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     string country = source.ReadString();
                     if (country != null)
@@ -1014,28 +1014,28 @@ public sealed partial class GameDTO : TypeModel
                     break;
 
                 case 14:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     instance.league = source.ReadUInt32();
                     break;
 
                 default:
-                    if ((object)instance == null)
+                    if (instance == null)
                     {
                         instance = new soccer.leaderboard();
-                        ProtoReader.NoteObject((object)instance, source);
+                        ProtoReader.NoteObject(instance, source);
                     }
                     source.AppendExtensionData((IExtensible)instance);
                     break;
             }
         }
-        if ((object)instance == null)
+        if (instance == null)
         {
             instance = new soccer.leaderboard();
-            ProtoReader.NoteObject((object)instance, source);
+            ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
