@@ -14,8 +14,8 @@ public sealed partial class GameDTO : TypeModel
 	{
 		// Only the exact type is accepted. A subclass would carry members this fixed layout knows
 		// nothing about, so it is rejected with an exception instead of being written in part.
-		if (((object)message).GetType() != typeof(soccer.referee_request_goalkeeper))
-		{ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.referee_request_goalkeeper), ((object)message).GetType()); }
+		if (message.GetType() != typeof(soccer.referee_request_goalkeeper))
+		{ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.referee_request_goalkeeper), message.GetType()); }
 		soccer.goalkeeper_outcome outcome = message.goalkeeper_outcome;
 		if (outcome != null)
 		{
@@ -472,8 +472,8 @@ public sealed partial class GameDTO : TypeModel
 	/// </summary>
 	static void Write(soccer.cup_event_status_data message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(soccer.cup_event_status_data))
-		{ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.cup_event_status_data), ((object)message).GetType()); }
+		if (message.GetType() != typeof(soccer.cup_event_status_data))
+		{ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.cup_event_status_data), message.GetType()); }
 		int currentChapterId = message.current_chapter_id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 		ProtoBuf.ProtoWriter.WriteInt32(currentChapterId, writer);
@@ -880,8 +880,8 @@ public sealed partial class GameDTO : TypeModel
 	/// </summary>
 	static void Write(soccer.seasonal_leaderboard_response message, ProtoBuf.ProtoWriter writer)
 	{
-		if (((object)message).GetType() != typeof(soccer.seasonal_leaderboard_response))
-		{ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.seasonal_leaderboard_response), ((object)message).GetType()); }
+		if (message.GetType() != typeof(soccer.seasonal_leaderboard_response))
+		{ ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.seasonal_leaderboard_response), message.GetType()); }
 		List<soccer.leaderboard_country_entry> countryLeaderboard = message.country_leaderboard;
 		if (countryLeaderboard != null)
 		{
