@@ -90,7 +90,7 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.bag_request();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -222,7 +222,7 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.bag_response();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -385,7 +385,7 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.bot_match_start();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -443,7 +443,7 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.minimize_game();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -553,7 +553,7 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.tutorial_shown();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
@@ -1028,7 +1028,7 @@ public sealed partial class GameDTO : TypeModel
                         instance = new soccer.leaderboard();
                         ProtoReader.NoteObject(instance, source);
                     }
-                    source.AppendExtensionData((IExtensible)instance);
+                    source.AppendExtensionData(instance);
                     break;
             }
         }
