@@ -302,9 +302,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 					}
 					// The current pos is passed in so that a repeated field 4 merges into the same
 					// position instead of replacing it.
-					var tmp = value.pos;
 					var subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-					var typed_tmp = Read(tmp, source);
+					var typed_tmp = Read(value.pos, source);
 					ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
 					// Read returns the object it filled. The check only guards the assignment and
 					// never clears an existing pos.
@@ -322,9 +321,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(newObj, source);
 						value = newObj;
 					}
-					var tmp_name1 = value.end_pos;
 					var subItemToken_name1 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var typed_tmp_name1 = Read(tmp_name1, source);
+					var typed_tmp_name1 = Read(value.end_pos, source);
 					ProtoBuf.ProtoReader.EndSubItem(subItemToken_name1, source);
 					if (typed_tmp_name1 != null)
 					{
@@ -841,9 +839,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.shop_card), type);
 		}
 		#region 1
-		int num1 = value.id;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-		ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
+		ProtoBuf.ProtoWriter.WriteInt32(value.id, dest);
 		#endregion
 		#region 2
 		int quantity = value.quantity;
