@@ -303,13 +303,13 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 					// The current pos is passed in so that a repeated field 4 merges into the same
 					// position instead of replacing it.
 					var subItemToken = ProtoBuf.ProtoReader.StartSubItem(source);
-					var typed_tmp = Read(value.pos, source);
+					var pos = Read(value.pos, source);
 					ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
 					// Read returns the object it filled. The check only guards the assignment and
 					// never clears an existing pos.
-					if (typed_tmp != null)
+					if (pos != null)
 					{
-						value.pos = typed_tmp;
+						value.pos = pos;
 					}
 					break;
 				#endregion
@@ -321,12 +321,12 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(newObj, source);
 						value = newObj;
 					}
-					var subItemToken_name1 = ProtoBuf.ProtoReader.StartSubItem(source);
-					var typed_tmp_name1 = Read(value.end_pos, source);
-					ProtoBuf.ProtoReader.EndSubItem(subItemToken_name1, source);
-					if (typed_tmp_name1 != null)
+					var endPosToken = ProtoBuf.ProtoReader.StartSubItem(source);
+					var end_pos = Read(value.end_pos, source);
+					ProtoBuf.ProtoReader.EndSubItem(endPosToken, source);
+					if (end_pos != null)
 					{
-						value.end_pos = typed_tmp_name1;
+						value.end_pos = end_pos;
 					}
 					break;
 				#endregion
@@ -496,10 +496,10 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 						value = newObj;
 					}
 					// A string read gives a present field even when empty. Only null is ignored.
-					var typed_tmp = source.ReadString();
-					if (typed_tmp != null)
+					var user_id = source.ReadString();
+					if (user_id != null)
 					{
-						value.user_id = typed_tmp;
+						value.user_id = user_id;
 					}
 					break;
 				#endregion
@@ -586,10 +586,10 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(newObj, source);
 						value = newObj;
 					}
-					var typed_tmp = source.ReadString();
-					if (typed_tmp != null)
+					var user_id = source.ReadString();
+					if (user_id != null)
 					{
-						value.user_id = typed_tmp;
+						value.user_id = user_id;
 					}
 					break;
 				#endregion
@@ -601,10 +601,10 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(newObj, source);
 						value = newObj;
 					}
-					var typed_tmp_name1 = source.ReadString();
-					if (typed_tmp_name1 != null)
+					var display_name = source.ReadString();
+					if (display_name != null)
 					{
-						value.display_name = typed_tmp_name1;
+						value.display_name = display_name;
 					}
 					break;
 				#endregion
@@ -922,24 +922,24 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 					}
 					// The incoming items are appended to any existing list, never replacing it, so
 					// reading twice into one card accumulates prizes.
-					var tmp = value.prizes;
-					if (tmp == null)
+					var prizes = value.prizes;
+					if (prizes == null)
 					{
-						tmp = new List<int>();
+						prizes = new List<int>();
 					}
 					// Both encodings are accepted. Plain varints arrive one per header, while a
 					// packed block arrives as a single length-delimited field with the varints
 					// inside.
 					if (source.WireType != ProtoBuf.WireType.String)
 					{
-						var tmp_token = source.FieldNumber;
+						var field = source.FieldNumber;
 						// TryReadFieldHeader consumes the next header only if it has the same
 						// field number. A run such as 3,3,3,5 reads three ints, then leaves field
 						// 5 for the outer loop.
 						do
 						{
-							tmp.Add(source.ReadInt32());
-						} while (source.TryReadFieldHeader(tmp_token));
+							prizes.Add(source.ReadInt32());
+						} while (source.TryReadFieldHeader(field));
 					}
 					else
 					{
@@ -948,7 +948,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 						// example, a 3-byte block holding 1, 2 and 3 yields three items.
 						while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source))
 						{
-							tmp.Add(source.ReadInt32());
+							prizes.Add(source.ReadInt32());
 						}
 						ProtoBuf.ProtoReader.EndSubItem(subItemToken, source);
 					}
@@ -962,18 +962,18 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 						ProtoBuf.ProtoReader.NoteObject(newObj, source);
 						value = newObj;
 					}
-					var tmp_name1 = value.currencies;
-					if (tmp_name1 == null)
+					var currencies = value.currencies;
+					if (currencies == null)
 					{
-						tmp_name1 = new List<string>();
+						currencies = new List<string>();
 					}
 					// Strings cannot be packed, so only the repeated-header form is read. The
 					// items are appended after any already in the list.
-					var tmp_token_name1 = source.FieldNumber;
+					var fieldNumber = source.FieldNumber;
 					do
 					{
-						tmp_name1.Add(source.ReadString());
-					} while (source.TryReadFieldHeader(tmp_token_name1));
+						currencies.Add(source.ReadString());
+					} while (source.TryReadFieldHeader(fieldNumber));
 					break;
 				#endregion
 				#region 5
