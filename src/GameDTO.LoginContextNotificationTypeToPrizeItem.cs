@@ -504,19 +504,19 @@ using System;
                 ThrowUnexpectedSubtype(typeof(soccer.ab_test_group_value), x.GetType());
             // A null group is omitted from the wire entirely. After a round trip it reads back as
             // whatever the target object already held, which is null for a new instance.
-            string tmp0 = x.group;
-            if (tmp0 != null)
+            string group = x.group;
+            if (group != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp0, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(group, dest);
             }
             // Same rule as group: null is skipped, and an empty string is written as a present,
             // zero-length field.
-            string tmp1 = x.value;
-            if (tmp1 != null)
+            string value = x.value;
+            if (value != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp1, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(value, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(x, dest);
         }
@@ -537,12 +537,12 @@ using System;
                             x = new soccer.ab_test_group_value();
                             global::ProtoBuf.ProtoReader.NoteObject(x, source);
                         }
-                        string tmp0 = source.ReadString();
+                        string group = source.ReadString();
                         // A null string from the reader leaves the existing group untouched
                         // instead of clearing it. When merging into a populated object, an absent
                         // or null value keeps the old content.
-                        if (tmp0 != null)
-                            x.group = tmp0;
+                        if (group != null)
+                            x.group = group;
                         break;
                     case 2:
                         if (x == null)
@@ -550,9 +550,9 @@ using System;
                             x = new soccer.ab_test_group_value();
                             global::ProtoBuf.ProtoReader.NoteObject(x, source);
                         }
-                        string tmp1 = source.ReadString();
-                        if (tmp1 != null)
-                            x.value = tmp1;
+                        string value = source.ReadString();
+                        if (value != null)
+                            x.value = value;
                         break;
                     default:
                         if (x == null)
@@ -874,11 +874,11 @@ using System;
                 ThrowUnexpectedSubtype(typeof(soccer.prize_item), x.GetType());
             // type is optional on the wire. When it is null, field 1 is left out and the other
             // fields follow with no gap marker.
-            string tmp0 = x.type;
-            if (tmp0 != null)
+            string type = x.type;
+            if (type != null)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(tmp0, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(type, dest);
             }
             // items_id and quantity are written unconditionally, so zero values still occupy
             // bytes. For example, a prize with items_id 0 and quantity 0 emits two tag/varint
@@ -910,9 +910,9 @@ using System;
                             x = new soccer.prize_item();
                             global::ProtoBuf.ProtoReader.NoteObject(x, source);
                         }
-                        string tmp0 = source.ReadString();
-                        if (tmp0 != null)
-                            x.type = tmp0;
+                        string type = source.ReadString();
+                        if (type != null)
+                            x.type = type;
                         break;
                     case 2:
                         if (x == null)
@@ -920,11 +920,11 @@ using System;
                             x = new soccer.prize_item();
                             global::ProtoBuf.ProtoReader.NoteObject(x, source);
                         }
-                        int tmp1 = source.ReadInt32();
+                        int items_id = source.ReadInt32();
                         // Integer fields are assigned with no null check. If the same field number
                         // appears twice, the later value wins, which matches protocol buffers
                         // merge rules for scalars.
-                        x.items_id = tmp1;
+                        x.items_id = items_id;
                         break;
                     case 3:
                         if (x == null)
@@ -932,8 +932,8 @@ using System;
                             x = new soccer.prize_item();
                             global::ProtoBuf.ProtoReader.NoteObject(x, source);
                         }
-                        int tmp2 = source.ReadInt32();
-                        x.quantity = tmp2;
+                        int quantity = source.ReadInt32();
+                        x.quantity = quantity;
                         break;
                     default:
                         if (x == null)
