@@ -170,9 +170,8 @@ using System;
                 ThrowUnexpectedSubtype(typeof(soccer.setting_value), x.GetType());
             // bool_value is written on every call, including when it is false. The wire always
             // carries field 1, so a reader cannot tell "unset" from "false".
-            bool tmp = x.bool_value;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
+            global::ProtoBuf.ProtoWriter.WriteBoolean(x.bool_value, dest);
             // Unknown fields captured on read are appended after the known fields. A
             // read-then-write round trip therefore keeps data this schema does not know about,
             // though possibly in a different order.
@@ -883,14 +882,12 @@ using System;
             // items_id and quantity are written unconditionally, so zero values still occupy
             // bytes. For example, a prize with items_id 0 and quantity 0 emits two tag/varint
             // pairs of two bytes each.
-            int tmp1 = x.items_id;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp1, dest);
-            int tmp2 = x.quantity;
+            global::ProtoBuf.ProtoWriter.WriteInt32(x.items_id, dest);
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             // WriteInt32 on a negative quantity produces the ten-byte sign-extended varint used
             // for negative int32 values in protocol buffers.
-            global::ProtoBuf.ProtoWriter.WriteInt32(tmp2, dest);
+            global::ProtoBuf.ProtoWriter.WriteInt32(x.quantity, dest);
             global::ProtoBuf.ProtoWriter.AppendExtensionData(x, dest);
         }
         /// <summary>
