@@ -9,12 +9,12 @@
       // The exact-type check rejects subclasses, because this writer knows only the fields of
       // ads_reward and would silently drop any extra members a derived type carries.
       if (obj.GetType() != typeof(soccer.ads_reward)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.ads_reward), obj.GetType());
-      ads_reward.type_enum field1 = obj.type;
+      ads_reward.type_enum type = obj.type;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // Enum members are mapped to wire numbers explicitly rather than cast, so the wire value
       // stays fixed even if the C# enum is reordered or renumbered; a value outside the three
       // known members throws instead of writing an unknown number.
-      switch(field1)
+      switch(type)
       {
        case ads_reward.type_enum.GOLD_COINS :
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
@@ -26,7 +26,7 @@
         global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
         break;
        default:
-        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, field1);
+        global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, type);
         break;
       }
       // amount has no default check, so it is always written, even when zero; a zero amount costs
@@ -34,13 +34,13 @@
       uint field2 = obj.amount;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(field2, dest);
-      int field3 = obj.product_id;
+      int product_id = obj.product_id;
       // product_id is skipped when zero, so a reader cannot tell an explicit 0 from an absent
       // field; both leave the reader's product_id at whatever the new object starts with.
-      if(field3 != default(int))
+      if(product_id != default(int))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(field3, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(product_id, dest);
       }
       // Unknown fields captured on read are written back here, after the known fields, so a
       // message passed through this client keeps fields it does not understand.
@@ -52,9 +52,9 @@
     /// sub-message.
     /// </summary>
     private static soccer.ads_reward Read(soccer.ads_reward obj, global::ProtoBuf.ProtoReader source) {
-      // field1_ keeps the previously decoded type across iterations, so a repeated field 1
+      // type keeps the previously decoded value across iterations, so a repeated field 1
       // overwrites the earlier value.
-      ads_reward.type_enum field1_ = default(ads_reward.type_enum);
+      ads_reward.type_enum type = default(ads_reward.type_enum);
       int num;
       while ((num = source.ReadFieldHeader()) > 0)
       {
@@ -65,36 +65,36 @@
           // reader can track it by reference; each case repeats this because any field may come
           // first.
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.ads_reward(), source);
-          int tag1 = source.ReadInt32();
-          switch(tag1)
+          int tag = source.ReadInt32();
+          switch(tag)
           {
             case 1:
-              field1_ = ads_reward.type_enum.GOLD_COINS;
+              type = ads_reward.type_enum.GOLD_COINS;
               break;
             case 2:
-              field1_ = ads_reward.type_enum.GEMS;
+              type = ads_reward.type_enum.GEMS;
               break;
             case 3:
-              field1_ = ads_reward.type_enum.ENERGY_POINTS;
+              type = ads_reward.type_enum.ENERGY_POINTS;
               break;
             default:
               // An unknown type number throws, so a newer peer adding a reward kind breaks reading
               // of the whole message rather than leaving the field at a default.
-              source.ThrowEnumException(typeof(ads_reward.type_enum), tag1);
+              source.ThrowEnumException(typeof(ads_reward.type_enum), tag);
               break;
           }
-          ads_reward.type_enum nextValue1 = field1_;
+          ads_reward.type_enum nextValue1 = type;
           obj.type = nextValue1;
           continue;
         case 2:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.ads_reward(), source);
-          uint nextValue2 = source.ReadUInt32();
-          obj.amount = nextValue2;
+          uint amount = source.ReadUInt32();
+          obj.amount = amount;
           continue;
         case 3:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.ads_reward(), source);
-          int nextValue3 = source.ReadInt32();
-          obj.product_id = nextValue3;
+          int product_id = source.ReadInt32();
+          obj.product_id = product_id;
           continue;
         default:
           // Unrecognised field numbers are kept as extension data rather than skipped, so they
@@ -256,13 +256,13 @@
       uint field1 = obj.rank;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteUInt32(field1, dest);
-      string field2 = obj.country_code;
+      string country_code = obj.country_code;
       // A null country_code is omitted, while an empty string is still written as a zero-length
       // field; the reader keeps the existing value when the string is absent.
-      if (field2 != null)
+      if (country_code != null)
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
-        global::ProtoBuf.ProtoWriter.WriteString(field2, dest);
+        global::ProtoBuf.ProtoWriter.WriteString(country_code, dest);
       }
       // winnings is always written as an unsigned varint, up to ten bytes for values near
       // ulong.MaxValue.
@@ -279,19 +279,19 @@
         {
         case 1:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.leaderboard_country_entry(), source);
-          uint nextValue1 = source.ReadUInt32();
-          obj.rank = nextValue1;
+          uint rank = source.ReadUInt32();
+          obj.rank = rank;
           continue;
         case 2:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.leaderboard_country_entry(), source);
-          string nextValue2 = source.ReadString();
+          string country_code = source.ReadString();
           // The null guard keeps any existing country_code when ReadString yields null.
-          if (nextValue2 != null) obj.country_code = nextValue2;
+          if (country_code != null) obj.country_code = country_code;
           continue;
         case 3:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.leaderboard_country_entry(), source);
-          ulong nextValue3 = source.ReadUInt64();
-          obj.winnings = nextValue3;
+          ulong winnings = source.ReadUInt64();
+          obj.winnings = winnings;
           continue;
         default:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.leaderboard_country_entry(), source);
@@ -306,17 +306,17 @@
       if (obj.GetType() != typeof(soccer.video_progressive)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.video_progressive), obj.GetType());
       // cooldown and timestamp are omitted when zero, but prize_index is always written, so an
       // index of 0 is still present on the wire.
-      int field1 = obj.cooldown;
-      if(field1 != default(int))
+      int cooldown = obj.cooldown;
+      if(cooldown != default(int))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(field1, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(cooldown, dest);
       }
-      int field2 = obj.timestamp;
-      if(field2 != default(int))
+      int timestamp = obj.timestamp;
+      if(timestamp != default(int))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(field2, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(timestamp, dest);
       }
       int field3 = obj.prize_index;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
@@ -358,64 +358,64 @@
         {
         case 1:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_progressive(), source);
-          int nextValue1 = source.ReadInt32();
-          obj.cooldown = nextValue1;
+          int cooldown = source.ReadInt32();
+          obj.cooldown = cooldown;
           continue;
         case 2:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_progressive(), source);
-          int nextValue2 = source.ReadInt32();
-          obj.timestamp = nextValue2;
+          int timestamp = source.ReadInt32();
+          obj.timestamp = timestamp;
           continue;
         case 3:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_progressive(), source);
-          int nextValue3 = source.ReadInt32();
-          obj.prize_index = nextValue3;
+          int prize_index = source.ReadInt32();
+          obj.prize_index = prize_index;
           continue;
         case 4:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_progressive(), source);
           // Items are appended to any existing list, so reading into a populated object merges
           // rather than replaces.
-          List<soccer.prize_item> typedList1 = obj.prize_list;
+          List<soccer.prize_item> prize_list = obj.prize_list;
           // A new list built here is never assigned back to obj.prize_list in the shown code, so
           // items added to it are not reachable through obj when prize_list started as null.
-          if (typedList1 == null)
+          if (prize_list == null)
           {
-            typedList1 = new List<soccer.prize_item>();
+            prize_list = new List<soccer.prize_item>();
           }
           // The field number is saved so the do-while can consume consecutive entries of the same
           // field in one pass; non-adjacent entries for field 4 are handled by a later visit to
           // this case.
-          int fieldNumber1 = source.FieldNumber;
+          int prize_list_field = source.FieldNumber;
           do
           {
-            soccer.prize_item newItem1 = default(soccer.prize_item);
+            soccer.prize_item item = default(soccer.prize_item);
             // The reader's sub-item token must be closed by EndSubItem before the next header is
             // read, otherwise the reader's position runs past the nested message.
-            ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
-            newItem1 = Read((soccer.prize_item) newItem1, source);
-            ProtoBuf.ProtoReader.EndSubItem(token1, source);
-            typedList1.Add(newItem1);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+            item = Read((soccer.prize_item) item, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            prize_list.Add(item);
           }
-          while (source.TryReadFieldHeader(fieldNumber1));
+          while (source.TryReadFieldHeader(prize_list_field));
           continue;
         case 5:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_progressive(), source);
           // Same append-and-merge rule as prize_list, applied to given_items under field 5.
-          List<soccer.item_won> typedList2 = obj.given_items;
-          if (typedList2 == null)
+          List<soccer.item_won> given_items = obj.given_items;
+          if (given_items == null)
           {
-            typedList2 = new List<soccer.item_won>();
+            given_items = new List<soccer.item_won>();
           }
-          int fieldNumber2 = source.FieldNumber;
+          int given_items_field = source.FieldNumber;
           do
           {
-            soccer.item_won newItem2 = default(soccer.item_won);
-            ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
-            newItem2 = Read((soccer.item_won) newItem2, source);
-            ProtoBuf.ProtoReader.EndSubItem(token2, source);
-            typedList2.Add(newItem2);
+            soccer.item_won item = default(soccer.item_won);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+            item = Read((soccer.item_won) item, source);
+            ProtoBuf.ProtoReader.EndSubItem(token, source);
+            given_items.Add(item);
           }
-          while (source.TryReadFieldHeader(fieldNumber2));
+          while (source.TryReadFieldHeader(given_items_field));
           continue;
         default:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_progressive(), source);
@@ -430,17 +430,17 @@
       // video_cooldown carries only the two zero-skipped fields, so an object with both at zero
       // writes nothing but its extension data.
       if (obj.GetType() != typeof(soccer.video_cooldown)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.video_cooldown), obj.GetType());
-      int field1 = obj.cooldown;
-      if(field1 != default(int))
+      int cooldown = obj.cooldown;
+      if(cooldown != default(int))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(field1, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(cooldown, dest);
       }
-      int field2 = obj.timestamp;
-      if(field2 != default(int))
+      int timestamp = obj.timestamp;
+      if(timestamp != default(int))
       {
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(field2, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(timestamp, dest);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -452,13 +452,13 @@
         {
         case 1:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_cooldown(), source);
-          int nextValue1 = source.ReadInt32();
-          obj.cooldown = nextValue1;
+          int cooldown = source.ReadInt32();
+          obj.cooldown = cooldown;
           continue;
         case 2:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_cooldown(), source);
-          int nextValue2 = source.ReadInt32();
-          obj.timestamp = nextValue2;
+          int timestamp = source.ReadInt32();
+          obj.timestamp = timestamp;
           continue;
         default:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_cooldown(), source);
