@@ -31,9 +31,8 @@
       }
       // amount has no default check, so it is always written, even when zero; a zero amount costs
       // two bytes on the wire (header plus a single 0 byte).
-      uint field2 = obj.amount;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteUInt32(field2, dest);
+      global::ProtoBuf.ProtoWriter.WriteUInt32(obj.amount, dest);
       int product_id = obj.product_id;
       // product_id is skipped when zero, so a reader cannot tell an explicit 0 from an absent
       // field; both leave the reader's product_id at whatever the new object starts with.
@@ -83,8 +82,7 @@
               source.ThrowEnumException(typeof(ads_reward.type_enum), tag);
               break;
           }
-          ads_reward.type_enum nextValue1 = type;
-          obj.type = nextValue1;
+          obj.type = type;
           continue;
         case 2:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.ads_reward(), source);
@@ -253,9 +251,8 @@
       // Same exact-type rule as ads_reward: derived types are rejected so no fields are lost
       // silently.
       if (obj.GetType() != typeof(soccer.leaderboard_country_entry)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.leaderboard_country_entry), obj.GetType());
-      uint field1 = obj.rank;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteUInt32(field1, dest);
+      global::ProtoBuf.ProtoWriter.WriteUInt32(obj.rank, dest);
       string country_code = obj.country_code;
       // A null country_code is omitted, while an empty string is still written as a zero-length
       // field; the reader keeps the existing value when the string is absent.
@@ -266,9 +263,8 @@
       }
       // winnings is always written as an unsigned varint, up to ten bytes for values near
       // ulong.MaxValue.
-      ulong field3 = obj.winnings;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteUInt64(field3, dest);
+      global::ProtoBuf.ProtoWriter.WriteUInt64(obj.winnings, dest);
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static soccer.leaderboard_country_entry Read(soccer.leaderboard_country_entry obj, global::ProtoBuf.ProtoReader source) {
@@ -318,9 +314,8 @@
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(timestamp, dest);
       }
-      int field3 = obj.prize_index;
       global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-      global::ProtoBuf.ProtoWriter.WriteInt32(field3, dest);
+      global::ProtoBuf.ProtoWriter.WriteInt32(obj.prize_index, dest);
       // Each list element is written as its own length-delimited field 4 entry rather than as a
       // packed block; a null list writes nothing, and so does an empty one.
       if (obj.prize_list != null)
