@@ -89,10 +89,10 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(soccer.target value, ProtoBuf.ProtoWriter dest)
 	{
-		Type type = ((object)value).GetType();
+		Type type = value.GetType();
 		// The match must be exact, so any subclass of target is rejected. No subtype fields are
 		// defined to carry the extra data.
-		if ((object)type != (object)typeof(soccer.target))
+		if (type != typeof(soccer.target))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.target), type);
 		}
@@ -391,8 +391,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(soccer.career_stage value, ProtoBuf.ProtoWriter dest)
 	{
-		Type type = ((object)value).GetType();
-		if ((object)type != (object)typeof(soccer.career_stage))
+		Type type = value.GetType();
+		if (type != typeof(soccer.career_stage))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.career_stage), type);
 		}
@@ -461,8 +461,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(soccer.friend_progress value, ProtoBuf.ProtoWriter dest)
 	{
-		Type type = ((object)value).GetType();
-		if ((object)type != (object)typeof(soccer.friend_progress))
+		Type type = value.GetType();
+		if (type != typeof(soccer.friend_progress))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.friend_progress), type);
 		}
@@ -539,8 +539,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(soccer.friend_challenge value, ProtoBuf.ProtoWriter dest)
 	{
-		Type type = ((object)value).GetType();
-		if ((object)type != (object)typeof(soccer.friend_challenge))
+		Type type = value.GetType();
+		if (type != typeof(soccer.friend_challenge))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.friend_challenge), type);
 		}
@@ -833,8 +833,8 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static void Write(soccer.shop_card value, ProtoBuf.ProtoWriter dest)
 	{
-		Type type = ((object)value).GetType();
-		if ((object)type != (object)typeof(soccer.shop_card))
+		Type type = value.GetType();
+		if (type != typeof(soccer.shop_card))
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(soccer.shop_card), type);
 		}
