@@ -17,13 +17,13 @@
       switch(type)
       {
        case ads_reward.type_enum.GOLD_COINS :
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
        case ads_reward.type_enum.GEMS :
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
        case ads_reward.type_enum.ENERGY_POINTS :
-        global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
        default:
         global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, type);
@@ -114,10 +114,10 @@
       switch(obj)
       {
         case ads_reward_token.result_enum.ARTR_ACCEPTED :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case ads_reward_token.result_enum.ARTR_REFUSED :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -146,10 +146,10 @@
       switch(obj)
       {
         case ads_reward_token_origin.ads_reward_origin_enum.ARO_DIRECT :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case ads_reward_token_origin.ads_reward_origin_enum.ARO_OFFERWALL :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -174,18 +174,18 @@
       switch(obj)
       {
         case new_achievement_response.status_type.NAR_OK :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case new_achievement_response.status_type.NAR_NOT_FOUND :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         case new_achievement_response.status_type.NAR_OLD_ACHIEVEMENT :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         case new_achievement_response.status_type.NAR_BAD_REQUEST :
           // The bad-request code is 100, not 4, leaving a gap for further ordinary statuses; the
           // reader must map 100 back to the same member.
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 100, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -214,16 +214,16 @@
       switch(obj)
       {
         case achievement_reward_response.status_type.ARR_OK :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case achievement_reward_response.status_type.ARR_NOT_FOUND :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         case achievement_reward_response.status_type.ARR_COMPLETED :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         case achievement_reward_response.status_type.ARR_BAD_REQUEST :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 100, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(100, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -328,7 +328,7 @@
           // in; every Start must be matched by its End on the same writer or the output is
           // corrupt.
           ProtoBuf.SubItemToken st = ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
-          Write((soccer.prize_item) subItem, dest);
+          Write(subItem, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(st, dest);
         }
       }
@@ -339,7 +339,7 @@
         {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
           ProtoBuf.SubItemToken st = ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
-          Write((soccer.item_won) subItem, dest);
+          Write(subItem, dest);
           global::ProtoBuf.ProtoWriter.EndSubItem(st, dest);
         }
       }
@@ -387,7 +387,7 @@
             // The reader's sub-item token must be closed by EndSubItem before the next header is
             // read, otherwise the reader's position runs past the nested message.
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-            item = Read((soccer.prize_item) item, source);
+            item = Read(item, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
             prize_list.Add(item);
           }
@@ -406,7 +406,7 @@
           {
             soccer.item_won item = default(soccer.item_won);
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-            item = Read((soccer.item_won) item, source);
+            item = Read(item, source);
             ProtoBuf.ProtoReader.EndSubItem(token, source);
             given_items.Add(item);
           }
@@ -519,13 +519,13 @@
       switch(obj)
       {
         case video_ads_response.placement_id.P_CONTINUE :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case video_ads_response.placement_id.P_NATIONAL_TEAM :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         case video_ads_response.placement_id.P_NEXT_GAME :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
