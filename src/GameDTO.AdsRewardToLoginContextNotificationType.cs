@@ -86,13 +86,11 @@
           continue;
         case 2:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.ads_reward(), source);
-          uint amount = source.ReadUInt32();
-          obj.amount = amount;
+          obj.amount = source.ReadUInt32();
           continue;
         case 3:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.ads_reward(), source);
-          int product_id = source.ReadInt32();
-          obj.product_id = product_id;
+          obj.product_id = source.ReadInt32();
           continue;
         default:
           // Unrecognised field numbers are kept as extension data rather than skipped, so they
@@ -275,8 +273,7 @@
         {
         case 1:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.leaderboard_country_entry(), source);
-          uint rank = source.ReadUInt32();
-          obj.rank = rank;
+          obj.rank = source.ReadUInt32();
           continue;
         case 2:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.leaderboard_country_entry(), source);
@@ -286,8 +283,7 @@
           continue;
         case 3:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.leaderboard_country_entry(), source);
-          ulong winnings = source.ReadUInt64();
-          obj.winnings = winnings;
+          obj.winnings = source.ReadUInt64();
           continue;
         default:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.leaderboard_country_entry(), source);
@@ -353,18 +349,15 @@
         {
         case 1:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_progressive(), source);
-          int cooldown = source.ReadInt32();
-          obj.cooldown = cooldown;
+          obj.cooldown = source.ReadInt32();
           continue;
         case 2:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_progressive(), source);
-          int timestamp = source.ReadInt32();
-          obj.timestamp = timestamp;
+          obj.timestamp = source.ReadInt32();
           continue;
         case 3:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_progressive(), source);
-          int prize_index = source.ReadInt32();
-          obj.prize_index = prize_index;
+          obj.prize_index = source.ReadInt32();
           continue;
         case 4:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_progressive(), source);
@@ -447,13 +440,11 @@
         {
         case 1:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_cooldown(), source);
-          int cooldown = source.ReadInt32();
-          obj.cooldown = cooldown;
+          obj.cooldown = source.ReadInt32();
           continue;
         case 2:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_cooldown(), source);
-          int timestamp = source.ReadInt32();
-          obj.timestamp = timestamp;
+          obj.timestamp = source.ReadInt32();
           continue;
         default:
           if(obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new soccer.video_cooldown(), source);

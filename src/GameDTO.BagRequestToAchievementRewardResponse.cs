@@ -336,8 +336,7 @@ public sealed partial class GameDTO : TypeModel
                         }
                         // A negative int32 is written as a 10-byte varint and reads back unchanged
                         // here.
-                        int career_stage = source.ReadInt32();
-                        instance.career_stage = career_stage;
+                        instance.career_stage = source.ReadInt32();
                         break;
                     }
 
@@ -374,8 +373,7 @@ public sealed partial class GameDTO : TypeModel
                             instance = new soccer.bot_match_start();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int position_pattern = source.ReadInt32();
-                        instance.position_pattern = position_pattern;
+                        instance.position_pattern = source.ReadInt32();
                         break;
                     }
 
@@ -503,8 +501,7 @@ public sealed partial class GameDTO : TypeModel
                             instance = new soccer.tutorial_shown();
                             ProtoReader.NoteObject(instance, source);
                         }
-                        int index = source.ReadInt32();
-                        instance.index = index;
+                        instance.index = source.ReadInt32();
                         break;
                     }
 

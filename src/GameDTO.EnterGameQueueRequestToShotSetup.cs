@@ -884,8 +884,7 @@ public sealed partial class GameDTO : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				bool flag = reader.ReadBoolean();
-				message.is_all_in = flag;
+				message.is_all_in = reader.ReadBoolean();
 				break;
 			}
 			case 5:
@@ -918,8 +917,7 @@ public sealed partial class GameDTO : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				uint number = reader.ReadUInt32();
-				message.tax_deductions = number;
+				message.tax_deductions = reader.ReadUInt32();
 				break;
 			}
 			case 7:
@@ -952,8 +950,7 @@ public sealed partial class GameDTO : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				uint number = reader.ReadUInt32();
-				message.league_rank = number;
+				message.league_rank = reader.ReadUInt32();
 				break;
 			}
 			case 9:
@@ -982,8 +979,7 @@ public sealed partial class GameDTO : TypeModel
 					ProtoReader.NoteObject(created, reader);
 					message = created;
 				}
-				ulong number = reader.ReadUInt64();
-				message.seasonal_leaderboard_contribution = number;
+				message.seasonal_leaderboard_contribution = reader.ReadUInt64();
 				break;
 			}
 			}

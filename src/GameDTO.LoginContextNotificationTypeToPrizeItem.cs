@@ -929,8 +929,7 @@ using System;
                             x = new soccer.prize_item();
                             global::ProtoBuf.ProtoReader.NoteObject(x, source);
                         }
-                        int quantity = source.ReadInt32();
-                        x.quantity = quantity;
+                        x.quantity = source.ReadInt32();
                         break;
                     default:
                         if (x == null)

@@ -39,14 +39,12 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                 case 2:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.match_data(), source);
-                    int row = source.ReadInt32();
-                    obj.row = row;
+                    obj.row = source.ReadInt32();
                     continue;
                 case 3:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.match_data(), source);
-                    int column = source.ReadInt32();
-                    obj.column = column;
+                    obj.column = source.ReadInt32();
                     continue;
                 case 4:
                     if (obj == null)
@@ -66,8 +64,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                 case 6:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.match_data(), source);
-                    int player1_level = source.ReadInt32();
-                    obj.player1_level = player1_level;
+                    obj.player1_level = source.ReadInt32();
                     continue;
                 case 7:
                     if (obj == null)
@@ -86,8 +83,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                 case 9:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.match_data(), source);
-                    int player2_level = source.ReadInt32();
-                    obj.player2_level = player2_level;
+                    obj.player2_level = source.ReadInt32();
                     continue;
                 case 10:
                     if (obj == null)
@@ -420,14 +416,12 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                 case 1:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.item_won(), source);
-                    int items_id = source.ReadInt32();
-                    obj.items_id = items_id;
+                    obj.items_id = source.ReadInt32();
                     continue;
                 case 2:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.item_won(), source);
-                    int quantity = source.ReadInt32();
-                    obj.quantity = quantity;
+                    obj.quantity = source.ReadInt32();
                     continue;
             }
             if (obj == null)
@@ -589,8 +583,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                 case 1:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.wall_configuration(), source);
-                    int position = source.ReadInt32();
-                    obj.position = position;
+                    obj.position = source.ReadInt32();
                     continue;
                 case 2:
                     {
@@ -626,20 +619,17 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                 case 3:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.wall_configuration(), source);
-                    double speed = source.ReadDouble();
-                    obj.speed = speed;
+                    obj.speed = source.ReadDouble();
                     continue;
                 case 4:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.wall_configuration(), source);
-                    int spawn_time = source.ReadInt32();
-                    obj.spawn_time = spawn_time;
+                    obj.spawn_time = source.ReadInt32();
                     continue;
                 case 5:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.wall_configuration(), source);
-                    double displacement = source.ReadDouble();
-                    obj.displacement = displacement;
+                    obj.displacement = source.ReadDouble();
                     continue;
             }
             if (obj == null)
@@ -675,8 +665,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                 case 1:
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.game_event(), source);
-                    int event_id = source.ReadInt32();
-                    obj.event_id = event_id;
+                    obj.event_id = source.ReadInt32();
                     continue;
                 case 2:
                     {
@@ -735,8 +724,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel {
                     if (obj == null)
                         ProtoBuf.ProtoReader.NoteObject(obj = new soccer.user_mission_progress(), source);
                     // Field 2 must arrive as Fixed64 to match the double written by the writer.
-                    double progress = source.ReadDouble();
-                    obj.progress = progress;
+                    obj.progress = source.ReadDouble();
                     continue;
             }
             if (obj == null)

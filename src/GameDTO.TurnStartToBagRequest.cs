@@ -99,8 +99,7 @@ using ProtoBuf.Meta;
             // expects for reference tracking.
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
-          bool swap_roles = source.ReadBoolean();
-          instance.swap_roles = swap_roles;
+          instance.swap_roles = source.ReadBoolean();
           break;
           case 2:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
@@ -118,32 +117,27 @@ using ProtoBuf.Meta;
           case 3:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
-          int turn_timeout = source.ReadInt32();
-          instance.turn_timeout = turn_timeout;
+          instance.turn_timeout = source.ReadInt32();
           break;
           case 4:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
-          int opponent_lateralIndex = source.ReadInt32();
-          instance.opponent_lateralIndex = opponent_lateralIndex;
+          instance.opponent_lateralIndex = source.ReadInt32();
           break;
           case 5:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
-          int opponent_distance = source.ReadInt32();
-          instance.opponent_distance = opponent_distance;
+          instance.opponent_distance = source.ReadInt32();
           break;
           case 6:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
-          bool fireball_active = source.ReadBoolean();
-          instance.fireball_active = fireball_active;
+          instance.fireball_active = source.ReadBoolean();
           break;
           case 7:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
-          int fireball_percentage = source.ReadInt32();
-          instance.fireball_percentage = fireball_percentage;
+          instance.fireball_percentage = source.ReadInt32();
           break;
           case 8:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
@@ -160,14 +154,12 @@ using ProtoBuf.Meta;
           case 9:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
-          int player_points = source.ReadInt32();
-          instance.player_points = player_points;
+          instance.player_points = source.ReadInt32();
           break;
           case 10:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
           }
-          int opponent_points = source.ReadInt32();
-          instance.opponent_points = opponent_points;
+          instance.opponent_points = source.ReadInt32();
           break;
           case 11:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_start(), source);
@@ -298,20 +290,17 @@ using ProtoBuf.Meta;
           case 2:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_end(), source);
           }
-          int lateralIndex = source.ReadInt32();
-          instance.lateralIndex = lateralIndex;
+          instance.lateralIndex = source.ReadInt32();
           break;
           case 3:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_end(), source);
           }
-          int distance = source.ReadInt32();
-          instance.distance = distance;
+          instance.distance = source.ReadInt32();
           break;
           case 4:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_end(), source);
           }
-          bool is_goal = source.ReadBoolean();
-          instance.is_goal = is_goal;
+          instance.is_goal = source.ReadBoolean();
           break;
           default:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.turn_end(), source);
@@ -384,8 +373,7 @@ using ProtoBuf.Meta;
           case 1:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.extra_time(), source);
           }
-          int time_extra = source.ReadInt32();
-          instance.time_extra = time_extra;
+          instance.time_extra = source.ReadInt32();
           break;
           default:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.extra_time(), source);
@@ -486,62 +474,52 @@ using ProtoBuf.Meta;
           case 1:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
-          int player_wins = source.ReadInt32();
-          instance.player_wins = player_wins;
+          instance.player_wins = source.ReadInt32();
           break;
           case 2:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
-          int player_points = source.ReadInt32();
-          instance.player_points = player_points;
+          instance.player_points = source.ReadInt32();
           break;
           case 3:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
-          int opponent_points = source.ReadInt32();
-          instance.opponent_points = opponent_points;
+          instance.opponent_points = source.ReadInt32();
           break;
           case 4:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
-          int pot = source.ReadInt32();
-          instance.pot = pot;
+          instance.pot = source.ReadInt32();
           break;
           case 5:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
-          bool quit_requested = source.ReadBoolean();
-          instance.quit_requested = quit_requested;
+          instance.quit_requested = source.ReadBoolean();
           break;
           case 6:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
-          int player_shots = source.ReadInt32();
-          instance.player_shots = player_shots;
+          instance.player_shots = source.ReadInt32();
           break;
           case 8:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
-          int player_points_for_best = source.ReadInt32();
-          instance.player_points_for_best = player_points_for_best;
+          instance.player_points_for_best = source.ReadInt32();
           break;
           case 9:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
-          int opponent_points_for_best = source.ReadInt32();
-          instance.opponent_points_for_best = opponent_points_for_best;
+          instance.opponent_points_for_best = source.ReadInt32();
           break;
           case 10:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
-          int career_stage = source.ReadInt32();
-          instance.career_stage = career_stage;
+          instance.career_stage = source.ReadInt32();
           break;
           case 11:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);
           }
-          int tier_id = source.ReadInt32();
-          instance.tier_id = tier_id;
+          instance.tier_id = source.ReadInt32();
           break;
           case 12:    if (instance == null) {
             global::ProtoBuf.ProtoReader.NoteObject(instance = new global::soccer.bot_match_end(), source);

@@ -209,23 +209,19 @@ public sealed partial class GameDTO : TypeModel {
 																												}
 																											} else {
 																												if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																												int career_stars = source.ReadInt32();
-																												obj.career_stars = career_stars;
+																												obj.career_stars = source.ReadInt32();
 																											}
 																										} else {
 																											if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																											int best_rank_country = source.ReadInt32();
-																											obj.best_rank_country = best_rank_country;
+																											obj.best_rank_country = source.ReadInt32();
 																										}
 																									} else {
 																										if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																										int best_rank_global = source.ReadInt32();
-																										obj.best_rank_global = best_rank_global;
+																										obj.best_rank_global = source.ReadInt32();
 																									}
 																								} else {
 																									if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																									int equipped_ball_level = source.ReadInt32();
-																									obj.equipped_ball_level = equipped_ball_level;
+																									obj.equipped_ball_level = source.ReadInt32();
 																								}
 																							} else {
 																								if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
@@ -274,38 +270,31 @@ public sealed partial class GameDTO : TypeModel {
 																		}
 																	} else {
 																		if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																		int best_win_streak = source.ReadInt32();
-																		obj.best_win_streak = best_win_streak;
+																		obj.best_win_streak = source.ReadInt32();
 																	}
 																} else {
 																	if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																	uint league = source.ReadUInt32();
-																	obj.league = league;
+																	obj.league = source.ReadUInt32();
 																}
 															} else {
 																if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-																int xp = source.ReadInt32();
-																obj.xp = xp;
+																obj.xp = source.ReadInt32();
 															}
 														} else {
 															if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-															int loss_streak = source.ReadInt32();
-															obj.loss_streak = loss_streak;
+															obj.loss_streak = source.ReadInt32();
 														}
 													} else {
 														if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-														int win_streak = source.ReadInt32();
-														obj.win_streak = win_streak;
+														obj.win_streak = source.ReadInt32();
 													}
 												} else {
 													if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-													int goals_scored = source.ReadInt32();
-													obj.goals_scored = goals_scored;
+													obj.goals_scored = source.ReadInt32();
 												}
 											} else {
 												if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-												ulong total_winnings = source.ReadUInt64();
-												obj.total_winnings = total_winnings;
+												obj.total_winnings = source.ReadUInt64();
 											}
 										} else {
 											if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
@@ -314,28 +303,23 @@ public sealed partial class GameDTO : TypeModel {
 										}
 									} else {
 										if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-										int tournaments_won = source.ReadInt32();
-										obj.tournaments_won = tournaments_won;
+										obj.tournaments_won = source.ReadInt32();
 									}
 								} else {
 									if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-									int tournaments_played = source.ReadInt32();
-									obj.tournaments_played = tournaments_played;
+									obj.tournaments_played = source.ReadInt32();
 								}
 							} else {
 								if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-								int games_won = source.ReadInt32();
-								obj.games_won = games_won;
+								obj.games_won = source.ReadInt32();
 							}
 						} else {
 							if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-							int games_played = source.ReadInt32();
-							obj.games_played = games_played;
+							obj.games_played = source.ReadInt32();
 						}
 					} else {
 						if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
-						int level = source.ReadInt32();
-						obj.level = level;
+						obj.level = source.ReadInt32();
 					}
 				} else {
 					if(obj == null) { obj = new soccer.user_data(); ProtoReader.NoteObject(obj, source); }
