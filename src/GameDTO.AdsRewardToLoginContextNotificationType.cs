@@ -460,24 +460,24 @@
       switch(obj)
       {
         case video_ads_response.video_result_id.VR_ACCEPTED :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case video_ads_response.video_result_id.VR_REFUSED :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         case video_ads_response.video_result_id.VR_EXPIRED :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         case video_ads_response.video_result_id.VR_NO_ADS :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         case video_ads_response.video_result_id.VR_BAD_REQUEST :
           // Here bad-request is 5 and try-again is 6, unlike the achievement statuses that put
           // bad-request at 100.
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         case video_ads_response.video_result_id.VR_TRY_AGAIN :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 6, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(6, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -545,7 +545,7 @@
       switch(obj)
       {
         case video_ads_reset_progressive_request.placement_id.P_CONTINUE :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -568,21 +568,21 @@
       switch(obj)
       {
         case video_ads_reset_progressive_response.video_result_id.VRSP_ACCEPTED :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case video_ads_reset_progressive_response.video_result_id.VRSP_REFUSED :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         case video_ads_reset_progressive_response.video_result_id.VRSP_EXPIRED :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 3, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
           break;
         case video_ads_reset_progressive_response.video_result_id.VRSP_BAD_REQUEST :
           // The numbering differs from video_ads_response: there is no no-ads result, so
           // bad-request is 4 and try-again is 5 here.
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 4, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(4, dest);
           break;
         case video_ads_reset_progressive_response.video_result_id.VRSP_TRY_AGAIN :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 5, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(5, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -613,10 +613,10 @@
       switch(obj)
       {
         case video_ads_reset_progressive_response.placement_id.P_CONTINUE :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case video_ads_reset_progressive_response.placement_id.P_NATIONAL_TEAM :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -641,10 +641,10 @@
       switch(obj)
       {
         case login_context.type_entry.LC_ANON :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case login_context.type_entry.LC_FACEBOOK :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
@@ -671,13 +671,13 @@
       switch(obj)
       {
         case login_context.notification_type.NORMAL_LOGIN :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
           break;
         case login_context.notification_type.RECONNECT :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
           break;
         case login_context.notification_type.TOKEN_EXPIRED :
-          global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
           break;
         default:
           global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
