@@ -220,11 +220,9 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 1:
 					if (value == null)
 					{
-						var newObj = new soccer.target();
 						// NoteObject registers the new instance with the reader before it is
 						// filled. This must happen at creation, before any nested read.
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.target(), source);
 					}
 					value.id = source.ReadInt32();
 					break;
@@ -233,9 +231,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 2:
 					if (value == null)
 					{
-						var newObj = new soccer.target();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.target(), source);
 					}
 					int rawType = source.ReadInt32();
 					switch (rawType)
@@ -269,9 +265,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 3:
 					if (value == null)
 					{
-						var newObj = new soccer.target();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.target(), source);
 					}
 					int rawCategory = source.ReadInt32();
 					switch (rawCategory)
@@ -296,9 +290,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 4:
 					if (value == null)
 					{
-						var newObj = new soccer.target();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.target(), source);
 					}
 					// The current pos is passed in so that a repeated field 4 merges into the same
 					// position instead of replacing it.
@@ -317,9 +309,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 5:
 					if (value == null)
 					{
-						var newObj = new soccer.target();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.target(), source);
 					}
 					var endPosToken = ProtoBuf.ProtoReader.StartSubItem(source);
 					var end_pos = Read(value.end_pos, source);
@@ -334,9 +324,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 6:
 					if (value == null)
 					{
-						var newObj = new soccer.target();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.target(), source);
 					}
 					value.speed = source.ReadDouble();
 					break;
@@ -345,9 +333,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 7:
 					if (value == null)
 					{
-						var newObj = new soccer.target();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.target(), source);
 					}
 					value.spawn_time = source.ReadInt32();
 					break;
@@ -356,9 +342,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 8:
 					if (value == null)
 					{
-						var newObj = new soccer.target();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.target(), source);
 					}
 					value.grid_idx = source.ReadInt32();
 					break;
@@ -368,9 +352,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				default:
 					if (value == null)
 					{
-						var newObj = new soccer.target();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.target(), source);
 					}
 					source.AppendExtensionData(value);
 					break;
@@ -379,9 +361,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 		// An empty message, with no fields, still yields a new object rather than null.
 		if (value == null)
 		{
-			var newObj = new soccer.target();
-			ProtoBuf.ProtoReader.NoteObject(newObj, source);
-			value = newObj;
+			ProtoBuf.ProtoReader.NoteObject(value = new soccer.target(), source);
 		}
 		return value;
 	}
@@ -418,9 +398,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 1:
 					if (value == null)
 					{
-						var newObj = new soccer.career_stage();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.career_stage(), source);
 					}
 					value.id = source.ReadInt32();
 					break;
@@ -429,9 +407,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 2:
 					if (value == null)
 					{
-						var newObj = new soccer.career_stage();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.career_stage(), source);
 					}
 					value.status = source.ReadInt32();
 					break;
@@ -439,9 +415,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				default:
 					if (value == null)
 					{
-						var newObj = new soccer.career_stage();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.career_stage(), source);
 					}
 					source.AppendExtensionData(value);
 					break;
@@ -449,9 +423,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 		}
 		if (value == null)
 		{
-			var newObj = new soccer.career_stage();
-			ProtoBuf.ProtoReader.NoteObject(newObj, source);
-			value = newObj;
+			ProtoBuf.ProtoReader.NoteObject(value = new soccer.career_stage(), source);
 		}
 		return value;
 	}
@@ -491,9 +463,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 1:
 					if (value == null)
 					{
-						var newObj = new soccer.friend_progress();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.friend_progress(), source);
 					}
 					// A string read gives a present field even when empty. Only null is ignored.
 					var user_id = source.ReadString();
@@ -507,9 +477,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 2:
 					if (value == null)
 					{
-						var newObj = new soccer.friend_progress();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.friend_progress(), source);
 					}
 					value.stage = source.ReadInt32();
 					break;
@@ -517,9 +485,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				default:
 					if (value == null)
 					{
-						var newObj = new soccer.friend_progress();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.friend_progress(), source);
 					}
 					source.AppendExtensionData(value);
 					break;
@@ -527,9 +493,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 		}
 		if (value == null)
 		{
-			var newObj = new soccer.friend_progress();
-			ProtoBuf.ProtoReader.NoteObject(newObj, source);
-			value = newObj;
+			ProtoBuf.ProtoReader.NoteObject(value = new soccer.friend_progress(), source);
 		}
 		return value;
 	}
@@ -582,9 +546,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 1:
 					if (value == null)
 					{
-						var newObj = new soccer.friend_challenge();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.friend_challenge(), source);
 					}
 					var user_id = source.ReadString();
 					if (user_id != null)
@@ -597,9 +559,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 2:
 					if (value == null)
 					{
-						var newObj = new soccer.friend_challenge();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.friend_challenge(), source);
 					}
 					var display_name = source.ReadString();
 					if (display_name != null)
@@ -612,9 +572,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 3:
 					if (value == null)
 					{
-						var newObj = new soccer.friend_challenge();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.friend_challenge(), source);
 					}
 					value.tier_id = source.ReadUInt32();
 					break;
@@ -622,9 +580,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				default:
 					if (value == null)
 					{
-						var newObj = new soccer.friend_challenge();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.friend_challenge(), source);
 					}
 					source.AppendExtensionData(value);
 					break;
@@ -632,9 +588,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 		}
 		if (value == null)
 		{
-			var newObj = new soccer.friend_challenge();
-			ProtoBuf.ProtoReader.NoteObject(newObj, source);
-			value = newObj;
+			ProtoBuf.ProtoReader.NoteObject(value = new soccer.friend_challenge(), source);
 		}
 		return value;
 	}
@@ -894,9 +848,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 1:
 					if (value == null)
 					{
-						var newObj = new soccer.shop_card();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.shop_card(), source);
 					}
 					value.id = source.ReadInt32();
 					break;
@@ -905,9 +857,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 2:
 					if (value == null)
 					{
-						var newObj = new soccer.shop_card();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.shop_card(), source);
 					}
 					value.quantity = source.ReadInt32();
 					break;
@@ -916,9 +866,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 3:
 					if (value == null)
 					{
-						var newObj = new soccer.shop_card();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.shop_card(), source);
 					}
 					// The incoming items are appended to any existing list, never replacing it, so
 					// reading twice into one card accumulates prizes.
@@ -958,9 +906,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 4:
 					if (value == null)
 					{
-						var newObj = new soccer.shop_card();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.shop_card(), source);
 					}
 					var currencies = value.currencies;
 					if (currencies == null)
@@ -980,9 +926,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 5:
 					if (value == null)
 					{
-						var newObj = new soccer.shop_card();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.shop_card(), source);
 					}
 					value.remaining = source.ReadInt32();
 					break;
@@ -991,9 +935,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				case 6:
 					if (value == null)
 					{
-						var newObj = new soccer.shop_card();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.shop_card(), source);
 					}
 					value.max_buyable = source.ReadInt32();
 					break;
@@ -1001,9 +943,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 				default:
 					if (value == null)
 					{
-						var newObj = new soccer.shop_card();
-						ProtoBuf.ProtoReader.NoteObject(newObj, source);
-						value = newObj;
+						ProtoBuf.ProtoReader.NoteObject(value = new soccer.shop_card(), source);
 					}
 					source.AppendExtensionData(value);
 					break;
@@ -1011,9 +951,7 @@ public sealed partial class GameDTO : ProtoBuf.Meta.TypeModel
 		}
 		if (value == null)
 		{
-			var newObj = new soccer.shop_card();
-			ProtoBuf.ProtoReader.NoteObject(newObj, source);
-			value = newObj;
+			ProtoBuf.ProtoReader.NoteObject(value = new soccer.shop_card(), source);
 		}
 		return value;
 	}
